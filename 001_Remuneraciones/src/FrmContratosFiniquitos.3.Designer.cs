@@ -14,15 +14,8 @@ using System.Windows.Forms;
 
 namespace Remuneraciones
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class FrmContratosFiniquitos : DevComponents.DotNetBar.Office2007RibbonForm
 	{
-		private DevComponents.DotNetBar.ButtonX _ButtonX4;
-		private DevComponents.DotNetBar.ButtonItem _btnLimpiar;
-		private DevComponents.DotNetBar.LabelX _lbArchivo;
-		private DevComponents.DotNetBar.ButtonX _btnadjuntar;
-		private DevComponents.DotNetBar.ButtonX _btnDelete;
-		private DevComponents.Editors.IntegerInput _TxtFictra;
 
 		internal virtual DevComponents.DotNetBar.LabelX LabelX32 { get; set; }
 		internal virtual DevComponents.DotNetBar.LabelX LabelX37 { get; set; }

@@ -6,7 +6,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace Remuneraciones
 {
-    [DesignerGenerated()]
     public partial class Frmficha : Office2007RibbonForm
     {
         /// <summary>
