@@ -5,42 +5,8 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace Remuneraciones
 {
-    [DesignerGenerated()]
     public partial class FrmMenuPrincipal : DevComponents.DotNetBar.Office2007RibbonForm
     {
-        private Parametros Parametros;
-        internal virtual DevComponents.DotNetBar.SuperTabControl SuperTabControl1 { get; set; }
-
-        internal virtual DevComponents.DotNetBar.SuperTabItem SuperTabItemFichas { get; set; }
-
-        internal virtual DevComponents.DotNetBar.Controls.DataGridViewX DgvListarAmonestaciones { get; set; }
-
-        internal virtual DevComponents.DotNetBar.LabelX LabelX37 { get; set; }
-
-        internal virtual DevComponents.DotNetBar.SuperTabItem SuperTabItem1 { get; set; }
-
-        internal virtual DevComponents.DotNetBar.Controls.CheckBoxX ChkMesAcAmones { get; set; }
-
-        internal virtual DevComponents.DotNetBar.Controls.CheckBoxX ChkAnoAnAmones { get; set; }
-
-        internal virtual DevComponents.DotNetBar.Controls.CheckBoxX ChkAnoAcAmones { get; set; }
-
-        internal virtual DevComponents.DotNetBar.Controls.CheckBoxX ChkMesAnAmones { get; set; }
-
-        internal virtual DevComponents.DotNetBar.Controls.CheckBoxX ChkRangoAmones { get; set; }
-
-        internal virtual System.Windows.Forms.DateTimePicker DtpHastaAmones { get; set; }
-
-        internal virtual System.Windows.Forms.DateTimePicker DtpDesdeAmones { get; set; }
-
-        internal virtual DevComponents.Editors.IntegerInput TxtFichaDesAmones { get; set; }
-
-        internal virtual DevComponents.Editors.IntegerInput TxtFichaHasAmones { get; set; }
-
-        internal virtual System.Windows.Forms.ComboBox CmbUniNegAmones { get; set; }
-
-        internal virtual System.Windows.Forms.ComboBox CmbSucursalAmones { get; set; }
-
         private void CargarListadoAmonestaciones()
         {
             try
@@ -276,15 +242,6 @@ namespace Remuneraciones
 
         private async System.Threading.Tasks.Task FrmMenuPrincipal_Load(object sender, EventArgs e)
         {
-            await FiltrarDifAsistencia();
-        }
-
-        private async System.Threading.Tasks.Task FrmMenuPrincipal_Shown(object sender, EventArgs e)
-        {
-            StiDiferenciaAsistencia.Visible = true;
-            DtpFInicioDA.Value = DateAndTime.Now.Date;
-            DtpFHastaDA.Value = DateAndTime.Now.Date;
-            ChkPorRangoDA.Checked = true;
             await FiltrarDifAsistencia();
         }
 

@@ -19,7 +19,6 @@ using Remuneraciones.Controls;
 
 namespace Remuneraciones
 {
-    [DesignerGenerated()]
     public partial class FrmMenuPrincipal : DevComponents.DotNetBar.Office2007RibbonForm
     {
         private void btnCerrarTrabajadores_Click(System.Object sender, System.EventArgs e)
