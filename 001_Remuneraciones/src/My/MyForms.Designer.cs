@@ -1374,6 +1374,27 @@ namespace Remuneraciones.My {
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public FrmCentralizacionPrixus m_FrmCentralizacionPrixus;
             
+            public FrmCentralizacionPeldarex FrmCentralizacionPeldarex {
+                [System.Diagnostics.DebuggerHiddenAttribute()]
+                get {
+                    m_FrmCentralizacionPeldarex = Create__Instance__<FrmCentralizacionPeldarex>(m_FrmCentralizacionPeldarex);
+                    return m_FrmCentralizacionPeldarex;
+                }
+                [System.Diagnostics.DebuggerHiddenAttribute()]
+                set {
+                    if ((value == m_FrmCentralizacionPeldarex)) {
+                        return;
+                    }
+                    if ((value != null)) {
+                        throw new System.ArgumentException("Property can only be set to Nothing");
+                    }
+                    Dispose__Instance__<FrmCentralizacionPeldarex>(ref m_FrmCentralizacionPeldarex);
+                }
+            }
+            
+            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            public FrmCentralizacionPeldarex m_FrmCentralizacionPeldarex;
+            
             public FrmCertificado1887 FrmCertificado1887 {
                 [System.Diagnostics.DebuggerHiddenAttribute()]
                 get {
