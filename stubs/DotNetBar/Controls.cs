@@ -1,0 +1,232 @@
+// Stand-in for the DotNetBar library, written from the program's calls: DevComponents.DotNetBar.Controls and the editors.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+
+namespace DevComponents.DotNetBar.Controls
+{
+    public class TextBoxX : TextBox
+    {
+        private Button button;
+        public TextBoxX()
+        {
+            ButtonCustom = new InputButtonSettings(() => button = InputButtonSettings.Attach(this, ButtonCustom, button, (s, e) => OnButtonCustomClick(EventArgs.Empty)));
+        }
+        public ElementStyle Border { get; } = new ElementStyle();
+        public InputButtonSettings ButtonCustom { get; }
+        public string WatermarkText { get; set; }
+        public event EventHandler ButtonCustomClick;
+        protected virtual void OnButtonCustomClick(EventArgs e) => ButtonCustomClick?.Invoke(this, e);
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (ButtonCustom.Visible && ButtonCustom.Matches(keyData)) { OnButtonCustomClick(EventArgs.Empty); return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+    }
+
+    public class CheckBoxX : CheckBox { }
+
+    public class ComboBoxEx : ComboBox { }
+
+    // A panel with a caption.
+    public class GroupPanel : GroupBox { }
+
+    public class DataGridViewX : DataGridView { }
+
+    public class BeforeCellPaintEventArgs : EventArgs
+    {
+        public BeforeCellPaintEventArgs(int rowIndex, int columnIndex) { RowIndex = rowIndex; ColumnIndex = columnIndex; }
+        public int RowIndex { get; }
+        public int ColumnIndex { get; }
+    }
+
+    // A button column: before each cell paints, BeforeCellPaint lets the code set Enabled for that cell.
+    public class DataGridViewButtonXColumn : DataGridViewButtonColumn
+    {
+        public DataGridViewButtonXColumn() { CellTemplate = new DataGridViewButtonXCell(); }
+        public bool Enabled { get; set; } = true;
+        public event EventHandler<BeforeCellPaintEventArgs> BeforeCellPaint;
+        internal void RaiseBeforeCellPaint(int row, int col) => BeforeCellPaint?.Invoke(this, new BeforeCellPaintEventArgs(row, col));
+    }
+
+    public class DataGridViewButtonXCell : DataGridViewButtonCell
+    {
+        protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates elementState,
+            object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+        {
+            var col = OwningColumn as DataGridViewButtonXColumn;
+            col?.RaiseBeforeCellPaint(rowIndex, ColumnIndex);
+            if (col != null && !col.Enabled)
+            {
+                base.Paint(graphics, clipBounds, cellBounds, rowIndex, elementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
+                TextRenderer.DrawText(graphics, Convert.ToString(formattedValue), cellStyle.Font, cellBounds, SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                return;
+            }
+            base.Paint(graphics, clipBounds, cellBounds, rowIndex, elementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
+        }
+
+        protected override void OnClick(DataGridViewCellEventArgs e)
+        {
+            var col = OwningColumn as DataGridViewButtonXColumn;
+            if (col != null) { col.RaiseBeforeCellPaint(e.RowIndex, e.ColumnIndex); if (!col.Enabled) return; }
+            base.OnClick(e);
+        }
+    }
+
+    public class DataGridViewDoubleInputColumn : DataGridViewTextBoxColumn
+    {
+        public DataGridViewDoubleInputColumn() { ValueType = typeof(double); }
+    }
+
+    public class DataGridViewIntegerInputColumn : DataGridViewTextBoxColumn
+    {
+        public DataGridViewIntegerInputColumn() { ValueType = typeof(int); }
+    }
+}
+
+// The program enumerates DataGridViewX.Rows with GetEnumerator(), which WinForms implements only explicitly.
+public static class DataGridViewXRowsExtensions
+{
+    public static System.Collections.IEnumerator GetEnumerator(this DataGridViewRowCollection rows) => ((System.Collections.IEnumerable)rows).GetEnumerator();
+}
+
+namespace DevComponents.Editors
+{
+    // A text box that holds a number: typing updates Value (raising ValueChanged), leaving shows it formatted.
+    public abstract class NumericInputBase : TextBox
+    {
+        private Button button;
+        private bool formatting;
+
+        protected NumericInputBase()
+        {
+            TextAlign = HorizontalAlignment.Right;
+            ButtonCustom = new InputButtonSettings(() => button = InputButtonSettings.Attach(this, ButtonCustom, button, (s, e) => OnButtonCustomClick(EventArgs.Empty)));
+        }
+
+        public InputButtonSettings ButtonCustom { get; }
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+        public bool IsInputReadOnly { get => ReadOnly; set => ReadOnly = value; }
+        public string DisplayFormat { get; set; } = "";
+        public event EventHandler ButtonCustomClick;
+        public event EventHandler ValueChanged;
+        protected virtual void OnButtonCustomClick(EventArgs e) => ButtonCustomClick?.Invoke(this, e);
+        protected virtual void OnValueChanged(EventArgs e) => ValueChanged?.Invoke(this, e);
+
+        internal abstract bool TryTake(string text);
+        internal abstract string Format();
+
+        protected void ShowValue()
+        {
+            formatting = true;
+            try { base.Text = Format(); } finally { formatting = false; }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (!formatting) TryTake(base.Text);
+            base.OnTextChanged(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            ShowValue();
+            base.OnLeave(e);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (e.Handled || char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar)) return;
+            var nf = CultureInfo.CurrentCulture.NumberFormat;
+            var s = e.KeyChar.ToString();
+            if (s == nf.NegativeSign || (AllowsDecimals && (s == nf.NumberDecimalSeparator || s == "." || s == ","))) return;
+            e.Handled = true;
+        }
+
+        internal abstract bool AllowsDecimals { get; }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (ButtonCustom.Visible && ButtonCustom.Matches(keyData)) { OnButtonCustomClick(EventArgs.Empty); return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        internal static bool Parse(string text, out double v)
+        {
+            text = (text ?? "").Trim();
+            if (text.Length == 0) { v = 0; return true; }
+            if (double.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out v)) return true;
+            return double.TryParse(text.Replace(",", "."), NumberStyles.Any, CultureInfo.InvariantCulture, out v);
+        }
+    }
+
+    public class IntegerInput : NumericInputBase
+    {
+        private int value;
+        public IntegerInput() { ShowValue(); }
+        public int MinValue { get; set; } = int.MinValue;
+        public int MaxValue { get; set; } = int.MaxValue;
+
+        public int Value
+        {
+            get => value;
+            set { if (SetValue(value)) ShowValue(); }
+        }
+
+        private bool SetValue(int v)
+        {
+            v = Math.Max(MinValue, Math.Min(MaxValue, v));
+            bool changed = v != value;
+            value = v;
+            if (changed) OnValueChanged(EventArgs.Empty);
+            return true;
+        }
+
+        internal override bool AllowsDecimals => false;
+        internal override string Format() => string.IsNullOrEmpty(DisplayFormat) ? value.ToString(CultureInfo.CurrentCulture) : value.ToString(DisplayFormat, CultureInfo.CurrentCulture);
+
+        internal override bool TryTake(string text)
+        {
+            if (!Parse(text, out var d) || d < int.MinValue || d > int.MaxValue) return false;
+            return SetValue((int)Math.Round(d));
+        }
+    }
+
+    public class DoubleInput : NumericInputBase
+    {
+        private double value;
+        public DoubleInput() { ShowValue(); }
+        public double MinValue { get; set; } = double.MinValue;
+        public double MaxValue { get; set; } = double.MaxValue;
+
+        public double Value
+        {
+            get => value;
+            set { if (SetValue(value)) ShowValue(); }
+        }
+
+        private bool SetValue(double v)
+        {
+            v = Math.Max(MinValue, Math.Min(MaxValue, v));
+            bool changed = v != value;
+            value = v;
+            if (changed) OnValueChanged(EventArgs.Empty);
+            return true;
+        }
+
+        internal override bool AllowsDecimals => true;
+        internal override string Format() => value.ToString(string.IsNullOrEmpty(DisplayFormat) ? "#,##0.##" : DisplayFormat, CultureInfo.CurrentCulture);
+
+        internal override bool TryTake(string text) => Parse(text, out var d) && SetValue(d);
+    }
+}
+
+namespace DevComponents.Editors.DateTimeAdv
+{
+    public class DateTimeInput : DateTimePicker { }
+}
