@@ -243,4 +243,23 @@ namespace Remuneraciones
 
 
     }
+    /// <summary>
+    /// Body of the create request; property names are the JSON field names.
+    /// </summary>
+    public class CrearEnrolamientoRequest
+    {
+        public string contratoId { get; set; }
+        public string empresaId { get; set; }
+        public string usuarioId { get; set; }
+        public string nombre { get; set; }
+        public string email { get; set; }
+        public string telefono { get; set; }
+        public string rol { get; set; }
+    }
+    /// <summary>
+    /// Reply to a verify request (no field of it is read).
+    /// </summary>
+    public class RespuestaVerificarEnrolamiento
+    {
+    }
 }

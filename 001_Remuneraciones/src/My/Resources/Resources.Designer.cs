@@ -22,7 +22,7 @@ namespace Remuneraciones.My.Resources {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Remuneraciones.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new ResourceManagerEnBlanco("Remuneraciones.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
