@@ -21,10 +21,10 @@ namespace DevComponents.DotNetBar.Controls
         public event EventHandler ButtonCustomClick;
         protected virtual void OnButtonCustomClick(EventArgs e) => ButtonCustomClick?.Invoke(this, e);
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (ButtonCustom.Visible && ButtonCustom.Matches(keyData)) { OnButtonCustomClick(EventArgs.Empty); return true; }
-            return base.ProcessCmdKey(ref msg, keyData);
+            if (ButtonCustom.Visible && ButtonCustom.Matches(e.KeyData)) { e.Handled = e.SuppressKeyPress = true; OnButtonCustomClick(EventArgs.Empty); return; }
+            base.OnKeyDown(e);
         }
     }
 
@@ -150,10 +150,10 @@ namespace DevComponents.Editors
 
         internal abstract bool AllowsDecimals { get; }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (ButtonCustom.Visible && ButtonCustom.Matches(keyData)) { OnButtonCustomClick(EventArgs.Empty); return true; }
-            return base.ProcessCmdKey(ref msg, keyData);
+            if (ButtonCustom.Visible && ButtonCustom.Matches(e.KeyData)) { e.Handled = e.SuppressKeyPress = true; OnButtonCustomClick(EventArgs.Empty); return; }
+            base.OnKeyDown(e);
         }
 
         internal static bool Parse(string text, out double v)

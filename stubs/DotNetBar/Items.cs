@@ -117,7 +117,11 @@ namespace DevComponents.DotNetBar
         public void Refresh() => Host.Invalidate();
     }
 
-    public class Office2007StartButton : ButtonItem { }
+    public class Office2007StartButton : ButtonItem
+{
+    // A blank placeholder until the designer gives it its picture.
+    public Office2007StartButton() { Image = new Bitmap(16, 16); }
+}
 
     // Groups items side by side on a small tool strip of its own.
     public class ItemContainer : BaseItem
