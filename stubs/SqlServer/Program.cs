@@ -403,6 +403,7 @@ DELETE FROM tds.sessions WHERE pgpid NOT IN (SELECT pid FROM pg_stat_activity);"
             }
             catch
             {
+                Console.WriteLine($"[{spid}] failed statement: {q}");
                 if (ownTx) try { Pg("ROLLBACK"); } catch { }
                 throw;
             }

@@ -220,9 +220,13 @@ namespace SqlServerStandIn
                     int a = st, e = k; st = k + 1;
                     if (e > a && (t[e - 1].Is("OUTPUT") || t[e - 1].Is("OUT"))) e--;
                     if (e <= a) continue;
-                    if (t[a].K == TK.P && a + 1 < e && t[a + 1].Op("="))
-                        args.Add("\"" + t[a].S.Substring(1).ToLowerInvariant() + "\" => " + Expr(t, a + 2, e, b, out _));
-                    else args.Add(Expr(t, a, e, b, out _));
+                    string pre = "";
+                    if (t[a].K == TK.P && a + 1 < e && t[a + 1].Op("=")) { pre = "\"" + t[a].S.Substring(1).ToLowerInvariant() + "\" => "; a += 2; }
+                    // a number goes as an untyped literal, so that it fits smallint/numeric/text arguments as in SQL Server
+                    if (e - a == 1 && t[a].K == TK.N) args.Add(pre + Lit(t[a].S));
+                    else if (e - a == 2 && t[a].Op("-") && t[a + 1].K == TK.N) args.Add(pre + Lit("-" + t[a + 1].S));
+                    else if (e - a == 1 && t[a].K == TK.W && !t[a].Is("NULL") && !t[a].Is("DEFAULT")) args.Add(pre + Lit(t[a].S)); // EXEC p admin: a bare word is text
+                    else args.Add(pre + Expr(t, a, e, b, out _));
                 }
             }
             return "SELECT * FROM " + string.Join(".", parts.Select(Ident)) + "(" + string.Join(", ", args) + ")";
@@ -260,16 +264,18 @@ namespace SqlServerStandIn
                 (cond ?? tab).Add(k);
             }
             if (tab.Count > 0) segs.Add((kw, tab, cond));
-            int hit = -1; List<Tok> alias = null;
-            for (int s = 0; s < segs.Count && hit < 0; s++)
+            // the target is the segment aliased with its name, else the unaliased one of that table
+            var names = segs.Select(sg =>
             {
-                int p = 0; var parts = Chain(segs[s].tab, ref p); p++;
-                string name = parts.Last()?.ToLowerInvariant();
-                if (p < segs[s].tab.Count && segs[s].tab[p].Is("AS")) p++;
-                string al = p < segs[s].tab.Count && segs[s].tab[p].Name ? segs[s].tab[p].S.ToLowerInvariant() : null;
-                if (name == target || al == target) { hit = s; if (al == target && name != target) alias = segs[s].tab; }
-            }
+                int p = 0; var parts = Chain(sg.tab, ref p); p++;
+                if (p < sg.tab.Count && sg.tab[p].Is("AS")) p++;
+                return (name: parts.Last()?.ToLowerInvariant(), al: p < sg.tab.Count && sg.tab[p].Name ? sg.tab[p].S.ToLowerInvariant() : null);
+            }).ToList();
+            int hit = names.FindIndex(x => x.al == target);
+            if (hit < 0) hit = names.FindIndex(x => x.name == target && x.al == null);
+            if (hit < 0) hit = names.FindIndex(x => x.name == target);
             if (hit < 0) return t;
+            List<Tok> alias = names[hit].al == target ? segs[hit].tab : null;
             var conds = new List<List<Tok>>();
             if (segs[hit].cond != null) conds.Add(segs[hit].cond);
             segs.RemoveAt(hit);
