@@ -15,6 +15,20 @@ static class Program
             Console.Error.WriteLine("usage: ReportExample <report.dll> <connection string> [name=value ...] [--pdf file.pdf]");
             return 2;
         }
+        try
+        {
+            Run(args);
+            return 0;
+        }
+        catch (Exception ex)
+        {
+            Console.Error.WriteLine(ex.Message);
+            return 1;
+        }
+    }
+
+    static void Run(string[] args)
+    {
         var report = StiReport.GetReportFromAssembly(Path.GetFullPath(args[0]), true);
         ((StiSqlDatabase)report.Dictionary.Databases[0]).ConnectionString = args[1];
         string pdf = null;
@@ -29,6 +43,5 @@ static class Program
             Console.WriteLine("---- " + (i + 1) + " / " + report.RenderedPages.Count + " ----" + Environment.NewLine + report.RenderedPages[i]);
         if (pdf != null)
             using (var f = File.Create(pdf)) report.ExportDocument(StiExportFormat.Pdf, f);
-        return 0;
     }
 }

@@ -15,6 +15,7 @@ namespace Stimulsoft.Report.Viewer
         public StiViewerControl()
         {
             box.Font = new Font(FontFamily.GenericMonospace, 9F);
+            box.Enter += (s, e) => box.BeginInvoke(new Action(() => box.Select(0, 0)));
             Controls.Add(box);
         }
 
@@ -40,6 +41,7 @@ namespace Stimulsoft.Report.Viewer
                     for (int i = 0; i < report.RenderedPages.Count; i++)
                         text.Append("---- ").Append(i + 1).Append(" / ").Append(report.RenderedPages.Count).AppendLine(" ----").AppendLine(report.RenderedPages[i].ToString()).AppendLine();
                 box.Text = text.ToString();
+                box.Select(0, 0);
             }
         }
 
