@@ -85,6 +85,7 @@ DELETE FROM tds.sessions WHERE pgpid NOT IN (SELECT pid FROM pg_stat_activity);"
         int packetSize = 4096;
         NpgsqlConnection pg;
         bool inTx; long txId;
+        volatile bool attn; volatile NpgsqlCommand current;
         MemoryStream outBuf = new();
         static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
         static readonly Encoding Ucs2 = Encoding.Unicode;
@@ -117,6 +118,7 @@ DELETE FROM tds.sessions WHERE pgpid NOT IN (SELECT pid FROM pg_stat_activity);"
 
         void Send(byte type = 4)
         {
+            if (attn) { outBuf = new MemoryStream(); return; }
             var data = outBuf.ToArray(); outBuf = new MemoryStream();
             int max = packetSize - 8, off = 0; byte id = 1;
             do
@@ -142,10 +144,22 @@ DELETE FROM tds.sessions WHERE pgpid NOT IN (SELECT pid FROM pg_stat_activity);"
         {
             try
             {
+                // a reader thread takes the messages, so that an attention cancels the statement PostgreSQL is running
+                var queue = new System.Collections.Concurrent.BlockingCollection<(byte, byte, byte[])>();
+                new Thread(() =>
+                {
+                    while (true)
+                    {
+                        var m = ReadMessage(); if (m.data == null) { queue.Add(m); return; }
+                        if (m.type == 0x06) { attn = true; try { current?.Cancel(); } catch { } }
+                        queue.Add(m);
+                    }
+                }) { IsBackground = true }.Start();
                 while (true)
                 {
-                    var (type, status, data) = ReadMessage();
+                    var (type, status, data) = queue.Take();
                     if (data == null) return;
+                    if (type == 0x06) attn = false;
                     if ((status & 0x08) != 0 && inTx) { Pg("ROLLBACK"); inTx = false; }
                     switch (type)
                     {
@@ -315,7 +329,7 @@ DELETE FROM tds.sessions WHERE pgpid NOT IN (SELECT pid FROM pg_stat_activity);"
             {
                 Console.WriteLine($"[{spid}] failed batch: {sql}");
                 if (sp) try { Pg("ROLLBACK TO SAVEPOINT tds_batch"); } catch { }
-                Error(e); Done(rpc ? (byte)0xFF : (byte)0xFD, 2, 0, 0);
+                if (!attn) { Error(e); Done(rpc ? (byte)0xFF : (byte)0xFD, 2, 0, 0); }
             }
         }
 
@@ -348,7 +362,7 @@ DELETE FROM tds.sessions WHERE pgpid NOT IN (SELECT pid FROM pg_stat_activity);"
 
         NpgsqlCommand Cmd(string q, Binder b)
         {
-            var c = new NpgsqlCommand(q, pg) { CommandTimeout = 0 };
+            var c = new NpgsqlCommand(q, pg) { CommandTimeout = 0 }; current = c;
             foreach (var v in b.Ordered) c.Parameters.Add(ToPg(v));
             return c;
         }

@@ -31,7 +31,10 @@ psql="$pgbin/psql -X -q -h 127.0.0.1 -p $pgport -U postgres"
 if [ -z "$($psql -tAc "SELECT 1 FROM pg_database WHERE datname='$db'" postgres)" ]; then
   $psql -c "CREATE DATABASE $db" postgres
   for f in "$repo"/001_Remuneraciones/db/*.sql; do
-    [ -f "$f" ] && $psql -v ON_ERROR_STOP=1 -d "$db" -f "$f" >/dev/null
+    [ -f "$f" ] || continue
+    if ! $psql -v ON_ERROR_STOP=1 -d "$db" -f "$f" >/dev/null; then
+      echo "loading $f failed; database $db dropped" >&2; $psql -c "DROP DATABASE $db" postgres; exit 1
+    fi
   done
 fi
 if ! listens "$port"; then
