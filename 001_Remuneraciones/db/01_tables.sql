@@ -177,7 +177,8 @@ CREATE TABLE remTrabajadores (
   coment1 varchar DEFAULT '', coment2 varchar DEFAULT '', coment3 varchar DEFAULT '', coment4 varchar DEFAULT '',
   CargaNormal integer DEFAULT 0, CargaInvalida integer DEFAULT 0, CargaMaternal integer DEFAULT 0, PrevisionCuenta2 integer DEFAULT 0,
   fechaultproceso timestamp, fechainicioperiodo timestamp, fechainivacprog timestamp, diasprogresivostomados numeric(18,2) DEFAULT 0,
-  tipoTurno integer DEFAULT 0, turno integer DEFAULT 0, enrolado integer DEFAULT 0, imagen bytea,
+  tipoTurno integer DEFAULT 0, turno integer DEFAULT 0, enrolado integer DEFAULT 0, caja integer DEFAULT 0,
+  nogratificacion integer DEFAULT 0, imagen bytea,
   loging varchar, fecing timestamp DEFAULT now(), logmod varchar, fecmod timestamp DEFAULT now(),
   PRIMARY KEY (periodo, mes, ficha));
 CREATE TABLE remContratos (       -- id: identity (Frmficha inserts without id) and explicit (FCF_GuardarContrato)
@@ -410,3 +411,5 @@ CREATE TRIGGER tr_remContratos_id AFTER INSERT ON remContratos FOR EACH STATEMEN
 CREATE TRIGGER tr_remAmonestaciones_id AFTER INSERT ON remAmonestaciones FOR EACH STATEMENT EXECUTE FUNCTION fn_ajustar_identidad('id');
 CREATE TRIGGER tr_remMovPersonal_id AFTER INSERT ON remMovPersonal FOR EACH STATEMENT EXECUTE FUNCTION fn_ajustar_identidad('idmovimiento');
 CREATE TRIGGER tr_remAsistenciasRegistros_id AFTER INSERT ON remAsistenciasRegistros FOR EACH STATEMENT EXECUTE FUNCTION fn_ajustar_identidad('idregistro');
+CREATE TRIGGER tr_RemPeriodoCalculo_id AFTER INSERT ON RemPeriodoCalculo FOR EACH STATEMENT EXECUTE FUNCTION fn_ajustar_identidad('id');
+CREATE TRIGGER tr_remContratosDocs_id AFTER INSERT ON remContratosDocs FOR EACH STATEMENT EXECUTE FUNCTION fn_ajustar_identidad('id');

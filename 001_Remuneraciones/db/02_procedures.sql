@@ -12,7 +12,7 @@ CREATE FUNCTION sp_Registro_Sel(rutempresa varchar) RETURNS TABLE(
   observaciones varchar, nombre_fantasia varchar, comuna varchar, rut_firmante varchar, fecha_resol_bol timestamp,
   numero_resol_bol integer, nombre_acepta varchar, pais varchar, num_legal varchar, imagen1 bytea)
 LANGUAGE sql AS $$
-  SELECT r.idcomuna, (to_char(r.rutemp, 'FM99G999G999') || '-' || r.digemp)::varchar, r.empresa, r.rutemp, r.digemp, r.diremp,
+  SELECT r.idcomuna, (replace(to_char(r.rutemp, 'FM99,999,999'), ',', '.') || '-' || r.digemp)::varchar, r.empresa, r.rutemp, r.digemp, r.diremp,
          r.regemp, r.ciudad, r.fonemp1, r.faxemp1, r.emaemp, r.giremp, r.codigo_postal, r.codigo_actividad, r.nombre_rep, r.rut_rep,
          r.dv_rep, r.giro, r.oficina_sii, r.fecha_resol, r.numero_resol, r.observaciones, r.nombre_fantasia, c.comuna,
          r.rut_firmante, r.fecha_resol_bol, r.numero_resol_bol, r.nombre_acepta, r.pais, r.num_legal, r.imagen1
@@ -162,7 +162,7 @@ CREATE TYPE t_remAsistenciasListar AS (
   idregistro integer, id_usuario integer, ficha integer, rut varchar, nombre varchar, cargo varchar, uninegocio varchar,
   jornada varchar, dia varchar, fecha varchar, hora varchar, tipo_codigo smallint, tipo varchar, autenticacion_codigo smallint,
   autenticacion varchar, importador integer);
-CREATE FUNCTION sp_remAsistenciasListar(fecini timestamp, fecfin timestamp, tipo_codigo smallint, autenticacion_codigo smallint,
+CREATE FUNCTION sp_remAsistenciasListar(fecini timestamp, fecfin timestamp, tipo_codigo integer, autenticacion_codigo integer,
   id_usuario varchar, panama integer DEFAULT 0, top integer DEFAULT 0) RETURNS SETOF t_remAsistenciasListar
 LANGUAGE plpgsql AS $$ #variable_conflict use_column
 DECLARE f integer := CASE WHEN btrim(COALESCE(sp_remAsistenciasListar.id_usuario, '')) ~ '^[0-9]+$'
