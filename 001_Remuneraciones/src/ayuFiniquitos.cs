@@ -1,3 +1,6 @@
+using Microsoft.VisualBasic;
+using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace Remuneraciones
@@ -9,9 +12,29 @@ namespace Remuneraciones
             Name = "ayuFiniquitos";
         }
 
+        // Deletes the settlement after confirmation; true only when a row was deleted.
         public bool EliminarExterno(long numfiniquito)
         {
-            return false;
+            try
+            {
+                if (VariablesGlobales.Pregunta_Msgbox("¿Esta Seguro?", "Confirmación") != (int)MsgBoxResult.Yes)
+                    return false;
+                using (var conn = new SqlConnection(VariablesGlobales.StrCon))
+                {
+                    conn.Open();
+                    var cmd = new SqlCommand("DELETE FROM remFiniquito WHERE numfiniquito = @numfiniquito", conn);
+                    cmd.Parameters.AddWithValue("@numfiniquito", numfiniquito);
+                    if (cmd.ExecuteNonQuery() == 0)
+                        return false;
+                }
+                VariablesGlobales.Info_Msgbox("Registros eliminados Correctamente", "Información");
+                return true;
+            }
+            catch (Exception ex)
+            {
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – ‘{0}’", "Al Eliminar " + ex.Message), ex.StackTrace, true, MessageBoxIcon.Asterisk, "Cuadro de Mensaje", false);
+                return false;
+            }
         }
     }
 }
