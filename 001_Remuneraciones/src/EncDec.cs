@@ -1,0 +1,7 @@
+namespace Remuneraciones.EncDec
+{
+    /// <summary>Type of an unused field of FrmMenuPrincipal.</summary>
+    internal class Clase_EncDec
+    {
+    }
+}
