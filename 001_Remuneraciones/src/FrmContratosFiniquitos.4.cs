@@ -77,7 +77,7 @@ namespace Remuneraciones
                     if (Operators.ConditionalCompareObjectGreater(item["id"], 0, false))
                     {
                         fila[5] = Operators.ConcatenateObject(Operators.ConcatenateObject(item["nombre_archivo"], " - "), ShellServices.GetFileType(Conversions.ToString(item["nombre_archivo"])));
-                        fila[6] = this.FormatFileSize(RuntimeHelpers.GetObjectValue(item["size"]));
+                        fila[6] = FormatFileSize(RuntimeHelpers.GetObjectValue(item["size"]));
                         fila[7] = RuntimeHelpers.GetObjectValue(item["fecha_creacion"]);
                     }
                     else

@@ -212,12 +212,12 @@ namespace Remuneraciones
             {
                 if (soloarchivo)
                 {
-                    if (!(VariablesGlobales.PreguntaSimple_Msgbox("Esta Seguro desea Eliminar Archivo", "Confirmación") == MsgBoxResult.Yes))
+                    if (!(VariablesGlobales.PreguntaSimple_Msgbox("Esta Seguro desea Eliminar Archivo", "Confirmación") == (int)MsgBoxResult.Yes))
                         return;
                 }
                 else
                 {
-                    if (!(VariablesGlobales.PreguntaSimple_Msgbox("Esta Seguro desea Eliminar Registro Completo", "Confirmación") == MsgBoxResult.Yes))
+                    if (!(VariablesGlobales.PreguntaSimple_Msgbox("Esta Seguro desea Eliminar Registro Completo", "Confirmación") == (int)MsgBoxResult.Yes))
                         return;
                 }
 
