@@ -28,7 +28,15 @@ namespace DevComponents.DotNetBar.Controls
         }
     }
 
-    public class CheckBoxX : CheckBox { }
+    public class CheckBoxX : CheckBox
+    {
+        public event EventHandler CheckValueChanged;
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            CheckValueChanged?.Invoke(this, e);
+        }
+    }
 
     public class ComboBoxEx : ComboBox { }
 
@@ -96,22 +104,39 @@ public static class DataGridViewXRowsExtensions
 
 namespace DevComponents.Editors
 {
-    // A text box that holds a number: typing updates Value (raising ValueChanged), leaving shows it formatted.
-    public abstract class NumericInputBase : TextBox
+    // A number input: a text box inside a control of its own (so it is no TextBox to the program's type checks).
+    // Typing updates Value and raises ValueChanged; leaving shows the value formatted.
+    public abstract class NumericInputBase : Control
     {
+        private readonly TextBox box = new TextBox { Dock = DockStyle.Fill, TextAlign = HorizontalAlignment.Right };
         private Button button;
         private bool formatting;
 
         protected NumericInputBase()
         {
-            TextAlign = HorizontalAlignment.Right;
+            SetStyle(ControlStyles.Selectable, false);
+            Size = new Size(100, 20);
+            Controls.Add(box);
+            box.TextChanged += (s, e) => { if (!formatting) TryTake(box.Text); OnTextChanged(e); };
+            box.KeyDown += (s, e) =>
+            {
+                if (ButtonCustom.Visible && ButtonCustom.Matches(e.KeyData)) { e.Handled = e.SuppressKeyPress = true; OnButtonCustomClick(EventArgs.Empty); return; }
+                OnKeyDown(e);
+            };
+            box.KeyUp += (s, e) => OnKeyUp(e);
+            box.KeyPress += (s, e) => { OnKeyPress(e); FilterKey(e); };
+            box.Leave += (s, e) => ShowValue();
             ButtonCustom = new InputButtonSettings(() => button = InputButtonSettings.Attach(this, ButtonCustom, button, (s, e) => OnButtonCustomClick(EventArgs.Empty)));
         }
 
         public InputButtonSettings ButtonCustom { get; }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
-        public bool IsInputReadOnly { get => ReadOnly; set => ReadOnly = value; }
+        public bool IsInputReadOnly { get => box.ReadOnly; set => box.ReadOnly = value; }
         public string DisplayFormat { get; set; } = "";
+        public override string Text { get => box.Text; set => box.Text = value; }
+        public override bool Focused => box.Focused;
+        public new bool Focus() => box.Focus();
+        public new void Select() => box.Select();
         public event EventHandler ButtonCustomClick;
         public event EventHandler ValueChanged;
         protected virtual void OnButtonCustomClick(EventArgs e) => ButtonCustomClick?.Invoke(this, e);
@@ -119,41 +144,21 @@ namespace DevComponents.Editors
 
         internal abstract bool TryTake(string text);
         internal abstract string Format();
+        internal abstract bool AllowsDecimals { get; }
 
         protected void ShowValue()
         {
             formatting = true;
-            try { base.Text = Format(); } finally { formatting = false; }
+            try { box.Text = Format(); } finally { formatting = false; }
         }
 
-        protected override void OnTextChanged(EventArgs e)
+        private void FilterKey(KeyPressEventArgs e)
         {
-            if (!formatting) TryTake(base.Text);
-            base.OnTextChanged(e);
-        }
-
-        protected override void OnLeave(EventArgs e)
-        {
-            ShowValue();
-            base.OnLeave(e);
-        }
-
-        protected override void OnKeyPress(KeyPressEventArgs e)
-        {
-            base.OnKeyPress(e);
             if (e.Handled || char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar)) return;
             var nf = CultureInfo.CurrentCulture.NumberFormat;
             var s = e.KeyChar.ToString();
             if (s == nf.NegativeSign || (AllowsDecimals && (s == nf.NumberDecimalSeparator || s == "." || s == ","))) return;
             e.Handled = true;
-        }
-
-        internal abstract bool AllowsDecimals { get; }
-
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            if (ButtonCustom.Visible && ButtonCustom.Matches(e.KeyData)) { e.Handled = e.SuppressKeyPress = true; OnButtonCustomClick(EventArgs.Empty); return; }
-            base.OnKeyDown(e);
         }
 
         internal static bool Parse(string text, out double v)

@@ -46,7 +46,7 @@ namespace DevComponents.DotNetBar
         {
             if (settings.Visible && button == null)
             {
-                button = new Button { Dock = DockStyle.Right, Width = 20, TabStop = false, Cursor = Cursors.Default, Text = "..." };
+                button = new Button { Dock = DockStyle.Right, Width = 20, TabStop = false, Cursor = Cursors.Default, Padding = Padding.Empty, Font = new Font(FontFamily.GenericSansSerif, 6f) };
                 button.Click += click;
                 owner.Controls.Add(button);
             }
