@@ -71,7 +71,11 @@ CREATE OR REPLACE VIEW tds.sysdatabases AS
   SELECT abs(hashtext(lower(name))) AS dbid, name FROM
     (SELECT datname::text AS name FROM pg_database UNION SELECT dbname FROM tds.sessions s JOIN pg_stat_activity a ON a.pid = s.pgpid) d;
 DELETE FROM tds.sessions WHERE pgpid NOT IN (SELECT pid FROM pg_stat_activity);", pg);
-                cmd.ExecuteNonQuery();
+                for (int i = 0; ; i++)
+                {
+                    try { cmd.ExecuteNonQuery(); break; }
+                    catch (PostgresException) when (i < 3) { Thread.Sleep(300); } // another stand-in creating the same helpers
+                }
                 setupDone = true;
             }
         }
