@@ -1,4 +1,4 @@
-namespace My {
+namespace Remuneraciones.My {
     using Microsoft.VisualBasic.ApplicationServices;
     using System.CodeDom.Compiler;
     using System.Diagnostics;
@@ -6,7 +6,6 @@ namespace My {
     using System.Windows.Forms;
     
     
-    [GeneratedCode("MSBuild", "16.0.0.0")]
     internal partial class MyApplication : Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase {
         
         [DebuggerStepThrough()]
@@ -16,6 +15,18 @@ namespace My {
             this.EnableVisualStyles = true;
             this.SaveMySettingsOnExit = true;
             this.ShutdownStyle = Microsoft.VisualBasic.ApplicationServices.ShutdownMode.AfterMainFormCloses;
+        }
+
+        [System.STAThread()]
+        internal static void Main(string[] Args) {
+            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+            MyProject.Application.Run(Args);
+        }
+        
+        [DebuggerStepThrough()]
+        protected override void OnCreateMainForm() {
+            MyProject.Forms.FrmMenuPrincipal.LeerConfiguracion();
+            this.MainForm = MyProject.Forms.FrmMenuPrincipal;
         }
     }
 }
