@@ -50,7 +50,7 @@ namespace SqlServerStandIn
         static readonly HashSet<string> Keywords = new(StringComparer.OrdinalIgnoreCase) {
             "SELECT","FROM","WHERE","AND","OR","NOT","AS","ON","JOIN","INNER","LEFT","RIGHT","OUTER","FULL","CROSS","UNION","ALL",
             "DISTINCT","ORDER","BY","GROUP","HAVING","CASE","WHEN","THEN","ELSE","END","IN","IS","LIKE","BETWEEN","EXISTS","INTO",
-            "VALUES","SET","UPDATE","DELETE","INSERT","DESC","ASC","TOP","LIMIT","EXCEPT","INTERSECT","OFFSET","ESCAPE","WITH" };
+            "VALUES","SET","UPDATE","DELETE","INSERT","DESC","ASC","TOP","LIMIT","EXCEPT","INTERSECT","OFFSET","ESCAPE","WITH","DEFAULT" };
         static readonly HashSet<string> PgReserved = new(StringComparer.OrdinalIgnoreCase) {
             "user","order","group","table","column","default","desc","asc","select","from","where","check","primary","references",
             "end","case","when","offset","limit","analyse","analyze","both","leading","trailing","only","window","grant","to","do","user" };
