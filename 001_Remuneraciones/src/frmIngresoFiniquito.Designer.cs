@@ -518,16 +518,14 @@ namespace Remuneraciones
 			{
 				if (_txtMes3Movilizacion != null)
 				{
-					_txtMes3Movilizacion.Enter -= txtMes3Movilizacion_Enter;
-					_txtMes3Movilizacion.Leave -= txtMes3Movilizacion_Leave;
+					_txtMes3Movilizacion.KeyPress -= txtMes3Movilizacion_KeyPress;
 					_txtMes3Movilizacion.ValueChanged -= txtMes3Movilizacion_ValueChanged;
 				}
 
 				_txtMes3Movilizacion = value;
 				if (_txtMes3Movilizacion != null)
 				{
-					_txtMes3Movilizacion.Enter += txtMes3Movilizacion_Enter;
-					_txtMes3Movilizacion.Leave += txtMes3Movilizacion_Leave;
+					_txtMes3Movilizacion.KeyPress += txtMes3Movilizacion_KeyPress;
 					_txtMes3Movilizacion.ValueChanged += txtMes3Movilizacion_ValueChanged;
 				}
 			}
@@ -546,16 +544,14 @@ namespace Remuneraciones
 			{
 				if (_txtMes3Tratos != null)
 				{
-					_txtMes3Tratos.Enter -= txtMes3Tratos_Enter;
-					_txtMes3Tratos.Leave -= txtMes3Tratos_Leave;
+					_txtMes3Tratos.KeyPress -= txtMes3Tratos_KeyPress;
 					_txtMes3Tratos.ValueChanged -= txtMes3Tratos_ValueChanged;
 				}
 
 				_txtMes3Tratos = value;
 				if (_txtMes3Tratos != null)
 				{
-					_txtMes3Tratos.Enter += txtMes3Tratos_Enter;
-					_txtMes3Tratos.Leave += txtMes3Tratos_Leave;
+					_txtMes3Tratos.KeyPress += txtMes3Tratos_KeyPress;
 					_txtMes3Tratos.ValueChanged += txtMes3Tratos_ValueChanged;
 				}
 			}
@@ -574,16 +570,14 @@ namespace Remuneraciones
 			{
 				if (_txtMes3Colacion != null)
 				{
-					_txtMes3Colacion.Enter -= txtMes3Colacion_Enter;
-					_txtMes3Colacion.Leave -= txtMes3Colacion_Leave;
+					_txtMes3Colacion.KeyPress -= txtMes3Colacion_KeyPress;
 					_txtMes3Colacion.ValueChanged -= txtMes3Colacion_ValueChanged;
 				}
 
 				_txtMes3Colacion = value;
 				if (_txtMes3Colacion != null)
 				{
-					_txtMes3Colacion.Enter += txtMes3Colacion_Enter;
-					_txtMes3Colacion.Leave += txtMes3Colacion_Leave;
+					_txtMes3Colacion.KeyPress += txtMes3Colacion_KeyPress;
 					_txtMes3Colacion.ValueChanged += txtMes3Colacion_ValueChanged;
 				}
 			}
@@ -602,16 +596,14 @@ namespace Remuneraciones
 			{
 				if (_txtMes3Bonos != null)
 				{
-					_txtMes3Bonos.Enter -= txtMes3Bonos_Enter;
-					_txtMes3Bonos.Leave -= txtMes3Bonos_Leave;
+					_txtMes3Bonos.KeyPress -= txtMes3Bonos_KeyPress;
 					_txtMes3Bonos.ValueChanged -= txtMes3Bonos_ValueChanged;
 				}
 
 				_txtMes3Bonos = value;
 				if (_txtMes3Bonos != null)
 				{
-					_txtMes3Bonos.Enter += txtMes3Bonos_Enter;
-					_txtMes3Bonos.Leave += txtMes3Bonos_Leave;
+					_txtMes3Bonos.KeyPress += txtMes3Bonos_KeyPress;
 					_txtMes3Bonos.ValueChanged += txtMes3Bonos_ValueChanged;
 				}
 			}
@@ -674,16 +666,14 @@ namespace Remuneraciones
 			{
 				if (_txtMes3Gratificacion != null)
 				{
-					_txtMes3Gratificacion.Enter -= txtMes3Gratificacion_Enter;
-					_txtMes3Gratificacion.Leave -= txtMes3Gratificacion_Leave;
+					_txtMes3Gratificacion.KeyPress -= txtMes3Gratificacion_KeyPress;
 					_txtMes3Gratificacion.ValueChanged -= txtMes3Gratificacion_ValueChanged;
 				}
 
 				_txtMes3Gratificacion = value;
 				if (_txtMes3Gratificacion != null)
 				{
-					_txtMes3Gratificacion.Enter += txtMes3Gratificacion_Enter;
-					_txtMes3Gratificacion.Leave += txtMes3Gratificacion_Leave;
+					_txtMes3Gratificacion.KeyPress += txtMes3Gratificacion_KeyPress;
 					_txtMes3Gratificacion.ValueChanged += txtMes3Gratificacion_ValueChanged;
 				}
 			}
@@ -944,16 +934,14 @@ namespace Remuneraciones
 			{
 				if (_txtMes2Movilizacion != null)
 				{
-					_txtMes2Movilizacion.Enter -= txtMes2Movilizacion_Enter;
-					_txtMes2Movilizacion.Leave -= txtMes2Movilizacion_Leave;
+					_txtMes2Movilizacion.KeyPress -= txtMes2Movilizacion_KeyPress;
 					_txtMes2Movilizacion.ValueChanged -= txtMes2Movilizacion_ValueChanged;
 				}
 
 				_txtMes2Movilizacion = value;
 				if (_txtMes2Movilizacion != null)
 				{
-					_txtMes2Movilizacion.Enter += txtMes2Movilizacion_Enter;
-					_txtMes2Movilizacion.Leave += txtMes2Movilizacion_Leave;
+					_txtMes2Movilizacion.KeyPress += txtMes2Movilizacion_KeyPress;
 					_txtMes2Movilizacion.ValueChanged += txtMes2Movilizacion_ValueChanged;
 				}
 			}
@@ -972,16 +960,14 @@ namespace Remuneraciones
 			{
 				if (_txtMes2Tratos != null)
 				{
-					_txtMes2Tratos.Enter -= txtMes2Tratos_Enter;
-					_txtMes2Tratos.Leave -= txtMes2Tratos_Leave;
+					_txtMes2Tratos.KeyPress -= txtMes2Tratos_KeyPress;
 					_txtMes2Tratos.ValueChanged -= txtMes2Tratos_ValueChanged;
 				}
 
 				_txtMes2Tratos = value;
 				if (_txtMes2Tratos != null)
 				{
-					_txtMes2Tratos.Enter += txtMes2Tratos_Enter;
-					_txtMes2Tratos.Leave += txtMes2Tratos_Leave;
+					_txtMes2Tratos.KeyPress += txtMes2Tratos_KeyPress;
 					_txtMes2Tratos.ValueChanged += txtMes2Tratos_ValueChanged;
 				}
 			}
@@ -1000,16 +986,14 @@ namespace Remuneraciones
 			{
 				if (_txtMes2Colacion != null)
 				{
-					_txtMes2Colacion.Enter -= txtMes2Colacion_Enter;
-					_txtMes2Colacion.Leave -= txtMes2Colacion_Leave;
+					_txtMes2Colacion.KeyPress -= txtMes2Colacion_KeyPress;
 					_txtMes2Colacion.ValueChanged -= txtMes2Colacion_ValueChanged;
 				}
 
 				_txtMes2Colacion = value;
 				if (_txtMes2Colacion != null)
 				{
-					_txtMes2Colacion.Enter += txtMes2Colacion_Enter;
-					_txtMes2Colacion.Leave += txtMes2Colacion_Leave;
+					_txtMes2Colacion.KeyPress += txtMes2Colacion_KeyPress;
 					_txtMes2Colacion.ValueChanged += txtMes2Colacion_ValueChanged;
 				}
 			}
@@ -1028,16 +1012,14 @@ namespace Remuneraciones
 			{
 				if (_txtMes2Bonos != null)
 				{
-					_txtMes2Bonos.Enter -= txtMes2Bonos_Enter;
-					_txtMes2Bonos.Leave -= txtMes2Bonos_Leave;
+					_txtMes2Bonos.KeyPress -= txtMes2Bonos_KeyPress;
 					_txtMes2Bonos.ValueChanged -= txtMes2Bonos_ValueChanged;
 				}
 
 				_txtMes2Bonos = value;
 				if (_txtMes2Bonos != null)
 				{
-					_txtMes2Bonos.Enter += txtMes2Bonos_Enter;
-					_txtMes2Bonos.Leave += txtMes2Bonos_Leave;
+					_txtMes2Bonos.KeyPress += txtMes2Bonos_KeyPress;
 					_txtMes2Bonos.ValueChanged += txtMes2Bonos_ValueChanged;
 				}
 			}
@@ -1100,16 +1082,14 @@ namespace Remuneraciones
 			{
 				if (_txtMes2Gratificacion != null)
 				{
-					_txtMes2Gratificacion.Enter -= txtMes2Gratificacion_Enter;
-					_txtMes2Gratificacion.Leave -= txtMes2Gratificacion_Leave;
+					_txtMes2Gratificacion.KeyPress -= txtMes2Gratificacion_KeyPress;
 					_txtMes2Gratificacion.ValueChanged -= txtMes2Gratificacion_ValueChanged;
 				}
 
 				_txtMes2Gratificacion = value;
 				if (_txtMes2Gratificacion != null)
 				{
-					_txtMes2Gratificacion.Enter += txtMes2Gratificacion_Enter;
-					_txtMes2Gratificacion.Leave += txtMes2Gratificacion_Leave;
+					_txtMes2Gratificacion.KeyPress += txtMes2Gratificacion_KeyPress;
 					_txtMes2Gratificacion.ValueChanged += txtMes2Gratificacion_ValueChanged;
 				}
 			}
@@ -1238,17 +1218,13 @@ namespace Remuneraciones
 			{
 				if (_txtTomadosMes != null)
 				{
-					_txtTomadosMes.Enter -= txtTomadosMes_Enter;
-					_txtTomadosMes.Leave -= txtTomadosMes_Leave;
-					_txtTomadosMes.ValueChanged -= txtTomadosMes_ValueChanged;
+					_txtTomadosMes.KeyPress -= txtTomadosMes_KeyPress;
 				}
 
 				_txtTomadosMes = value;
 				if (_txtTomadosMes != null)
 				{
-					_txtTomadosMes.Enter += txtTomadosMes_Enter;
-					_txtTomadosMes.Leave += txtTomadosMes_Leave;
-					_txtTomadosMes.ValueChanged += txtTomadosMes_ValueChanged;
+					_txtTomadosMes.KeyPress += txtTomadosMes_KeyPress;
 				}
 			}
 		}
@@ -1376,13 +1352,13 @@ namespace Remuneraciones
 			{
 				if (_cmbFiniquito != null)
 				{
-					_cmbFiniquito.SelectedIndexChanged -= cmbFiniquito_SelectedIndexChanged;
+					_cmbFiniquito.DropDownClosed -= cmbFiniquito_DropDownClosed;
 				}
 
 				_cmbFiniquito = value;
 				if (_cmbFiniquito != null)
 				{
-					_cmbFiniquito.SelectedIndexChanged += cmbFiniquito_SelectedIndexChanged;
+					_cmbFiniquito.DropDownClosed += cmbFiniquito_DropDownClosed;
 				}
 			}
 		}
