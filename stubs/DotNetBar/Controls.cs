@@ -17,7 +17,6 @@ namespace DevComponents.DotNetBar.Controls
         }
         public ElementStyle Border { get; } = new ElementStyle();
         public InputButtonSettings ButtonCustom { get; }
-        public string WatermarkText { get; set; }
         public event EventHandler ButtonCustomClick;
         protected virtual void OnButtonCustomClick(EventArgs e) => ButtonCustomClick?.Invoke(this, e);
 
@@ -130,9 +129,7 @@ namespace DevComponents.Editors
         }
 
         public InputButtonSettings ButtonCustom { get; }
-        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public bool IsInputReadOnly { get => box.ReadOnly; set => box.ReadOnly = value; }
-        public string DisplayFormat { get; set; } = "";
         public override string Text { get => box.Text; set => box.Text = value; }
         public override bool Focused => box.Focused;
         public new bool Focus() => box.Focus();
@@ -193,7 +190,7 @@ namespace DevComponents.Editors
         }
 
         internal override bool AllowsDecimals => false;
-        internal override string Format() => string.IsNullOrEmpty(DisplayFormat) ? value.ToString(CultureInfo.CurrentCulture) : value.ToString(DisplayFormat, CultureInfo.CurrentCulture);
+        internal override string Format() => value.ToString(CultureInfo.CurrentCulture);
 
         internal override bool TryTake(string text)
         {
@@ -225,7 +222,7 @@ namespace DevComponents.Editors
         }
 
         internal override bool AllowsDecimals => true;
-        internal override string Format() => value.ToString(string.IsNullOrEmpty(DisplayFormat) ? "#,##0.##" : DisplayFormat, CultureInfo.CurrentCulture);
+        internal override string Format() => value.ToString("#,##0.##", CultureInfo.CurrentCulture);
 
         internal override bool TryTake(string text) => Parse(text, out var d) && SetValue(d);
     }

@@ -95,10 +95,8 @@ namespace DevComponents.DotNetBar
     public class ButtonItem : BaseItem
     {
         public ButtonItem() { SubItems = new SubItemsCollection(() => ((ToolStripMenuItem)Host).DropDownItems); }
-        public ButtonItem(string name, string text) : this() { Name = name; Text = text; }
         protected override ToolStripItem CreateHost() => new ToolStripMenuItem { ImageScaling = ToolStripItemImageScaling.None };
         public SubItemsCollection SubItems { get; }
-        public bool Checked { get => ((ToolStripMenuItem)Host).Checked; set => ((ToolStripMenuItem)Host).Checked = value; }
         public void RaiseClick() { if (Enabled) OnClick(EventArgs.Empty); }
 
         private Icon icon;
@@ -187,8 +185,6 @@ namespace DevComponents.DotNetBar
         }
 
         public SubItemsCollection Items { get; }
-        public eDotNetBarStyle Style { get; set; }
-        public bool AutoOverflowEnabled { get; set; }
         protected override void OnTextChanged(EventArgs e) { caption.Text = Markup.Strip(Text); base.OnTextChanged(e); }
         public void BeginInit() { }
         public void EndInit() { }
@@ -256,7 +252,6 @@ namespace DevComponents.DotNetBar
         public bool QatLayoutChanged => false;
         public string QatLayout { get; set; } = "";
         public string TitleText { get => titleText; set { titleText = value ?? ""; title.Text = Markup.Strip(titleText); } }
-        public eDotNetBarStyle Style { get; set; }
 
         public RibbonTabItem SelectedRibbonTabItem
         {
@@ -266,11 +261,8 @@ namespace DevComponents.DotNetBar
                 if (selected == value) return;
                 selected = value;
                 ShowSelected();
-                SelectedRibbonTabChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-
-        public event EventHandler SelectedRibbonTabChanged;
 
         internal void Attach(RibbonPanel p)
         {
@@ -329,17 +321,8 @@ namespace DevComponents.DotNetBar
                 if (selected == value) return;
                 selected = value;
                 ShowSelected();
-                SelectedTabChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-
-        public int SelectedTabIndex
-        {
-            get => selected == null ? -1 : Tabs.IndexOf(selected);
-            set => SelectedTab = value >= 0 && value < Tabs.Count ? Tabs[value] as SuperTabItem : null;
-        }
-
-        public event EventHandler SelectedTabChanged;
 
         internal void Attach(SuperTabControlPanel p)
         {

@@ -19,8 +19,6 @@ namespace DevComponents.DotNetBar.SuperGrid
         public string HeaderText { get => headerText ?? Name; set { headerText = value; Panel?.Refresh(); } }
         public int Width { get; set; } = 100;
         public bool Visible { get; set; } = true;
-        public bool ReadOnly { get; set; }
-        public int ColumnIndex => Panel == null ? -1 : Panel.Columns.IndexOf(this);
     }
 
     public class GridColumnCollection : Collection<GridColumn>
@@ -42,13 +40,11 @@ namespace DevComponents.DotNetBar.SuperGrid
         public object Value
         {
             get => value;
-            set { if (Equals(this.value, value)) return; var old = this.value; this.value = value; Row?.CellChanged(this, old); }
+            set { if (Equals(this.value, value)) return; this.value = value; Row?.CellChanged(this); }
         }
-        public bool ReadOnly { get => readOnly; set { readOnly = value; Row?.CellChanged(this, null, false); } }
+        public bool ReadOnly { get => readOnly; set { readOnly = value; Row?.CellChanged(this, false); } }
         public CellVisualStyles CellStyles { get; } = new CellVisualStyles();
-        public int ColumnIndex => Row == null ? -1 : Row.Cells.IndexOf(this);
-        public GridColumn GridColumn => Row?.Panel?.Columns.Count > ColumnIndex && ColumnIndex >= 0 ? Row.Panel.Columns[ColumnIndex] : null;
-        public GridRow GridRow => Row;
+        internal int ColumnIndex => Row == null ? -1 : Row.Cells.IndexOf(this);
     }
 
     public class GridCellCollection : Collection<GridCell>
@@ -85,11 +81,8 @@ namespace DevComponents.DotNetBar.SuperGrid
             if (values != null) foreach (var v in values) Cells.Add(new GridCell(v));
         }
         public GridCellCollection Cells { get; }
-        public int Index => Panel == null ? -1 : Panel.Rows.IndexOf(this);
-        public int RowIndex => Index;
-        public GridPanel GridPanel => Panel;
-        public object Tag { get; set; }
-        internal void CellChanged(GridCell cell, object old, bool raise = true) => Panel?.CellChanged(this, cell, old, raise);
+        internal int Index => Panel == null ? -1 : Panel.Rows.IndexOf(this);
+        internal void CellChanged(GridCell cell, bool raise = true) => Panel?.CellChanged(this, cell, raise);
     }
 
     public class GridRowCollection : Collection<GridRow>
@@ -109,31 +102,23 @@ namespace DevComponents.DotNetBar.SuperGrid
         public GridPanel() { Columns = new GridColumnCollection(this); Rows = new GridRowCollection(this); }
         public GridColumnCollection Columns { get; }
         public GridRowCollection Rows { get; }
-        public bool ReadOnly { get; set; }
         public GridRow ActiveRow => Grid?.CurrentRow;
         public GridRow LastVisibleRow => Rows.Count == 0 ? null : Rows[Rows.Count - 1];
         public GridRow LastOnScreenRow => LastVisibleRow;
         internal void Refresh() => Grid?.Rebuild();
-        internal void CellChanged(GridRow row, GridCell cell, object old, bool raise) => Grid?.CellChanged(row, cell, old, raise);
+        internal void CellChanged(GridRow row, GridCell cell, bool raise) => Grid?.CellChanged(row, cell, raise);
     }
 
-    public class GridCellEventArgs : EventArgs
+    public class GridCellValidatedEventArgs : EventArgs
     {
-        public GridCellEventArgs(GridPanel panel, GridCell cell) { GridPanel = panel; GridCell = cell; }
-        public GridPanel GridPanel { get; }
+        public GridCellValidatedEventArgs(GridCell cell) { GridCell = cell; }
         public GridCell GridCell { get; }
     }
 
-    public class GridCellValidatedEventArgs : GridCellEventArgs
+    public class GridCellValueChangedEventArgs : EventArgs
     {
-        public GridCellValidatedEventArgs(GridPanel panel, GridCell cell) : base(panel, cell) { }
-    }
-
-    public class GridCellValueChangedEventArgs : GridCellEventArgs
-    {
-        public GridCellValueChangedEventArgs(GridPanel panel, GridCell cell, object oldValue, object newValue) : base(panel, cell) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
-        public object NewValue { get; }
+        public GridCellValueChangedEventArgs(GridCell cell) { GridCell = cell; }
+        public GridCell GridCell { get; }
     }
 
     // The grid control: shows PrimaryGrid's rows in a DataGridView; edits there go back to the cells and raise CellValueChanged.
@@ -160,7 +145,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             view.CellValidated += (s, e) =>
             {
                 if (rebuilding || e.RowIndex < 0 || e.RowIndex >= PrimaryGrid.Rows.Count || e.ColumnIndex >= PrimaryGrid.Rows[e.RowIndex].Cells.Count) return;
-                CellValidated?.Invoke(this, new GridCellValidatedEventArgs(PrimaryGrid, PrimaryGrid.Rows[e.RowIndex].Cells[e.ColumnIndex]));
+                CellValidated?.Invoke(this, new GridCellValidatedEventArgs(PrimaryGrid.Rows[e.RowIndex].Cells[e.ColumnIndex]));
             };
             view.CellMouseDown += (s, e) => { if (e.RowIndex >= 0 && e.Button == MouseButtons.Right && e.ColumnIndex >= 0) view.CurrentCell = view.Rows[e.RowIndex].Cells[e.ColumnIndex]; };
         }
@@ -197,7 +182,7 @@ namespace DevComponents.DotNetBar.SuperGrid
                     view.Columns.Add(new DataGridViewTextBoxColumn
                     {
                         Name = c?.Name ?? "Column" + i, HeaderText = c?.HeaderText ?? "", Width = c?.Width ?? 100,
-                        Visible = c?.Visible ?? true, ReadOnly = (c?.ReadOnly ?? false) || PrimaryGrid.ReadOnly, ValueType = typeof(object)
+                        Visible = c?.Visible ?? true, ValueType = typeof(object)
                     });
                 }
                 if (width == 0) return;
@@ -217,7 +202,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             if (cell.ReadOnly) vc.ReadOnly = true;
         }
 
-        internal void CellChanged(GridRow row, GridCell cell, object old, bool raise)
+        internal void CellChanged(GridRow row, GridCell cell, bool raise)
         {
             int r = row.Index, c = cell.ColumnIndex;
             if (r >= 0 && r < view.Rows.Count && c >= 0)
@@ -225,7 +210,7 @@ namespace DevComponents.DotNetBar.SuperGrid
                 if (c >= view.Columns.Count) Rebuild();
                 else { rebuilding = true; try { ShowCell(r, c, cell); } finally { rebuilding = false; } }
             }
-            if (raise) CellValueChanged?.Invoke(this, new GridCellValueChangedEventArgs(PrimaryGrid, cell, old, cell.Value));
+            if (raise) CellValueChanged?.Invoke(this, new GridCellValueChangedEventArgs(cell));
         }
     }
 }
@@ -250,7 +235,6 @@ namespace DevComponents.DotNetBar.Validator
     {
         public Highlighter() { }
         public Highlighter(System.ComponentModel.IContainer container) { container?.Add(this); }
-        public Control ContainerControl { get; set; }
     }
 }
 
