@@ -72,7 +72,7 @@ LANGUAGE sql AS $$
    WHERE s.iddepartamento = $3 AND (COALESCE($1, 0) <= 0 OR s.idseccion = $1)
      AND s.descripcion ILIKE '%' || COALESCE($2, '') || '%' ORDER BY s.idseccion) x $$;
 
-CREATE FUNCTION sp_remContabilizacion_Ins(codigo varchar, descripcion varchar, login varchar, quincena integer) RETURNS void
+CREATE FUNCTION sp_remContabilizacion_Ins(codigo integer, descripcion varchar, login varchar, quincena integer) RETURNS void
 LANGUAGE sql AS $$
   INSERT INTO remEncContabilizacion(codigo, descripcion, quincena, loging, logmod) VALUES ($1, $2, $4, $3, $3)
   ON CONFLICT (codigo) DO UPDATE SET descripcion = $2, quincena = $4, logmod = $3, fecmod = now() $$;
@@ -725,7 +725,7 @@ CREATE TYPE t_remCentralizacionCuentas AS (
   unineg integer, item integer, tipodocumento integer, descriptipodocumento varchar, analisisadicional integer, idconcepto integer);
 CREATE FUNCTION sp_remCentralizacionCuentas(periodo integer, mes integer, codigo integer) RETURNS SETOF t_remCentralizacionCuentas
 LANGUAGE sql AS $$
-  SELECT CASE WHEN e.codigo ~ '^[0-9]+$' THEN e.codigo::integer ELSE 0 END, e.descripcion, d.linea, d.tipoconcepto,
+  SELECT e.codigo, e.descripcion, d.linea, d.tipoconcepto,
          NULLIF(regexp_replace(d.concepto, '\D', '', 'g'), '')::integer, cn.descripcion, d.ctacte,
          COALESCE((SELECT sum(m.valor) FROM remMovimientosRM m WHERE m.periodo = $1 AND m.mes = $2 AND m.tipoconcepto = d.tipoconcepto
                       AND m.idconcepto::text = d.concepto AND (COALESCE(d.unineg, 0) = 0 OR EXISTS (SELECT 1 FROM remTrabajadores t
@@ -736,7 +736,7 @@ LANGUAGE sql AS $$
     FROM remDetContabilizacion d JOIN remEncContabilizacion e ON e.codigo = d.codigo
     LEFT JOIN remConceptos cn ON cn.periodo = $1 AND cn.mes = $2 AND cn.tipoconcepto = d.tipoconcepto AND cn.idconcepto::text = d.concepto
     LEFT JOIN conPlanCuentas pc ON pc.periodo = $1 AND pc.cuenta = d.ctacte
-   WHERE COALESCE($3, 0) = 0 OR e.codigo = $3::text
+   WHERE COALESCE($3, 0) = 0 OR e.codigo = $3
    ORDER BY 1, 3 $$;
 
 CREATE TYPE t_remInformeCompAsistenciaMensuales AS (

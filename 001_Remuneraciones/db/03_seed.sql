@@ -38,14 +38,14 @@ INSERT INTO remJornadas(idJornada, descripcion, horas) VALUES (1, 'JORNADA COMPL
 INSERT INTO remApv(idApv, descripcion, codPrevired) VALUES (0, 'NO DEFINIDA', 0), (1, 'AFP CAPITAL', 33), (2, 'AFP CUPRUM', 3),
   (3, 'AFP HABITAT', 5), (4, 'AFP MODELO', 34), (5, 'AFP PLANVITAL', 29), (6, 'AFP PROVIDA', 8), (7, 'AFP UNO', 35);
 INSERT INTO remCausales(codigo, articulo, descripcion, CausalLRE) VALUES
-  (1, '159 N°1', 'Mutuo acuerdo de las partes', 1), (2, '159 N°2', 'Renuncia del trabajador', 2),
-  (3, '159 N°3', 'Muerte del trabajador', 3), (4, '159 N°4', 'Vencimiento del plazo convenido', 4),
-  (5, '159 N°5', 'Conclusión del trabajo o servicio', 5), (6, '159 N°6', 'Caso fortuito o fuerza mayor', 6),
-  (7, '160 N°1', 'Conductas indebidas de carácter grave', 7), (8, '160 N°2', 'Negociaciones prohibidas por escrito', 8),
-  (9, '160 N°3', 'No concurrencia a sus labores sin causa justificada', 9), (10, '160 N°4', 'Abandono del trabajo', 10),
-  (11, '160 N°5', 'Actos, omisiones o imprudencias temerarias', 11), (12, '160 N°6', 'Perjuicio material causado intencionalmente', 12),
-  (13, '160 N°7', 'Incumplimiento grave de las obligaciones del contrato', 13),
-  (14, '161 inc. 1', 'Necesidades de la empresa, establecimiento o servicio', 14), (15, '161 inc. 2', 'Desahucio del empleador', 15);
+  (1, 159, 'MUTUO ACUERDO DE LAS PARTES (N°1)', 1), (2, 159, 'RENUNCIA DEL TRABAJADOR (N°2)', 2),
+  (3, 159, 'MUERTE DEL TRABAJADOR (N°3)', 3), (4, 159, 'VENCIMIENTO DEL PLAZO CONVENIDO (N°4)', 4),
+  (5, 159, 'CONCLUSIÓN DEL TRABAJO O SERVICIO (N°5)', 5), (6, 159, 'CASO FORTUITO O FUERZA MAYOR (N°6)', 6),
+  (7, 160, 'CONDUCTAS INDEBIDAS DE CARÁCTER GRAVE (N°1)', 7), (8, 160, 'NEGOCIACIONES PROHIBIDAS POR ESCRITO (N°2)', 8),
+  (9, 160, 'NO CONCURRENCIA A SUS LABORES SIN CAUSA JUSTIFICADA (N°3)', 9), (10, 160, 'ABANDONO DEL TRABAJO (N°4)', 10),
+  (11, 160, 'ACTOS, OMISIONES O IMPRUDENCIAS TEMERARIAS (N°5)', 11), (12, 160, 'PERJUICIO MATERIAL CAUSADO INTENCIONALMENTE (N°6)', 12),
+  (13, 160, 'INCUMPLIMIENTO GRAVE DE LAS OBLIGACIONES DEL CONTRATO (N°7)', 13),
+  (14, 161, 'NECESIDADES DE LA EMPRESA, ESTABLECIMIENTO O SERVICIO (INC. 1)', 14), (15, 161, 'DESAHUCIO DEL EMPLEADOR (INC. 2)', 15);
 INSERT INTO remTablaMovPersonal(codigo, descripcion) VALUES (0, 'SIN MOVIMIENTO'), (1, 'CONTRATO A PLAZO FIJO'), (2, 'RETIRO'),
   (3, 'SUBSIDIOS (LICENCIA MÉDICA)'), (4, 'PERMISO SIN GOCE DE SUELDO'), (5, 'INCORPORACIÓN EN EL LUGAR DE TRABAJO'),
   (6, 'ACCIDENTE DEL TRABAJO'), (7, 'CONTRATO A PLAZO INDEFINIDO'), (8, 'ANEXO DE CONTRATO'), (11, 'OTROS MOVIMIENTOS (AUSENTISMOS)');
