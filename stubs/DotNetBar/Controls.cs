@@ -76,12 +76,18 @@ namespace DevComponents.DotNetBar.Controls
             base.Paint(graphics, clipBounds, cellBounds, rowIndex, elementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
         }
 
-        protected override void OnClick(DataGridViewCellEventArgs e)
+        // A disabled button does not press, so the grid raises no CellContentClick for it.
+        private bool Pressable(int row, int col)
         {
-            var col = OwningColumn as DataGridViewButtonXColumn;
-            if (col != null) { col.RaiseBeforeCellPaint(e.RowIndex, e.ColumnIndex); if (!col.Enabled) return; }
-            base.OnClick(e);
+            var c = OwningColumn as DataGridViewButtonXColumn;
+            if (c == null || row < 0) return true;
+            c.RaiseBeforeCellPaint(row, col);
+            return c.Enabled;
         }
+
+        protected override void OnMouseDown(DataGridViewCellMouseEventArgs e) { if (Pressable(e.RowIndex, e.ColumnIndex)) base.OnMouseDown(e); }
+        protected override void OnMouseUp(DataGridViewCellMouseEventArgs e) { if (Pressable(e.RowIndex, e.ColumnIndex)) base.OnMouseUp(e); }
+        protected override void OnKeyUp(KeyEventArgs e, int rowIndex) { if (Pressable(rowIndex, ColumnIndex)) base.OnKeyUp(e, rowIndex); }
     }
 
     public class DataGridViewDoubleInputColumn : DataGridViewTextBoxColumn

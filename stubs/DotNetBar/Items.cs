@@ -193,8 +193,13 @@ namespace DevComponents.DotNetBar
     // The body of a ribbon tab; holds its RibbonBars.
     public class RibbonPanel : Panel
     {
+        private RibbonTabItem tabItem;
         public RibbonPanel() { Dock = DockStyle.Fill; }
-        public RibbonTabItem TabItem { get; set; }
+        public RibbonTabItem TabItem
+        {
+            get => tabItem;
+            set { tabItem = value; if (value != null && value.Panel != this) value.Panel = this; }
+        }
     }
 
     public class RibbonTabItem : BaseItem
