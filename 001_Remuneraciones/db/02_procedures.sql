@@ -279,8 +279,8 @@ CREATE VIEW v_remVacaciones AS
     FROM remVacaciones v LEFT JOIN remTrabajadores t ON t.ficha = v.ficha AND t.periodo = v.periodo AND t.mes = v.mes;
 CREATE FUNCTION sp_remVacaciones_Sel(tipo integer, idsol integer, periodo integer, mes integer, ficha integer)
 RETURNS SETOF v_remVacaciones LANGUAGE sql AS $$
-  SELECT * FROM v_remVacaciones v WHERE v.tipo = $1 AND v.idsolicitud = $2
-   AND (COALESCE($3, 0) = 0 OR v.periodo = $3) AND (COALESCE($4, 0) = 0 OR v.mes = $4) AND (COALESCE($5, 0) = 0 OR v.ficha = $5) $$;
+  SELECT * FROM v_remVacaciones v WHERE v.tipo = $1 AND v.idsolicitud = $2 AND (COALESCE($5, 0) = 0 OR v.ficha = $5)
+   ORDER BY (v.periodo = $3 AND v.mes = $4) DESC LIMIT 1 $$;
 
 CREATE VIEW v_remFiniquito AS
   SELECT f.*, t.fechaingreso FROM remFiniquito f
