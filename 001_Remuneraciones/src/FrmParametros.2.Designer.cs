@@ -408,9 +408,9 @@ namespace Remuneraciones
                             respuesta = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(MessageBox.Show(string.Format("Ya existe una imagen en {0}. ¿La desea Sobrescribir?", nombreParam), "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Warning));
                             if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(respuesta) == 6.0) // SI
                             {
-                                if (Peldarex.Aws.AgregarArchivo.Agregar(this.bucketRegion, this.bucket, this.key, fichero))
+                                if (Peldarex.Aws.AgregarArchivo.Agregar(bucketRegion, bucket, this.key, fichero))
                                 {
-                                    url = Peldarex.Aws.GenerarLink.Generar(this.bucketRegion, this.bucket, rutaArchivo, fecha);
+                                    url = Peldarex.Aws.GenerarLink.Generar(bucketRegion, bucket, rutaArchivo, fecha);
                                     SQL = string.Format("UPDATE PriParametrosEmailTrans SET valorParam = '{0}' " +
                                                         "WHERE nombreParam = '{1}' AND plantilla = 5", url.Replace("'", "''"), nombreParamSql);
                                     if (!myBD.EjecutarSQL(SQL))
@@ -436,9 +436,9 @@ namespace Remuneraciones
                         else
                         {
                             rs.Dispose();
-                            if (Peldarex.Aws.AgregarArchivo.Agregar(this.bucketRegion, this.bucket, this.key, fichero))
+                            if (Peldarex.Aws.AgregarArchivo.Agregar(bucketRegion, bucket, this.key, fichero))
                             {
-                                url = Peldarex.Aws.GenerarLink.Generar(this.bucketRegion, this.bucket, rutaArchivo, fecha);
+                                url = Peldarex.Aws.GenerarLink.Generar(bucketRegion, bucket, rutaArchivo, fecha);
                                 SQL = string.Format("UPDATE PriParametrosEmailTrans SET valorParam = '{0}' " +
                                                     "WHERE nombreParam = '{1}' AND plantilla = 5", url.Replace("'", "''"), nombreParamSql);
                                 if (!myBD.EjecutarSQL(SQL))

@@ -1796,12 +1796,15 @@ namespace Remuneraciones
             _LabelX86.Name = "LabelX86";
             _LabelX86.Text = "Zkteco Tiene Password";
             btnZktecoPassword.Name = "btnZktecoPassword";
+            btnZktecoPassword.Text = "Zkteco Password";
             _LabelX91.Name = "LabelX91";
             _LabelX91.Text = "";
             txtZktecoTienePassword.Name = "txtZktecoTienePassword";
             btnZktecoHuella.Name = "btnZktecoHuella";
+            btnZktecoHuella.Text = "Zkteco Huella";
             _FlowLayoutPanel1.Name = "FlowLayoutPanel1";
             BtnZktecoUpsertUsuario.Name = "BtnZktecoUpsertUsuario";
+            BtnZktecoUpsertUsuario.Text = "Zkteco Upsert Usuario";
             _paTrash.Name = "paTrash";
             _TableLayoutPanel2.Name = "TableLayoutPanel2";
             _Panel2.Name = "Panel2";

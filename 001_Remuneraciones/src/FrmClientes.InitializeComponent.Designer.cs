@@ -1,0 +1,37 @@
+using System;
+using System.Windows.Forms;
+
+namespace Remuneraciones
+{
+    public partial class FrmClientes
+    {
+        private System.ComponentModel.IContainer components;
+        private ClsConexion oConexión;
+        private ClsUtiles clsUtiles;
+        private bool nuevo;
+        private int tipo;
+
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            SuspendLayout();
+            ClientSize = new System.Drawing.Size(640, 420);
+            Name = "FrmClientes";
+            Text = "Clientes";
+            ResumeLayout(false);
+        }
+
+        // The first commit holds no controls or logic for this form: the handlers its constructor attaches do nothing.
+        private void FrmProveedores_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void FrmClientes_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
+        private void FrmClientes_FormClosed(object sender, FormClosedEventArgs e)
+        {
+        }
+    }
+}
