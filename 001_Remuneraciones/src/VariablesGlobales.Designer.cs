@@ -352,6 +352,8 @@ internal static class VariablesGlobales
         {
         }
     }
+    public enum BallomTipoMensaje { laboral }
+    public static void Mensaje_Balloom(object obj, string mensaje1, string mensaje2, BallomTipoMensaje sFormato) => Mensaje_Balloom(obj, mensaje1, mensaje2, 3000, 4);
 	#endregion
 
     #region "Trace de errores"
