@@ -668,12 +668,12 @@ public partial class Frmficha : DevComponents.DotNetBar.Office2007RibbonForm
         var dt2 = new DataTable();
         dt2.Columns.Add("xml");
         dt2.Rows.Add(new object[] { xml });
-        My.MyProject.Forms.FrmMenuPrincipal.Informe(8, null, dt2.Rows[0]);
+        My.MyProject.Forms.FrmMenuPrincipal.listadoInformes(8, null, dt2.Rows[0]);
     }
 
     private void BtnImprimir_Click(object sender, EventArgs e)
     {
-        My.MyProject.Forms.FrmMenuPrincipal.Informe(8, this, null);
+        My.MyProject.Forms.FrmMenuPrincipal.listadoInformes(8, this, null);
     }
 
     /// <summary>

@@ -356,6 +356,14 @@ namespace Remuneraciones
             }
         }
 
+        internal virtual DevComponents.DotNetBar.Bar Bar1
+        {
+            get => _Bar1;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set => _Bar1 = value;
+        }
+
         internal virtual DevComponents.DotNetBar.LabelItem lblInfo
         {
             get => _lblInfo;
@@ -1113,7 +1121,7 @@ namespace Remuneraciones
             _ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             _ToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             EliminarDocumentoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            _Bar1 = new DevComponents.DotNetBar.Bar();
+            Bar1 = new DevComponents.DotNetBar.Bar();
             lblInfo = new DevComponents.DotNetBar.LabelItem();
             _SuperTabControlPanel9 = new DevComponents.DotNetBar.SuperTabControlPanel();
             SuperTabItemDatosFijos = new DevComponents.DotNetBar.SuperTabItem();
@@ -1604,7 +1612,7 @@ namespace Remuneraciones
             _ToolStripMenuItem2.Text = "Anexo";
             EliminarDocumentoToolStripMenuItem.Name = "EliminarDocumentoToolStripMenuItem";
             EliminarDocumentoToolStripMenuItem.Text = "Eliminar Documento";
-            _Bar1.Name = "Bar1";
+            Bar1.Name = "Bar1";
             lblInfo.Name = "lblInfo";
             _SuperTabControlPanel9.Name = "SuperTabControlPanel9";
             SuperTabItemDatosFijos.Name = "SuperTabItemDatosFijos";
@@ -2616,7 +2624,7 @@ namespace Remuneraciones
             DgvDocumentacion.ContextMenuStrip = _ContextMenuDocumentacion;
             DgvDatosFijos.ContextMenuStrip = ContextMenuStrip1;
             _RibbonControl1.Items.AddRange(new BaseItem[] { Office2007StartButton2, BtnNuevo, BtnGrabar, BtnEliminar, BtnImprimir, ButtonItem1, btnCalculoSueldo, BtnEnrolar, lblEstadoEnrolado });
-            _Bar1.Items.AddRange(new BaseItem[] { lblInfo, lbNomFantasia });
+            Bar1.Items.AddRange(new BaseItem[] { lblInfo, lbNomFantasia });
             Office2007StartButton2.Image = new Bitmap(16, 16);
             DgvDocumentacion.PrimaryGrid.Columns.Add(new DevComponents.DotNetBar.SuperGrid.GridColumn("ColumnId"));
             DgvDocumentacion.PrimaryGrid.Columns.Add(new DevComponents.DotNetBar.SuperGrid.GridColumn("ColumnNombre") { HeaderText = "Archivo", Width = 300 });
@@ -2630,10 +2638,10 @@ namespace Remuneraciones
             DgvHistorial.PrimaryGrid.Columns.Add(new DevComponents.DotNetBar.SuperGrid.GridColumn("ColumnidArchivo") { HeaderText = "Archivo" });
             SuperTabControl1.Dock = DockStyle.Fill;
             _RibbonControl1.Dock = DockStyle.Top;
-            _Bar1.Dock = DockStyle.Bottom;
+            Bar1.Dock = DockStyle.Bottom;
             Controls.Add(SuperTabControl1);
             Controls.Add(_RibbonControl1);
-            Controls.Add(_Bar1);
+            Controls.Add(Bar1);
             ClientSize = new Size(1000, 680);
             Name = "Frmficha";
             Text = "Ficha del trabajador";
