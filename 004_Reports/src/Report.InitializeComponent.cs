@@ -1,0 +1,657 @@
+namespace Reports
+{
+	using System;
+	using Stimulsoft.Base.Drawing;
+
+	public partial class Report : Stimulsoft.Report.StiReport
+	{
+		private void InitializeComponent()
+		{
+			this.sp_Registro_Sel = new Report.sp_Registro_SelDataSource();
+			this.sp_remInformeTurnosAsignados = new Report.sp_remInformeTurnosAsignadosDataSource();
+			this.Asignaciones = new Report.AsignacionesDataSource();
+			this.Turnos = new Report.TurnosDataSource();
+			this.sp_remInformeTurnoNoAsignado = new Report.sp_remInformeTurnoNoAsignadoDataSource();
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "RutEmpresa", "RutEmpresa", "", typeof(string), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "asignaciones", "asignaciones", "", typeof(int), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "fecIni", "fecIni", "", typeof(DateTime), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "fecFin", "fecFin", "", typeof(DateTime), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "fichaIni", "fichaIni", "", typeof(int), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "fichaHasta", "fichaHasta", "", typeof(int), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "turno", "turno", "", typeof(int), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "periodo", "periodo", "", typeof(int), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "mes", "mes", "", typeof(int), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Page1 = new Stimulsoft.Report.Components.StiPage();
+			this.Page1.Name = "Page1";
+			this.Section5 = new Stimulsoft.Report.Components.StiPageFooterBand();
+			this.Section5.ClientRectangle = new RectangleD(0, 0, 19, 0.5);
+			this.Section5.Name = "Section5";
+			this.PáginaNdeM1 = new Stimulsoft.Report.Components.StiText();
+			this.PáginaNdeM1.ClientRectangle = new RectangleD(0, 0, 19, 0.5);
+			this.PáginaNdeM1.Name = "PáginaNdeM1";
+			this.PáginaNdeM1.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.PáginaNdeM1__GetValue);
+			this.PageHeaderBand1 = new Stimulsoft.Report.Components.StiPageHeaderBand();
+			this.PageHeaderBand1.ClientRectangle = new RectangleD(0, 0, 19, 0.5);
+			this.PageHeaderBand1.Name = "PageHeaderBand1";
+			this.Text11 = new Stimulsoft.Report.Components.StiText();
+			this.Text11.ClientRectangle = new RectangleD(0, 0, 1.9, 0.5);
+			this.Text11.Name = "Text11";
+			this.Text11.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text11__GetValue);
+			this.Text14 = new Stimulsoft.Report.Components.StiText();
+			this.Text14.ClientRectangle = new RectangleD(1.9, 0, 1.9, 0.5);
+			this.Text14.Name = "Text14";
+			this.Text14.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text14__GetValue);
+			this.Text14.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("dd-MM-yyyy", " ");
+			this.Text16 = new Stimulsoft.Report.Components.StiText();
+			this.Text16.ClientRectangle = new RectangleD(3.8, 0, 1.9, 0.5);
+			this.Text16.Name = "Text16";
+			this.Text16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text16__GetValue);
+			this.Text16.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("dd-MM-yyyy", " ");
+			this.Text15 = new Stimulsoft.Report.Components.StiText();
+			this.Text15.ClientRectangle = new RectangleD(5.7, 0, 1.9, 0.5);
+			this.Text15.Name = "Text15";
+			this.Text15.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text15__GetValue);
+			this.Text17 = new Stimulsoft.Report.Components.StiText();
+			this.Text17.ClientRectangle = new RectangleD(7.6, 0, 1.9, 0.5);
+			this.Text17.Name = "Text17";
+			this.Text17.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text17__GetValue);
+			this.Text20 = new Stimulsoft.Report.Components.StiText();
+			this.Text20.ClientRectangle = new RectangleD(9.5, 0, 1.9, 0.5);
+			this.Text20.Name = "Text20";
+			this.Text20.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text20__GetValue);
+			this.Text20.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService("N0");
+			this.Text21 = new Stimulsoft.Report.Components.StiText();
+			this.Text21.ClientRectangle = new RectangleD(11.4, 0, 1.9, 0.5);
+			this.Text21.Name = "Text21";
+			this.Text21.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text21__GetValue);
+			this.Text21.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService("N0");
+			this.Text22 = new Stimulsoft.Report.Components.StiText();
+			this.Text22.ClientRectangle = new RectangleD(13.3, 0, 1.9, 0.5);
+			this.Text22.Name = "Text22";
+			this.Text22.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text22__GetValue);
+			this.Text23 = new Stimulsoft.Report.Components.StiText();
+			this.Text23.ClientRectangle = new RectangleD(15.2, 0, 1.9, 0.5);
+			this.Text23.Name = "Text23";
+			this.Text23.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text23__GetValue);
+			this.Text13 = new Stimulsoft.Report.Components.StiText();
+			this.Text13.ClientRectangle = new RectangleD(17.1, 0, 1.9, 0.5);
+			this.Text13.Name = "Text13";
+			this.Text13.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text13__GetValue);
+			this.GroupHeaderBand1 = new Stimulsoft.Report.Components.StiGroupHeaderBand();
+			this.GroupHeaderBand1.ClientRectangle = new RectangleD(0, 0, 19, 1);
+			this.GroupHeaderBand1.Name = "GroupHeaderBand1";
+			this.GroupHeaderBand1.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand1__GetValue);
+			this.GroupHeaderBand1.BeginRender += new System.EventHandler(this.GroupHeaderBand1__BeginRender);
+			this.GroupHeaderBand1.Rendering += new System.EventHandler(this.GroupHeaderBand1__Rendering);
+			this.GroupHeaderBand1.EndRender += new System.EventHandler(this.GroupHeaderBand1__EndRender);
+			this.Text2 = new Stimulsoft.Report.Components.StiText();
+			this.Text2.ClientRectangle = new RectangleD(0, 0, 1.9, 0.5);
+			this.Text2.Name = "Text2";
+			this.Text2.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text2__GetValue);
+			this.Text8 = new Stimulsoft.Report.Components.StiText();
+			this.Text8.ClientRectangle = new RectangleD(1.9, 0, 1.9, 0.5);
+			this.Text8.Name = "Text8";
+			this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
+			this.Text34 = new Stimulsoft.Report.Components.StiText();
+			this.Text34.ClientRectangle = new RectangleD(3.8, 0, 1.9, 0.5);
+			this.Text34.Name = "Text34";
+			this.Text34.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text34__GetValue);
+			this.Text35 = new Stimulsoft.Report.Components.StiText();
+			this.Text35.ClientRectangle = new RectangleD(5.7, 0, 1.9, 0.5);
+			this.Text35.Name = "Text35";
+			this.Text35.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text35__GetValue);
+			this.Text1 = new Stimulsoft.Report.Components.StiText();
+			this.Text1.ClientRectangle = new RectangleD(7.6, 0, 1.9, 0.5);
+			this.Text1.Name = "Text1";
+			this.Text1.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text1__GetValue);
+			this.Text1.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("dd-MM-yyyy", " ");
+			this.Text5 = new Stimulsoft.Report.Components.StiText();
+			this.Text5.ClientRectangle = new RectangleD(9.5, 0, 1.9, 0.5);
+			this.Text5.Name = "Text5";
+			this.Text5.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text5__GetValue);
+			this.Text5.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("dd-MM-yyyy", " ");
+			this.Text4 = new Stimulsoft.Report.Components.StiText();
+			this.Text4.ClientRectangle = new RectangleD(11.4, 0, 1.9, 0.5);
+			this.Text4.Name = "Text4";
+			this.Text4.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text4__GetValue);
+			this.Text18 = new Stimulsoft.Report.Components.StiText();
+			this.Text18.ClientRectangle = new RectangleD(13.3, 0, 1.9, 0.5);
+			this.Text18.Name = "Text18";
+			this.Text18.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text18__GetValue);
+			this.Text25 = new Stimulsoft.Report.Components.StiText();
+			this.Text25.ClientRectangle = new RectangleD(15.2, 0, 1.9, 0.5);
+			this.Text25.Name = "Text25";
+			this.Text25.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text25__GetValue);
+			this.Text26 = new Stimulsoft.Report.Components.StiText();
+			this.Text26.ClientRectangle = new RectangleD(17.1, 0, 1.9, 0.5);
+			this.Text26.Name = "Text26";
+			this.Text26.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text26__GetValue);
+			this.Text27 = new Stimulsoft.Report.Components.StiText();
+			this.Text27.ClientRectangle = new RectangleD(0, 0.5, 1.9, 0.5);
+			this.Text27.Name = "Text27";
+			this.Text27.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text27__GetValue);
+			this.Datasp_cobInformeExcedentes = new Stimulsoft.Report.Components.StiDataBand();
+			this.Datasp_cobInformeExcedentes.ClientRectangle = new RectangleD(0, 0, 19, 0.5);
+			this.Datasp_cobInformeExcedentes.Name = "Datasp_cobInformeExcedentes";
+			this.Datasp_cobInformeExcedentes.DataSourceName = "sp_remInformeTurnosAsignados";
+			this.Datasp_cobInformeExcedentes.BeginRender += new System.EventHandler(this.Datasp_cobInformeExcedentes__BeginRender);
+			this.Datasp_cobInformeExcedentes.Rendering += new System.EventHandler(this.Datasp_cobInformeExcedentes__Rendering);
+			this.Datasp_cobInformeExcedentes.EndRender += new System.EventHandler(this.Datasp_cobInformeExcedentes__EndRender);
+			this.Text19 = new Stimulsoft.Report.Components.StiText();
+			this.Text19.ClientRectangle = new RectangleD(0, 0, 3.8, 0.5);
+			this.Text19.Name = "Text19";
+			this.Text19.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text19__GetValue);
+			this.Text7 = new Stimulsoft.Report.Components.StiText();
+			this.Text7.ClientRectangle = new RectangleD(3.8, 0, 3.8, 0.5);
+			this.Text7.Name = "Text7";
+			this.Text7.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text7__GetValue);
+			this.Text9 = new Stimulsoft.Report.Components.StiText();
+			this.Text9.ClientRectangle = new RectangleD(7.6, 0, 3.8, 0.5);
+			this.Text9.Name = "Text9";
+			this.Text9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text9__GetValue);
+			this.Text12 = new Stimulsoft.Report.Components.StiText();
+			this.Text12.ClientRectangle = new RectangleD(11.4, 0, 3.8, 0.5);
+			this.Text12.Name = "Text12";
+			this.Text12.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text12__GetValue);
+			this.Text28 = new Stimulsoft.Report.Components.StiText();
+			this.Text28.ClientRectangle = new RectangleD(15.2, 0, 3.8, 0.5);
+			this.Text28.Name = "Text28";
+			this.Text28.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text28__GetValue);
+			this.GroupFooterBand1 = new Stimulsoft.Report.Components.StiGroupFooterBand();
+			this.GroupFooterBand1.ClientRectangle = new RectangleD(0, 0, 19, 0.5);
+			this.GroupFooterBand1.Name = "GroupFooterBand1";
+			this.Text3 = new Stimulsoft.Report.Components.StiText();
+			this.Text3.ClientRectangle = new RectangleD(0, 0, 9.5, 0.5);
+			this.Text3.Name = "Text3";
+			this.Text3.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text3__GetValue);
+			this.Text6 = new Stimulsoft.Report.Components.StiText();
+			this.Text6.ClientRectangle = new RectangleD(9.5, 0, 9.5, 0.5);
+			this.Text6.Name = "Text6";
+			this.Text6.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text6__GetValue);
+			this.ReportSummaryBand1 = new Stimulsoft.Report.Components.StiReportSummaryBand();
+			this.ReportSummaryBand1.ClientRectangle = new RectangleD(0, 0, 19, 1);
+			this.ReportSummaryBand1.Name = "ReportSummaryBand1";
+			this.Text30 = new Stimulsoft.Report.Components.StiText();
+			this.Text30.ClientRectangle = new RectangleD(0, 0, 6.33, 0.5);
+			this.Text30.Name = "Text30";
+			this.Text30.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text30__GetValue);
+			this.Text31 = new Stimulsoft.Report.Components.StiText();
+			this.Text31.ClientRectangle = new RectangleD(6.33, 0, 6.33, 0.5);
+			this.Text31.Name = "Text31";
+			this.Text31.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text31__GetValue);
+			this.Text33 = new Stimulsoft.Report.Components.StiText();
+			this.Text33.ClientRectangle = new RectangleD(12.66, 0, 6.33, 0.5);
+			this.Text33.Name = "Text33";
+			this.Text33.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text33__GetValue);
+			this.Text32 = new Stimulsoft.Report.Components.StiText();
+			this.Text32.ClientRectangle = new RectangleD(0, 0.5, 6.33, 0.5);
+			this.Text32.Name = "Text32";
+			this.Text32.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text32__GetValue);
+			this.Text29 = new Stimulsoft.Report.Components.StiText();
+			this.Text29.ClientRectangle = new RectangleD(6.33, 0.5, 6.33, 0.5);
+			this.Text29.Name = "Text29";
+			this.Text29.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text29__GetValue);
+			this.Page2 = new Stimulsoft.Report.Components.StiPage();
+			this.Page2.Name = "Page2";
+			this.PageFooterBand1 = new Stimulsoft.Report.Components.StiPageFooterBand();
+			this.PageFooterBand1.ClientRectangle = new RectangleD(0, 0, 19, 0.5);
+			this.PageFooterBand1.Name = "PageFooterBand1";
+			this.Text10 = new Stimulsoft.Report.Components.StiText();
+			this.Text10.ClientRectangle = new RectangleD(0, 0, 19, 0.5);
+			this.Text10.Name = "Text10";
+			this.Text10.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text10__GetValue);
+			this.PageHeaderBand2 = new Stimulsoft.Report.Components.StiPageHeaderBand();
+			this.PageHeaderBand2.ClientRectangle = new RectangleD(0, 0, 19, 0.5);
+			this.PageHeaderBand2.Name = "PageHeaderBand2";
+			this.Text24 = new Stimulsoft.Report.Components.StiText();
+			this.Text24.ClientRectangle = new RectangleD(0, 0, 1.9, 0.5);
+			this.Text24.Name = "Text24";
+			this.Text24.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text24__GetValue);
+			this.Text36 = new Stimulsoft.Report.Components.StiText();
+			this.Text36.ClientRectangle = new RectangleD(1.9, 0, 1.9, 0.5);
+			this.Text36.Name = "Text36";
+			this.Text36.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text36__GetValue);
+			this.Text36.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("dd-MM-yyyy", " ");
+			this.Text37 = new Stimulsoft.Report.Components.StiText();
+			this.Text37.ClientRectangle = new RectangleD(3.8, 0, 1.9, 0.5);
+			this.Text37.Name = "Text37";
+			this.Text37.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text37__GetValue);
+			this.Text37.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("dd-MM-yyyy", " ");
+			this.Text38 = new Stimulsoft.Report.Components.StiText();
+			this.Text38.ClientRectangle = new RectangleD(5.7, 0, 1.9, 0.5);
+			this.Text38.Name = "Text38";
+			this.Text38.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text38__GetValue);
+			this.Text39 = new Stimulsoft.Report.Components.StiText();
+			this.Text39.ClientRectangle = new RectangleD(7.6, 0, 1.9, 0.5);
+			this.Text39.Name = "Text39";
+			this.Text39.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text39__GetValue);
+			this.Text40 = new Stimulsoft.Report.Components.StiText();
+			this.Text40.ClientRectangle = new RectangleD(9.5, 0, 1.9, 0.5);
+			this.Text40.Name = "Text40";
+			this.Text40.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text40__GetValue);
+			this.Text40.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService("N0");
+			this.Text41 = new Stimulsoft.Report.Components.StiText();
+			this.Text41.ClientRectangle = new RectangleD(11.4, 0, 1.9, 0.5);
+			this.Text41.Name = "Text41";
+			this.Text41.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text41__GetValue);
+			this.Text41.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService("N0");
+			this.Text42 = new Stimulsoft.Report.Components.StiText();
+			this.Text42.ClientRectangle = new RectangleD(13.3, 0, 1.9, 0.5);
+			this.Text42.Name = "Text42";
+			this.Text42.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text42__GetValue);
+			this.Text43 = new Stimulsoft.Report.Components.StiText();
+			this.Text43.ClientRectangle = new RectangleD(15.2, 0, 1.9, 0.5);
+			this.Text43.Name = "Text43";
+			this.Text43.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text43__GetValue);
+			this.Text44 = new Stimulsoft.Report.Components.StiText();
+			this.Text44.ClientRectangle = new RectangleD(17.1, 0, 1.9, 0.5);
+			this.Text44.Name = "Text44";
+			this.Text44.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text44__GetValue);
+			this.GroupHeaderBand2 = new Stimulsoft.Report.Components.StiGroupHeaderBand();
+			this.GroupHeaderBand2.ClientRectangle = new RectangleD(0, 0, 19, 0.5);
+			this.GroupHeaderBand2.Name = "GroupHeaderBand2";
+			this.GroupHeaderBand2.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand2__GetValue);
+			this.GroupHeaderBand2.BeginRender += new System.EventHandler(this.GroupHeaderBand2__BeginRender);
+			this.GroupHeaderBand2.Rendering += new System.EventHandler(this.GroupHeaderBand2__Rendering);
+			this.GroupHeaderBand2.EndRender += new System.EventHandler(this.GroupHeaderBand2__EndRender);
+			this.Text47 = new Stimulsoft.Report.Components.StiText();
+			this.Text47.ClientRectangle = new RectangleD(0, 0, 1.9, 0.5);
+			this.Text47.Name = "Text47";
+			this.Text47.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text47__GetValue);
+			this.Text48 = new Stimulsoft.Report.Components.StiText();
+			this.Text48.ClientRectangle = new RectangleD(1.9, 0, 1.9, 0.5);
+			this.Text48.Name = "Text48";
+			this.Text48.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text48__GetValue);
+			this.Text49 = new Stimulsoft.Report.Components.StiText();
+			this.Text49.ClientRectangle = new RectangleD(3.8, 0, 1.9, 0.5);
+			this.Text49.Name = "Text49";
+			this.Text49.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text49__GetValue);
+			this.Text49.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("dd-MM-yyyy", " ");
+			this.Text50 = new Stimulsoft.Report.Components.StiText();
+			this.Text50.ClientRectangle = new RectangleD(5.7, 0, 1.9, 0.5);
+			this.Text50.Name = "Text50";
+			this.Text50.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text50__GetValue);
+			this.Text50.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("dd-MM-yyyy", " ");
+			this.Text51 = new Stimulsoft.Report.Components.StiText();
+			this.Text51.ClientRectangle = new RectangleD(7.6, 0, 1.9, 0.5);
+			this.Text51.Name = "Text51";
+			this.Text51.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text51__GetValue);
+			this.Text52 = new Stimulsoft.Report.Components.StiText();
+			this.Text52.ClientRectangle = new RectangleD(9.5, 0, 1.9, 0.5);
+			this.Text52.Name = "Text52";
+			this.Text52.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text52__GetValue);
+			this.Text53 = new Stimulsoft.Report.Components.StiText();
+			this.Text53.ClientRectangle = new RectangleD(11.4, 0, 1.9, 0.5);
+			this.Text53.Name = "Text53";
+			this.Text53.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text53__GetValue);
+			this.Text54 = new Stimulsoft.Report.Components.StiText();
+			this.Text54.ClientRectangle = new RectangleD(13.3, 0, 1.9, 0.5);
+			this.Text54.Name = "Text54";
+			this.Text54.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text54__GetValue);
+			this.Text55 = new Stimulsoft.Report.Components.StiText();
+			this.Text55.ClientRectangle = new RectangleD(15.2, 0, 1.9, 0.5);
+			this.Text55.Name = "Text55";
+			this.Text55.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text55__GetValue);
+			this.Text68 = new Stimulsoft.Report.Components.StiText();
+			this.Text68.ClientRectangle = new RectangleD(17.1, 0, 1.9, 0.5);
+			this.Text68.Name = "Text68";
+			this.Text68.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text68__GetValue);
+			this.DataBand1 = new Stimulsoft.Report.Components.StiDataBand();
+			this.DataBand1.ClientRectangle = new RectangleD(0, 0, 19, 0.5);
+			this.DataBand1.Name = "DataBand1";
+			this.DataBand1.DataSourceName = "sp_remInformeTurnoNoAsignado";
+			this.DataBand1.BeginRender += new System.EventHandler(this.DataBand1__BeginRender);
+			this.DataBand1.Rendering += new System.EventHandler(this.DataBand1__Rendering);
+			this.DataBand1.EndRender += new System.EventHandler(this.DataBand1__EndRender);
+			this.Text56 = new Stimulsoft.Report.Components.StiText();
+			this.Text56.ClientRectangle = new RectangleD(0, 0, 3.17, 0.5);
+			this.Text56.Name = "Text56";
+			this.Text56.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text56__GetValue);
+			this.Text57 = new Stimulsoft.Report.Components.StiText();
+			this.Text57.ClientRectangle = new RectangleD(3.17, 0, 3.17, 0.5);
+			this.Text57.Name = "Text57";
+			this.Text57.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text57__GetValue);
+			this.Text58 = new Stimulsoft.Report.Components.StiText();
+			this.Text58.ClientRectangle = new RectangleD(6.34, 0, 3.17, 0.5);
+			this.Text58.Name = "Text58";
+			this.Text58.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text58__GetValue);
+			this.Text59 = new Stimulsoft.Report.Components.StiText();
+			this.Text59.ClientRectangle = new RectangleD(9.51, 0, 3.17, 0.5);
+			this.Text59.Name = "Text59";
+			this.Text59.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text59__GetValue);
+			this.Text60 = new Stimulsoft.Report.Components.StiText();
+			this.Text60.ClientRectangle = new RectangleD(12.68, 0, 3.17, 0.5);
+			this.Text60.Name = "Text60";
+			this.Text60.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text60__GetValue);
+			this.Text45 = new Stimulsoft.Report.Components.StiText();
+			this.Text45.ClientRectangle = new RectangleD(15.85, 0, 3.17, 0.5);
+			this.Text45.Name = "Text45";
+			this.Text45.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text45__GetValue);
+			this.GroupFooterBand2 = new Stimulsoft.Report.Components.StiGroupFooterBand();
+			this.GroupFooterBand2.ClientRectangle = new RectangleD(0, 0, 19, 0.5);
+			this.GroupFooterBand2.Name = "GroupFooterBand2";
+			this.Text61 = new Stimulsoft.Report.Components.StiText();
+			this.Text61.ClientRectangle = new RectangleD(0, 0, 9.5, 0.5);
+			this.Text61.Name = "Text61";
+			this.Text61.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text61__GetValue);
+			this.Text62 = new Stimulsoft.Report.Components.StiText();
+			this.Text62.ClientRectangle = new RectangleD(9.5, 0, 9.5, 0.5);
+			this.Text62.Name = "Text62";
+			this.Text62.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text62__GetValue);
+			this.ReportSummaryBand2 = new Stimulsoft.Report.Components.StiReportSummaryBand();
+			this.ReportSummaryBand2.ClientRectangle = new RectangleD(0, 0, 19, 0.5);
+			this.ReportSummaryBand2.Name = "ReportSummaryBand2";
+			this.Text63 = new Stimulsoft.Report.Components.StiText();
+			this.Text63.ClientRectangle = new RectangleD(0, 0, 6.33, 0.5);
+			this.Text63.Name = "Text63";
+			this.Text63.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text63__GetValue);
+			this.Text64 = new Stimulsoft.Report.Components.StiText();
+			this.Text64.ClientRectangle = new RectangleD(6.33, 0, 6.33, 0.5);
+			this.Text64.Name = "Text64";
+			this.Text64.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text64__GetValue);
+			this.Text66 = new Stimulsoft.Report.Components.StiText();
+			this.Text66.ClientRectangle = new RectangleD(12.66, 0, 6.33, 0.5);
+			this.Text66.Name = "Text66";
+			this.Text66.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text66__GetValue);
+			this.Text3_Count = new Stimulsoft.Report.Dictionary.StiCountFunctionService();
+			this.Text33_Count = new Stimulsoft.Report.Dictionary.StiCountFunctionService();
+			this.Text32_CountDistinct = new Stimulsoft.Report.Dictionary.StiCountDistinctFunctionService();
+			this.Text61_Count = new Stimulsoft.Report.Dictionary.StiCountFunctionService();
+			this.Text64_Count = new Stimulsoft.Report.Dictionary.StiCountFunctionService();
+			this.Section5.Page = this.Page1;
+			this.Section5.Parent = this.Page1;
+			this.PáginaNdeM1.Page = this.Page1;
+			this.PáginaNdeM1.Parent = this.Section5;
+			this.PageHeaderBand1.Page = this.Page1;
+			this.PageHeaderBand1.Parent = this.Page1;
+			this.Text11.Page = this.Page1;
+			this.Text11.Parent = this.PageHeaderBand1;
+			this.Text14.Page = this.Page1;
+			this.Text14.Parent = this.PageHeaderBand1;
+			this.Text16.Page = this.Page1;
+			this.Text16.Parent = this.PageHeaderBand1;
+			this.Text15.Page = this.Page1;
+			this.Text15.Parent = this.PageHeaderBand1;
+			this.Text17.Page = this.Page1;
+			this.Text17.Parent = this.PageHeaderBand1;
+			this.Text20.Page = this.Page1;
+			this.Text20.Parent = this.PageHeaderBand1;
+			this.Text21.Page = this.Page1;
+			this.Text21.Parent = this.PageHeaderBand1;
+			this.Text22.Page = this.Page1;
+			this.Text22.Parent = this.PageHeaderBand1;
+			this.Text23.Page = this.Page1;
+			this.Text23.Parent = this.PageHeaderBand1;
+			this.Text13.Page = this.Page1;
+			this.Text13.Parent = this.PageHeaderBand1;
+			this.GroupHeaderBand1.Page = this.Page1;
+			this.GroupHeaderBand1.Parent = this.Page1;
+			this.Text2.Page = this.Page1;
+			this.Text2.Parent = this.GroupHeaderBand1;
+			this.Text8.Page = this.Page1;
+			this.Text8.Parent = this.GroupHeaderBand1;
+			this.Text34.Page = this.Page1;
+			this.Text34.Parent = this.GroupHeaderBand1;
+			this.Text35.Page = this.Page1;
+			this.Text35.Parent = this.GroupHeaderBand1;
+			this.Text1.Page = this.Page1;
+			this.Text1.Parent = this.GroupHeaderBand1;
+			this.Text5.Page = this.Page1;
+			this.Text5.Parent = this.GroupHeaderBand1;
+			this.Text4.Page = this.Page1;
+			this.Text4.Parent = this.GroupHeaderBand1;
+			this.Text18.Page = this.Page1;
+			this.Text18.Parent = this.GroupHeaderBand1;
+			this.Text25.Page = this.Page1;
+			this.Text25.Parent = this.GroupHeaderBand1;
+			this.Text26.Page = this.Page1;
+			this.Text26.Parent = this.GroupHeaderBand1;
+			this.Text27.Page = this.Page1;
+			this.Text27.Parent = this.GroupHeaderBand1;
+			this.Datasp_cobInformeExcedentes.Page = this.Page1;
+			this.Datasp_cobInformeExcedentes.Parent = this.Page1;
+			this.Text19.Page = this.Page1;
+			this.Text19.Parent = this.Datasp_cobInformeExcedentes;
+			this.Text7.Page = this.Page1;
+			this.Text7.Parent = this.Datasp_cobInformeExcedentes;
+			this.Text9.Page = this.Page1;
+			this.Text9.Parent = this.Datasp_cobInformeExcedentes;
+			this.Text12.Page = this.Page1;
+			this.Text12.Parent = this.Datasp_cobInformeExcedentes;
+			this.Text28.Page = this.Page1;
+			this.Text28.Parent = this.Datasp_cobInformeExcedentes;
+			this.GroupFooterBand1.Page = this.Page1;
+			this.GroupFooterBand1.Parent = this.Page1;
+			this.Text3.Page = this.Page1;
+			this.Text3.Parent = this.GroupFooterBand1;
+			this.Text6.Page = this.Page1;
+			this.Text6.Parent = this.GroupFooterBand1;
+			this.ReportSummaryBand1.Page = this.Page1;
+			this.ReportSummaryBand1.Parent = this.Page1;
+			this.Text30.Page = this.Page1;
+			this.Text30.Parent = this.ReportSummaryBand1;
+			this.Text31.Page = this.Page1;
+			this.Text31.Parent = this.ReportSummaryBand1;
+			this.Text33.Page = this.Page1;
+			this.Text33.Parent = this.ReportSummaryBand1;
+			this.Text32.Page = this.Page1;
+			this.Text32.Parent = this.ReportSummaryBand1;
+			this.Text29.Page = this.Page1;
+			this.Text29.Parent = this.ReportSummaryBand1;
+			this.PageFooterBand1.Page = this.Page2;
+			this.PageFooterBand1.Parent = this.Page2;
+			this.Text10.Page = this.Page2;
+			this.Text10.Parent = this.PageFooterBand1;
+			this.PageHeaderBand2.Page = this.Page2;
+			this.PageHeaderBand2.Parent = this.Page2;
+			this.Text24.Page = this.Page2;
+			this.Text24.Parent = this.PageHeaderBand2;
+			this.Text36.Page = this.Page2;
+			this.Text36.Parent = this.PageHeaderBand2;
+			this.Text37.Page = this.Page2;
+			this.Text37.Parent = this.PageHeaderBand2;
+			this.Text38.Page = this.Page2;
+			this.Text38.Parent = this.PageHeaderBand2;
+			this.Text39.Page = this.Page2;
+			this.Text39.Parent = this.PageHeaderBand2;
+			this.Text40.Page = this.Page2;
+			this.Text40.Parent = this.PageHeaderBand2;
+			this.Text41.Page = this.Page2;
+			this.Text41.Parent = this.PageHeaderBand2;
+			this.Text42.Page = this.Page2;
+			this.Text42.Parent = this.PageHeaderBand2;
+			this.Text43.Page = this.Page2;
+			this.Text43.Parent = this.PageHeaderBand2;
+			this.Text44.Page = this.Page2;
+			this.Text44.Parent = this.PageHeaderBand2;
+			this.GroupHeaderBand2.Page = this.Page2;
+			this.GroupHeaderBand2.Parent = this.Page2;
+			this.Text47.Page = this.Page2;
+			this.Text47.Parent = this.GroupHeaderBand2;
+			this.Text48.Page = this.Page2;
+			this.Text48.Parent = this.GroupHeaderBand2;
+			this.Text49.Page = this.Page2;
+			this.Text49.Parent = this.GroupHeaderBand2;
+			this.Text50.Page = this.Page2;
+			this.Text50.Parent = this.GroupHeaderBand2;
+			this.Text51.Page = this.Page2;
+			this.Text51.Parent = this.GroupHeaderBand2;
+			this.Text52.Page = this.Page2;
+			this.Text52.Parent = this.GroupHeaderBand2;
+			this.Text53.Page = this.Page2;
+			this.Text53.Parent = this.GroupHeaderBand2;
+			this.Text54.Page = this.Page2;
+			this.Text54.Parent = this.GroupHeaderBand2;
+			this.Text55.Page = this.Page2;
+			this.Text55.Parent = this.GroupHeaderBand2;
+			this.Text68.Page = this.Page2;
+			this.Text68.Parent = this.GroupHeaderBand2;
+			this.DataBand1.Page = this.Page2;
+			this.DataBand1.Parent = this.Page2;
+			this.Text56.Page = this.Page2;
+			this.Text56.Parent = this.DataBand1;
+			this.Text57.Page = this.Page2;
+			this.Text57.Parent = this.DataBand1;
+			this.Text58.Page = this.Page2;
+			this.Text58.Parent = this.DataBand1;
+			this.Text59.Page = this.Page2;
+			this.Text59.Parent = this.DataBand1;
+			this.Text60.Page = this.Page2;
+			this.Text60.Parent = this.DataBand1;
+			this.Text45.Page = this.Page2;
+			this.Text45.Parent = this.DataBand1;
+			this.GroupFooterBand2.Page = this.Page2;
+			this.GroupFooterBand2.Parent = this.Page2;
+			this.Text61.Page = this.Page2;
+			this.Text61.Parent = this.GroupFooterBand2;
+			this.Text62.Page = this.Page2;
+			this.Text62.Parent = this.GroupFooterBand2;
+			this.ReportSummaryBand2.Page = this.Page2;
+			this.ReportSummaryBand2.Parent = this.Page2;
+			this.Text63.Page = this.Page2;
+			this.Text63.Parent = this.ReportSummaryBand2;
+			this.Text64.Page = this.Page2;
+			this.Text64.Parent = this.ReportSummaryBand2;
+			this.Text66.Page = this.Page2;
+			this.Text66.Parent = this.ReportSummaryBand2;
+			this.Section5.Components.Clear();
+			this.Section5.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.PáginaNdeM1});
+			this.PageHeaderBand1.Components.Clear();
+			this.PageHeaderBand1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text11,
+				this.Text14,
+				this.Text16,
+				this.Text15,
+				this.Text17,
+				this.Text20,
+				this.Text21,
+				this.Text22,
+				this.Text23,
+				this.Text13});
+			this.GroupHeaderBand1.Components.Clear();
+			this.GroupHeaderBand1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text2,
+				this.Text8,
+				this.Text34,
+				this.Text35,
+				this.Text1,
+				this.Text5,
+				this.Text4,
+				this.Text18,
+				this.Text25,
+				this.Text26,
+				this.Text27});
+			this.Datasp_cobInformeExcedentes.Components.Clear();
+			this.Datasp_cobInformeExcedentes.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text19,
+				this.Text7,
+				this.Text9,
+				this.Text12,
+				this.Text28});
+			this.GroupFooterBand1.Components.Clear();
+			this.GroupFooterBand1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text3,
+				this.Text6});
+			this.ReportSummaryBand1.Components.Clear();
+			this.ReportSummaryBand1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text30,
+				this.Text31,
+				this.Text33,
+				this.Text32,
+				this.Text29});
+			this.PageFooterBand1.Components.Clear();
+			this.PageFooterBand1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text10});
+			this.PageHeaderBand2.Components.Clear();
+			this.PageHeaderBand2.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text24,
+				this.Text36,
+				this.Text37,
+				this.Text38,
+				this.Text39,
+				this.Text40,
+				this.Text41,
+				this.Text42,
+				this.Text43,
+				this.Text44});
+			this.GroupHeaderBand2.Components.Clear();
+			this.GroupHeaderBand2.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text47,
+				this.Text48,
+				this.Text49,
+				this.Text50,
+				this.Text51,
+				this.Text52,
+				this.Text53,
+				this.Text54,
+				this.Text55,
+				this.Text68});
+			this.DataBand1.Components.Clear();
+			this.DataBand1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text56,
+				this.Text57,
+				this.Text58,
+				this.Text59,
+				this.Text60,
+				this.Text45});
+			this.GroupFooterBand2.Components.Clear();
+			this.GroupFooterBand2.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text61,
+				this.Text62});
+			this.ReportSummaryBand2.Components.Clear();
+			this.ReportSummaryBand2.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text63,
+				this.Text64,
+				this.Text66});
+			this.Page1.Components.Clear();
+			this.Page1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Section5,
+				this.PageHeaderBand1,
+				this.GroupHeaderBand1,
+				this.Datasp_cobInformeExcedentes,
+				this.GroupFooterBand1,
+				this.ReportSummaryBand1});
+			this.Page2.Components.Clear();
+			this.Page2.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.PageFooterBand1,
+				this.PageHeaderBand2,
+				this.GroupHeaderBand2,
+				this.DataBand1,
+				this.GroupFooterBand2,
+				this.ReportSummaryBand2});
+			this.Pages.Clear();
+			this.Pages.AddRange(new Stimulsoft.Report.Components.StiPage[] {
+				this.Page1,
+				this.Page2});
+			this.EndRender += new System.EventHandler(this.ReportWordsToEnd__EndRender);
+			this.DataSources.Add(this.sp_Registro_Sel);
+			this.sp_remInformeTurnosAsignados.Parameters.AddRange(new Stimulsoft.Report.Dictionary.StiDataParameter[] {
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@idAsignacion", (int)System.Data.SqlDbType.Int, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@fechaIni", (int)System.Data.SqlDbType.DateTime, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@fechaFin", (int)System.Data.SqlDbType.DateTime, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@fichaIni", (int)System.Data.SqlDbType.Int, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@fichaFin", (int)System.Data.SqlDbType.Int, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@turno", (int)System.Data.SqlDbType.Int, 0)});
+			this.DataSources.Add(this.sp_remInformeTurnosAsignados);
+			this.DataSources.Add(this.Asignaciones);
+			this.DataSources.Add(this.Turnos);
+			this.sp_remInformeTurnoNoAsignado.Parameters.AddRange(new Stimulsoft.Report.Dictionary.StiDataParameter[] {
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@idAsignacion", (int)System.Data.SqlDbType.Int, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@fecIni", (int)System.Data.SqlDbType.DateTime, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@fecFin", (int)System.Data.SqlDbType.DateTime, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@fichaIni", (int)System.Data.SqlDbType.Int, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@fichaFin", (int)System.Data.SqlDbType.Int, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@turno", (int)System.Data.SqlDbType.Int, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@periodo", (int)System.Data.SqlDbType.Int, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@mes", (int)System.Data.SqlDbType.Int, 0)});
+			this.DataSources.Add(this.sp_remInformeTurnoNoAsignado);
+			this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("CONECCIONPELVINEX", "CONECCIONPELVINEX", "", false));
+			this.sp_Registro_Sel.Connecting += new System.EventHandler(this.Getsp_Registro_Sel_SqlCommand);
+			this.sp_remInformeTurnosAsignados.Connecting += new System.EventHandler(this.Getsp_remInformeTurnosAsignados_SqlCommand);
+			this.Asignaciones.Connecting += new System.EventHandler(this.GetAsignaciones_SqlCommand);
+			this.Turnos.Connecting += new System.EventHandler(this.GetTurnos_SqlCommand);
+			this.sp_remInformeTurnoNoAsignado.Connecting += new System.EventHandler(this.Getsp_remInformeTurnoNoAsignado_SqlCommand);
+		}
+	}
+}

@@ -1,0 +1,609 @@
+namespace Reports
+{
+	using System;
+	using Stimulsoft.Base.Drawing;
+
+	public partial class Report : Stimulsoft.Report.StiReport
+	{
+		private void InitializeComponent()
+		{
+			this.sp_Registro_Sel = new sp_Registro_SelDataSource();
+			this.sp_remInformeCompAsistenciaMensuales = new sp_remInformeCompAsistenciaMensualesDataSource();
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "RutEmpresa", "RutEmpresa", "", typeof(string), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "ficha", "ficha", "", typeof(int), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "periodo", "periodo", "", typeof(int), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "mes", "mes", "", typeof(int), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "periodoPago", "periodoPago", "", typeof(int), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "fechaInforme", "fechaInforme", "", typeof(DateTime), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Page1 = new Stimulsoft.Report.Components.StiPage();
+			this.Page1.Name = "Page1";
+			this.Page1.Orientation = Stimulsoft.Report.Components.StiPageOrientation.Landscape;
+			this.Page1.PageHeight = 21;
+			this.Page1.PageWidth = 29.7;
+			this.Section5 = new Stimulsoft.Report.Components.StiPageFooterBand();
+			this.Section5.ClientRectangle = new RectangleD(0, 0, 27.7, 0.5);
+			this.Section5.Name = "Section5";
+			this.PáginaNdeM1 = new Stimulsoft.Report.Components.StiText();
+			this.PáginaNdeM1.ClientRectangle = new RectangleD(0, 0, 27.7, 0.5);
+			this.PáginaNdeM1.Name = "PáginaNdeM1";
+			this.PáginaNdeM1.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.PáginaNdeM1__GetValue);
+			this.PageHeaderBand1 = new Stimulsoft.Report.Components.StiPageHeaderBand();
+			this.PageHeaderBand1.ClientRectangle = new RectangleD(0, 0, 27.7, 0.5);
+			this.PageHeaderBand1.Name = "PageHeaderBand1";
+			this.Text11 = new Stimulsoft.Report.Components.StiText();
+			this.Text11.ClientRectangle = new RectangleD(0, 0, 2.77, 0.5);
+			this.Text11.Name = "Text11";
+			this.Text11.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text11__GetValue);
+			this.Text13 = new Stimulsoft.Report.Components.StiText();
+			this.Text13.ClientRectangle = new RectangleD(2.77, 0, 2.77, 0.5);
+			this.Text13.Name = "Text13";
+			this.Text13.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text13__GetValue);
+			this.Text16 = new Stimulsoft.Report.Components.StiText();
+			this.Text16.ClientRectangle = new RectangleD(5.54, 0, 2.77, 0.5);
+			this.Text16.Name = "Text16";
+			this.Text16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text16__GetValue);
+			this.Text17 = new Stimulsoft.Report.Components.StiText();
+			this.Text17.ClientRectangle = new RectangleD(8.31, 0, 2.77, 0.5);
+			this.Text17.Name = "Text17";
+			this.Text10 = new Stimulsoft.Report.Components.StiText();
+			this.Text10.ClientRectangle = new RectangleD(11.08, 0, 2.77, 0.5);
+			this.Text10.Name = "Text10";
+			this.Text10.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text10__GetValue);
+			this.Text20 = new Stimulsoft.Report.Components.StiText();
+			this.Text20.ClientRectangle = new RectangleD(13.85, 0, 2.77, 0.5);
+			this.Text20.Name = "Text20";
+			this.Text20.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text20__GetValue);
+			this.Text21 = new Stimulsoft.Report.Components.StiText();
+			this.Text21.ClientRectangle = new RectangleD(16.62, 0, 2.77, 0.5);
+			this.Text21.Name = "Text21";
+			this.Text21.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text21__GetValue);
+			this.Text21.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService("N0");
+			this.Text22 = new Stimulsoft.Report.Components.StiText();
+			this.Text22.ClientRectangle = new RectangleD(19.39, 0, 2.77, 0.5);
+			this.Text22.Name = "Text22";
+			this.Text22.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text22__GetValue);
+			this.Text22.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService("N0");
+			this.Text15 = new Stimulsoft.Report.Components.StiText();
+			this.Text15.ClientRectangle = new RectangleD(22.16, 0, 2.77, 0.5);
+			this.Text15.Name = "Text15";
+			this.Text15.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text15__GetValue);
+			this.Text3 = new Stimulsoft.Report.Components.StiText();
+			this.Text3.ClientRectangle = new RectangleD(24.93, 0, 2.77, 0.5);
+			this.Text3.Name = "Text3";
+			this.Text3.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text3__GetValue);
+			this.GroupHeaderBand1 = new Stimulsoft.Report.Components.StiGroupHeaderBand();
+			this.GroupHeaderBand1.ClientRectangle = new RectangleD(0, 0, 27.7, 1);
+			this.GroupHeaderBand1.Name = "GroupHeaderBand1";
+			this.GroupHeaderBand1.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand1__GetValue);
+			this.Text2 = new Stimulsoft.Report.Components.StiText();
+			this.Text2.ClientRectangle = new RectangleD(0, 0, 2.31, 0.5);
+			this.Text2.Name = "Text2";
+			this.Text2.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text2__GetValue);
+			this.Text8 = new Stimulsoft.Report.Components.StiText();
+			this.Text8.ClientRectangle = new RectangleD(2.31, 0, 2.31, 0.5);
+			this.Text8.Name = "Text8";
+			this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
+			this.Text34 = new Stimulsoft.Report.Components.StiText();
+			this.Text34.ClientRectangle = new RectangleD(4.62, 0, 2.31, 0.5);
+			this.Text34.Name = "Text34";
+			this.Text34.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text34__GetValue);
+			this.Text1 = new Stimulsoft.Report.Components.StiText();
+			this.Text1.ClientRectangle = new RectangleD(6.93, 0, 2.31, 0.5);
+			this.Text1.Name = "Text1";
+			this.Text1.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text1__GetValue);
+			this.Text4 = new Stimulsoft.Report.Components.StiText();
+			this.Text4.ClientRectangle = new RectangleD(9.24, 0, 2.31, 0.5);
+			this.Text4.Name = "Text4";
+			this.Text4.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text4__GetValue);
+			this.Text18 = new Stimulsoft.Report.Components.StiText();
+			this.Text18.ClientRectangle = new RectangleD(11.55, 0, 2.31, 0.5);
+			this.Text18.Name = "Text18";
+			this.Text18.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text18__GetValue);
+			this.Text25 = new Stimulsoft.Report.Components.StiText();
+			this.Text25.ClientRectangle = new RectangleD(13.86, 0, 2.31, 0.5);
+			this.Text25.Name = "Text25";
+			this.Text25.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text25__GetValue);
+			this.Text26 = new Stimulsoft.Report.Components.StiText();
+			this.Text26.ClientRectangle = new RectangleD(16.17, 0, 2.31, 0.5);
+			this.Text26.Name = "Text26";
+			this.Text26.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text26__GetValue);
+			this.Text27 = new Stimulsoft.Report.Components.StiText();
+			this.Text27.ClientRectangle = new RectangleD(18.48, 0, 2.31, 0.5);
+			this.Text27.Name = "Text27";
+			this.Text27.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text27__GetValue);
+			this.Text5 = new Stimulsoft.Report.Components.StiText();
+			this.Text5.ClientRectangle = new RectangleD(20.79, 0, 2.31, 0.5);
+			this.Text5.Name = "Text5";
+			this.Text5.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text5__GetValue);
+			this.Text23 = new Stimulsoft.Report.Components.StiText();
+			this.Text23.ClientRectangle = new RectangleD(23.1, 0, 2.31, 0.5);
+			this.Text23.Name = "Text23";
+			this.Text23.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text23__GetValue);
+			this.Text24 = new Stimulsoft.Report.Components.StiText();
+			this.Text24.ClientRectangle = new RectangleD(25.41, 0, 2.31, 0.5);
+			this.Text24.Name = "Text24";
+			this.Text24.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text24__GetValue);
+			this.Text35 = new Stimulsoft.Report.Components.StiText();
+			this.Text35.ClientRectangle = new RectangleD(0, 0.5, 2.31, 0.5);
+			this.Text35.Name = "Text35";
+			this.Text35.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text35__GetValue);
+			this.Text36 = new Stimulsoft.Report.Components.StiText();
+			this.Text36.ClientRectangle = new RectangleD(2.31, 0.5, 2.31, 0.5);
+			this.Text36.Name = "Text36";
+			this.Text36.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text36__GetValue);
+			this.Text37 = new Stimulsoft.Report.Components.StiText();
+			this.Text37.ClientRectangle = new RectangleD(4.62, 0.5, 2.31, 0.5);
+			this.Text37.Name = "Text37";
+			this.Text37.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text37__GetValue);
+			this.Text38 = new Stimulsoft.Report.Components.StiText();
+			this.Text38.ClientRectangle = new RectangleD(6.93, 0.5, 2.31, 0.5);
+			this.Text38.Name = "Text38";
+			this.Text38.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text38__GetValue);
+			this.Text39 = new Stimulsoft.Report.Components.StiText();
+			this.Text39.ClientRectangle = new RectangleD(9.24, 0.5, 2.31, 0.5);
+			this.Text39.Name = "Text39";
+			this.Text39.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text39__GetValue);
+			this.Text40 = new Stimulsoft.Report.Components.StiText();
+			this.Text40.ClientRectangle = new RectangleD(11.55, 0.5, 2.31, 0.5);
+			this.Text40.Name = "Text40";
+			this.Text40.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text40__GetValue);
+			this.Text41 = new Stimulsoft.Report.Components.StiText();
+			this.Text41.ClientRectangle = new RectangleD(13.86, 0.5, 2.31, 0.5);
+			this.Text41.Name = "Text41";
+			this.Text41.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text41__GetValue);
+			this.Data_1 = new Stimulsoft.Report.Components.StiDataBand();
+			this.Data_1.ClientRectangle = new RectangleD(0, 0, 27.7, 1);
+			this.Data_1.Name = "Data_1";
+			this.Data_1.DataSourceName = "sp_remInformeCompAsistenciaMensuales";
+			this.Data_1.BeginRender += new System.EventHandler(this.Data_1__BeginRender);
+			this.Data_1.Rendering += new System.EventHandler(this.Data_1__Rendering);
+			this.Data_1.EndRender += new System.EventHandler(this.Data_1__EndRender);
+			this.Text19 = new Stimulsoft.Report.Components.StiText();
+			this.Text19.ClientRectangle = new RectangleD(0, 0, 2.31, 0.5);
+			this.Text19.Name = "Text19";
+			this.Text19.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text19__GetValue);
+			this.Text19.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService(@"hh\:mm");
+			this.Text7 = new Stimulsoft.Report.Components.StiText();
+			this.Text7.ClientRectangle = new RectangleD(2.31, 0, 2.31, 0.5);
+			this.Text7.Name = "Text7";
+			this.Text7.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text7__GetValue);
+			this.Text7.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService(@"hh\:mm");
+			this.Text9 = new Stimulsoft.Report.Components.StiText();
+			this.Text9.ClientRectangle = new RectangleD(4.62, 0, 2.31, 0.5);
+			this.Text9.Name = "Text9";
+			this.Text9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text9__GetValue);
+			this.Text9.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService(@"hh\:mm");
+			this.Text12 = new Stimulsoft.Report.Components.StiText();
+			this.Text12.ClientRectangle = new RectangleD(6.93, 0, 2.31, 0.5);
+			this.Text12.Name = "Text12";
+			this.Text12.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text12__GetValue);
+			this.Text12.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService(@"hh\:mm");
+			this.Text28 = new Stimulsoft.Report.Components.StiText();
+			this.Text28.ClientRectangle = new RectangleD(9.24, 0, 2.31, 0.5);
+			this.Text28.Name = "Text28";
+			this.Text28.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text28__GetValue);
+			this.Text28.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService(@"hh\:mm");
+			this.Text42 = new Stimulsoft.Report.Components.StiText();
+			this.Text42.ClientRectangle = new RectangleD(11.55, 0, 2.31, 0.5);
+			this.Text42.Name = "Text42";
+			this.Text42.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text42__GetValue);
+			this.Text42.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService(@"hh\:mm");
+			this.Text43 = new Stimulsoft.Report.Components.StiText();
+			this.Text43.ClientRectangle = new RectangleD(13.86, 0, 2.31, 0.5);
+			this.Text43.Name = "Text43";
+			this.Text43.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text43__GetValue);
+			this.Text43.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService(@"hh\:mm");
+			this.Text44 = new Stimulsoft.Report.Components.StiText();
+			this.Text44.ClientRectangle = new RectangleD(16.17, 0, 2.31, 0.5);
+			this.Text44.Name = "Text44";
+			this.Text44.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text44__GetValue);
+			this.Text44.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService(@"hh\:mm");
+			this.Text45 = new Stimulsoft.Report.Components.StiText();
+			this.Text45.ClientRectangle = new RectangleD(18.48, 0, 2.31, 0.5);
+			this.Text45.Name = "Text45";
+			this.Text45.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text45__GetValue);
+			this.Text45.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService(@"hh\:mm");
+			this.Text46 = new Stimulsoft.Report.Components.StiText();
+			this.Text46.ClientRectangle = new RectangleD(20.79, 0, 2.31, 0.5);
+			this.Text46.Name = "Text46";
+			this.Text46.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text46__GetValue);
+			this.Text46.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService(@"hh\:mm");
+			this.Text47 = new Stimulsoft.Report.Components.StiText();
+			this.Text47.ClientRectangle = new RectangleD(23.1, 0, 2.31, 0.5);
+			this.Text47.Name = "Text47";
+			this.Text47.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text47__GetValue);
+			this.Text47.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService(@"hh\:mm");
+			this.Text48 = new Stimulsoft.Report.Components.StiText();
+			this.Text48.ClientRectangle = new RectangleD(25.41, 0, 2.31, 0.5);
+			this.Text48.Name = "Text48";
+			this.Text48.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text48__GetValue);
+			this.Text48.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService(@"hh\:mm");
+			this.Text49 = new Stimulsoft.Report.Components.StiText();
+			this.Text49.ClientRectangle = new RectangleD(0, 0.5, 2.31, 0.5);
+			this.Text49.Name = "Text49";
+			this.Text49.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text49__GetValue);
+			this.Text49.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService(@"hh\:mm");
+			this.ReportSummaryBand1 = new Stimulsoft.Report.Components.StiReportSummaryBand();
+			this.ReportSummaryBand1.ClientRectangle = new RectangleD(0, 0, 27.7, 1.5);
+			this.ReportSummaryBand1.Name = "ReportSummaryBand1";
+			this.Text29 = new Stimulsoft.Report.Components.StiText();
+			this.Text29.ClientRectangle = new RectangleD(0, 0, 2.31, 0.5);
+			this.Text29.Name = "Text29";
+			this.Text6 = new Stimulsoft.Report.Components.StiText();
+			this.Text6.ClientRectangle = new RectangleD(2.31, 0, 2.31, 0.5);
+			this.Text6.Name = "Text6";
+			this.Text6.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text6__GetValue);
+			this.Text14 = new Stimulsoft.Report.Components.StiText();
+			this.Text14.ClientRectangle = new RectangleD(4.62, 0, 2.31, 0.5);
+			this.Text14.Name = "Text14";
+			this.Text14.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text14__GetValue);
+			this.Text30 = new Stimulsoft.Report.Components.StiText();
+			this.Text30.ClientRectangle = new RectangleD(6.93, 0, 2.31, 0.5);
+			this.Text30.Name = "Text30";
+			this.Text30.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text30__GetValue);
+			this.Text31 = new Stimulsoft.Report.Components.StiText();
+			this.Text31.ClientRectangle = new RectangleD(9.24, 0, 2.31, 0.5);
+			this.Text31.Name = "Text31";
+			this.Text31.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text31__GetValue);
+			this.Text32 = new Stimulsoft.Report.Components.StiText();
+			this.Text32.ClientRectangle = new RectangleD(11.55, 0, 2.31, 0.5);
+			this.Text32.Name = "Text32";
+			this.Text32.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text32__GetValue);
+			this.Text33 = new Stimulsoft.Report.Components.StiText();
+			this.Text33.ClientRectangle = new RectangleD(13.86, 0, 2.31, 0.5);
+			this.Text33.Name = "Text33";
+			this.Text33.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text33__GetValue);
+			this.Text50 = new Stimulsoft.Report.Components.StiText();
+			this.Text50.ClientRectangle = new RectangleD(16.17, 0, 2.31, 0.5);
+			this.Text50.Name = "Text50";
+			this.Text50.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text50__GetValue);
+			this.Text51 = new Stimulsoft.Report.Components.StiText();
+			this.Text51.ClientRectangle = new RectangleD(18.48, 0, 2.31, 0.5);
+			this.Text51.Name = "Text51";
+			this.Text51.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text51__GetValue);
+			this.Text52 = new Stimulsoft.Report.Components.StiText();
+			this.Text52.ClientRectangle = new RectangleD(20.79, 0, 2.31, 0.5);
+			this.Text52.Name = "Text52";
+			this.Text52.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text52__GetValue);
+			this.Text53 = new Stimulsoft.Report.Components.StiText();
+			this.Text53.ClientRectangle = new RectangleD(23.1, 0, 2.31, 0.5);
+			this.Text53.Name = "Text53";
+			this.Text53.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text53__GetValue);
+			this.Text54 = new Stimulsoft.Report.Components.StiText();
+			this.Text54.ClientRectangle = new RectangleD(25.41, 0, 2.31, 0.5);
+			this.Text54.Name = "Text54";
+			this.Text54.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text54__GetValue);
+			this.Text55 = new Stimulsoft.Report.Components.StiText();
+			this.Text55.ClientRectangle = new RectangleD(0, 0.5, 2.31, 0.5);
+			this.Text55.Name = "Text55";
+			this.Text55.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text55__GetValue);
+			this.Text56 = new Stimulsoft.Report.Components.StiText();
+			this.Text56.ClientRectangle = new RectangleD(2.31, 0.5, 2.31, 0.5);
+			this.Text56.Name = "Text56";
+			this.Text56.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text56__GetValue);
+			this.Text57 = new Stimulsoft.Report.Components.StiText();
+			this.Text57.ClientRectangle = new RectangleD(4.62, 0.5, 2.31, 0.5);
+			this.Text57.Name = "Text57";
+			this.Text57.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text57__GetValue);
+			this.Text58 = new Stimulsoft.Report.Components.StiText();
+			this.Text58.ClientRectangle = new RectangleD(6.93, 0.5, 2.31, 0.5);
+			this.Text58.Name = "Text58";
+			this.Text58.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text58__GetValue);
+			this.Text59 = new Stimulsoft.Report.Components.StiText();
+			this.Text59.ClientRectangle = new RectangleD(9.24, 0.5, 2.31, 0.5);
+			this.Text59.Name = "Text59";
+			this.Text59.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text59__GetValue);
+			this.Text60 = new Stimulsoft.Report.Components.StiText();
+			this.Text60.ClientRectangle = new RectangleD(11.55, 0.5, 2.31, 0.5);
+			this.Text60.Name = "Text60";
+			this.Text60.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text60__GetValue);
+			this.Text61 = new Stimulsoft.Report.Components.StiText();
+			this.Text61.ClientRectangle = new RectangleD(13.86, 0.5, 2.31, 0.5);
+			this.Text61.Name = "Text61";
+			this.Text61.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text61__GetValue);
+			this.Text62 = new Stimulsoft.Report.Components.StiText();
+			this.Text62.ClientRectangle = new RectangleD(16.17, 0.5, 2.31, 0.5);
+			this.Text62.Name = "Text62";
+			this.Text62.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text62__GetValue);
+			this.Text63 = new Stimulsoft.Report.Components.StiText();
+			this.Text63.ClientRectangle = new RectangleD(18.48, 0.5, 2.31, 0.5);
+			this.Text63.Name = "Text63";
+			this.Text63.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text63__GetValue);
+			this.Text64 = new Stimulsoft.Report.Components.StiText();
+			this.Text64.ClientRectangle = new RectangleD(20.79, 0.5, 2.31, 0.5);
+			this.Text64.Name = "Text64";
+			this.Text64.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text64__GetValue);
+			this.Text65 = new Stimulsoft.Report.Components.StiText();
+			this.Text65.ClientRectangle = new RectangleD(23.1, 0.5, 2.31, 0.5);
+			this.Text65.Name = "Text65";
+			this.Text65.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text65__GetValue);
+			this.Text66 = new Stimulsoft.Report.Components.StiText();
+			this.Text66.ClientRectangle = new RectangleD(25.41, 0.5, 2.31, 0.5);
+			this.Text66.Name = "Text66";
+			this.Text66.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text66__GetValue);
+			this.Text67 = new Stimulsoft.Report.Components.StiText();
+			this.Text67.ClientRectangle = new RectangleD(0, 1, 2.31, 0.5);
+			this.Text67.Name = "Text67";
+			this.Text67.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text67__GetValue);
+			this.Text68 = new Stimulsoft.Report.Components.StiText();
+			this.Text68.ClientRectangle = new RectangleD(2.31, 1, 2.31, 0.5);
+			this.Text68.Name = "Text68";
+			this.Text68.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text68__GetValue);
+			this.Text69 = new Stimulsoft.Report.Components.StiText();
+			this.Text69.ClientRectangle = new RectangleD(4.62, 1, 2.31, 0.5);
+			this.Text69.Name = "Text69";
+			this.Text69.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text69__GetValue);
+			this.Text70 = new Stimulsoft.Report.Components.StiText();
+			this.Text70.ClientRectangle = new RectangleD(6.93, 1, 2.31, 0.5);
+			this.Text70.Name = "Text70";
+			this.Text70.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text70__GetValue);
+			this.Text14_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
+			this.Text58_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
+			this.Text59_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
+			this.Text60_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
+			this.Text61_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
+			this.Text62_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
+			this.Text63_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
+			this.Text64_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
+			this.Text65_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
+			this.Text66_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
+			this.Text67_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
+			this.Text68_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
+			this.Text70_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
+			this.Section5.Page = this.Page1;
+			this.Section5.Parent = this.Page1;
+			this.PáginaNdeM1.Page = this.Page1;
+			this.PáginaNdeM1.Parent = this.Section5;
+			this.PageHeaderBand1.Page = this.Page1;
+			this.PageHeaderBand1.Parent = this.Page1;
+			this.Text11.Page = this.Page1;
+			this.Text11.Parent = this.PageHeaderBand1;
+			this.Text13.Page = this.Page1;
+			this.Text13.Parent = this.PageHeaderBand1;
+			this.Text16.Page = this.Page1;
+			this.Text16.Parent = this.PageHeaderBand1;
+			this.Text17.Page = this.Page1;
+			this.Text17.Parent = this.PageHeaderBand1;
+			this.Text10.Page = this.Page1;
+			this.Text10.Parent = this.PageHeaderBand1;
+			this.Text20.Page = this.Page1;
+			this.Text20.Parent = this.PageHeaderBand1;
+			this.Text21.Page = this.Page1;
+			this.Text21.Parent = this.PageHeaderBand1;
+			this.Text22.Page = this.Page1;
+			this.Text22.Parent = this.PageHeaderBand1;
+			this.Text15.Page = this.Page1;
+			this.Text15.Parent = this.PageHeaderBand1;
+			this.Text3.Page = this.Page1;
+			this.Text3.Parent = this.PageHeaderBand1;
+			this.GroupHeaderBand1.Page = this.Page1;
+			this.GroupHeaderBand1.Parent = this.Page1;
+			this.Text2.Page = this.Page1;
+			this.Text2.Parent = this.GroupHeaderBand1;
+			this.Text8.Page = this.Page1;
+			this.Text8.Parent = this.GroupHeaderBand1;
+			this.Text34.Page = this.Page1;
+			this.Text34.Parent = this.GroupHeaderBand1;
+			this.Text1.Page = this.Page1;
+			this.Text1.Parent = this.GroupHeaderBand1;
+			this.Text4.Page = this.Page1;
+			this.Text4.Parent = this.GroupHeaderBand1;
+			this.Text18.Page = this.Page1;
+			this.Text18.Parent = this.GroupHeaderBand1;
+			this.Text25.Page = this.Page1;
+			this.Text25.Parent = this.GroupHeaderBand1;
+			this.Text26.Page = this.Page1;
+			this.Text26.Parent = this.GroupHeaderBand1;
+			this.Text27.Page = this.Page1;
+			this.Text27.Parent = this.GroupHeaderBand1;
+			this.Text5.Page = this.Page1;
+			this.Text5.Parent = this.GroupHeaderBand1;
+			this.Text23.Page = this.Page1;
+			this.Text23.Parent = this.GroupHeaderBand1;
+			this.Text24.Page = this.Page1;
+			this.Text24.Parent = this.GroupHeaderBand1;
+			this.Text35.Page = this.Page1;
+			this.Text35.Parent = this.GroupHeaderBand1;
+			this.Text36.Page = this.Page1;
+			this.Text36.Parent = this.GroupHeaderBand1;
+			this.Text37.Page = this.Page1;
+			this.Text37.Parent = this.GroupHeaderBand1;
+			this.Text38.Page = this.Page1;
+			this.Text38.Parent = this.GroupHeaderBand1;
+			this.Text39.Page = this.Page1;
+			this.Text39.Parent = this.GroupHeaderBand1;
+			this.Text40.Page = this.Page1;
+			this.Text40.Parent = this.GroupHeaderBand1;
+			this.Text41.Page = this.Page1;
+			this.Text41.Parent = this.GroupHeaderBand1;
+			this.Data_1.Page = this.Page1;
+			this.Data_1.Parent = this.Page1;
+			this.Text19.Page = this.Page1;
+			this.Text19.Parent = this.Data_1;
+			this.Text7.Page = this.Page1;
+			this.Text7.Parent = this.Data_1;
+			this.Text9.Page = this.Page1;
+			this.Text9.Parent = this.Data_1;
+			this.Text12.Page = this.Page1;
+			this.Text12.Parent = this.Data_1;
+			this.Text28.Page = this.Page1;
+			this.Text28.Parent = this.Data_1;
+			this.Text42.Page = this.Page1;
+			this.Text42.Parent = this.Data_1;
+			this.Text43.Page = this.Page1;
+			this.Text43.Parent = this.Data_1;
+			this.Text44.Page = this.Page1;
+			this.Text44.Parent = this.Data_1;
+			this.Text45.Page = this.Page1;
+			this.Text45.Parent = this.Data_1;
+			this.Text46.Page = this.Page1;
+			this.Text46.Parent = this.Data_1;
+			this.Text47.Page = this.Page1;
+			this.Text47.Parent = this.Data_1;
+			this.Text48.Page = this.Page1;
+			this.Text48.Parent = this.Data_1;
+			this.Text49.Page = this.Page1;
+			this.Text49.Parent = this.Data_1;
+			this.ReportSummaryBand1.Page = this.Page1;
+			this.ReportSummaryBand1.Parent = this.Page1;
+			this.Text29.Page = this.Page1;
+			this.Text29.Parent = this.ReportSummaryBand1;
+			this.Text6.Page = this.Page1;
+			this.Text6.Parent = this.ReportSummaryBand1;
+			this.Text14.Page = this.Page1;
+			this.Text14.Parent = this.ReportSummaryBand1;
+			this.Text30.Page = this.Page1;
+			this.Text30.Parent = this.ReportSummaryBand1;
+			this.Text31.Page = this.Page1;
+			this.Text31.Parent = this.ReportSummaryBand1;
+			this.Text32.Page = this.Page1;
+			this.Text32.Parent = this.ReportSummaryBand1;
+			this.Text33.Page = this.Page1;
+			this.Text33.Parent = this.ReportSummaryBand1;
+			this.Text50.Page = this.Page1;
+			this.Text50.Parent = this.ReportSummaryBand1;
+			this.Text51.Page = this.Page1;
+			this.Text51.Parent = this.ReportSummaryBand1;
+			this.Text52.Page = this.Page1;
+			this.Text52.Parent = this.ReportSummaryBand1;
+			this.Text53.Page = this.Page1;
+			this.Text53.Parent = this.ReportSummaryBand1;
+			this.Text54.Page = this.Page1;
+			this.Text54.Parent = this.ReportSummaryBand1;
+			this.Text55.Page = this.Page1;
+			this.Text55.Parent = this.ReportSummaryBand1;
+			this.Text56.Page = this.Page1;
+			this.Text56.Parent = this.ReportSummaryBand1;
+			this.Text57.Page = this.Page1;
+			this.Text57.Parent = this.ReportSummaryBand1;
+			this.Text58.Page = this.Page1;
+			this.Text58.Parent = this.ReportSummaryBand1;
+			this.Text59.Page = this.Page1;
+			this.Text59.Parent = this.ReportSummaryBand1;
+			this.Text60.Page = this.Page1;
+			this.Text60.Parent = this.ReportSummaryBand1;
+			this.Text61.Page = this.Page1;
+			this.Text61.Parent = this.ReportSummaryBand1;
+			this.Text62.Page = this.Page1;
+			this.Text62.Parent = this.ReportSummaryBand1;
+			this.Text63.Page = this.Page1;
+			this.Text63.Parent = this.ReportSummaryBand1;
+			this.Text64.Page = this.Page1;
+			this.Text64.Parent = this.ReportSummaryBand1;
+			this.Text65.Page = this.Page1;
+			this.Text65.Parent = this.ReportSummaryBand1;
+			this.Text66.Page = this.Page1;
+			this.Text66.Parent = this.ReportSummaryBand1;
+			this.Text67.Page = this.Page1;
+			this.Text67.Parent = this.ReportSummaryBand1;
+			this.Text68.Page = this.Page1;
+			this.Text68.Parent = this.ReportSummaryBand1;
+			this.Text69.Page = this.Page1;
+			this.Text69.Parent = this.ReportSummaryBand1;
+			this.Text70.Page = this.Page1;
+			this.Text70.Parent = this.ReportSummaryBand1;
+			this.Section5.Components.Clear();
+			this.Section5.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.PáginaNdeM1});
+			this.PageHeaderBand1.Components.Clear();
+			this.PageHeaderBand1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text11,
+				this.Text13,
+				this.Text16,
+				this.Text17,
+				this.Text10,
+				this.Text20,
+				this.Text21,
+				this.Text22,
+				this.Text15,
+				this.Text3});
+			this.GroupHeaderBand1.Components.Clear();
+			this.GroupHeaderBand1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text2,
+				this.Text8,
+				this.Text34,
+				this.Text1,
+				this.Text4,
+				this.Text18,
+				this.Text25,
+				this.Text26,
+				this.Text27,
+				this.Text5,
+				this.Text23,
+				this.Text24,
+				this.Text35,
+				this.Text36,
+				this.Text37,
+				this.Text38,
+				this.Text39,
+				this.Text40,
+				this.Text41});
+			this.Data_1.Components.Clear();
+			this.Data_1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text19,
+				this.Text7,
+				this.Text9,
+				this.Text12,
+				this.Text28,
+				this.Text42,
+				this.Text43,
+				this.Text44,
+				this.Text45,
+				this.Text46,
+				this.Text47,
+				this.Text48,
+				this.Text49});
+			this.ReportSummaryBand1.Components.Clear();
+			this.ReportSummaryBand1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Text29,
+				this.Text6,
+				this.Text14,
+				this.Text30,
+				this.Text31,
+				this.Text32,
+				this.Text33,
+				this.Text50,
+				this.Text51,
+				this.Text52,
+				this.Text53,
+				this.Text54,
+				this.Text55,
+				this.Text56,
+				this.Text57,
+				this.Text58,
+				this.Text59,
+				this.Text60,
+				this.Text61,
+				this.Text62,
+				this.Text63,
+				this.Text64,
+				this.Text65,
+				this.Text66,
+				this.Text67,
+				this.Text68,
+				this.Text69,
+				this.Text70});
+			this.Page1.Components.Clear();
+			this.Page1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+				this.Section5,
+				this.PageHeaderBand1,
+				this.GroupHeaderBand1,
+				this.Data_1,
+				this.ReportSummaryBand1});
+			this.Pages.Clear();
+			this.Pages.AddRange(new Stimulsoft.Report.Components.StiPage[] {
+				this.Page1});
+			this.EndRender += new System.EventHandler(this.ReportWordsToEnd__EndRender);
+			this.DataSources.Add(this.sp_Registro_Sel);
+			this.sp_remInformeCompAsistenciaMensuales.Parameters.AddRange(new Stimulsoft.Report.Dictionary.StiDataParameter[] {
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@periodo", (int)System.Data.SqlDbType.Int, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@mes", (int)System.Data.SqlDbType.Int, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@ficha", (int)System.Data.SqlDbType.Int, 0),
+				new Stimulsoft.Report.Dictionary.StiDataParameter("@periodoPago", (int)System.Data.SqlDbType.Int, 0)});
+			this.DataSources.Add(this.sp_remInformeCompAsistenciaMensuales);
+			this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("CONECCIONPELVINEX", "CONECCIONPELVINEX", "", false));
+			this.sp_Registro_Sel.Connecting += new System.EventHandler(this.Getsp_Registro_Sel_SqlCommand);
+			this.sp_remInformeCompAsistenciaMensuales.Connecting += new System.EventHandler(this.Getsp_remInformeCompAsistenciaMensuales_SqlCommand);
+		}
+	}
+}
