@@ -66,6 +66,9 @@ namespace Remuneraciones
             usuarios = new Usuarios { login = VariablesGlobales.login_id };
             InfoEmpresa();
             Confirma_Menu();
+            LlenaMesContratos();
+            CargarTipoContrato();
+            CargaGeneros();
             CargaAddons();
             VariablesGlobales.Insertar_Log(true);
             LblServidor.Text = VariablesGlobales.mi_Servidor;
