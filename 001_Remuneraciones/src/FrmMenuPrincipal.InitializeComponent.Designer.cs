@@ -1243,10 +1243,15 @@ namespace Remuneraciones
             RibbonBar21.Width = 118;
             RibbonBar21.Items.AddRange(new BaseItem[] { BtnFormatos, BtnIndicadores });
             RibbonPanel8.Controls.Add(RibbonBar21);
+            RibbonBar1.Text = "Datos por Ficha";
+            RibbonBar1.Dock = DockStyle.Left;
+            RibbonBar1.Width = 158;
+            RibbonBar1.Items.AddRange(new BaseItem[] { BtnFijosFicha, BtnResultados, BtnTablaVariable });
+            RibbonPanel8.Controls.Add(RibbonBar1);
             RibbonBar12.Text = "Conceptos";
             RibbonBar12.Dock = DockStyle.Left;
             RibbonBar12.Width = 214;
-            RibbonBar12.Items.AddRange(new BaseItem[] { BtnConceptos, BtnClaisificacion, BtnConceptoMensuales, BtnFijosFicha, BtnResultados, BtnTablaVariable });
+            RibbonBar12.Items.AddRange(new BaseItem[] { BtnConceptos, BtnClaisificacion, BtnConceptoMensuales });
             RibbonPanel8.Controls.Add(RibbonBar12);
             RibbonBar2.Text = "Empresa";
             RibbonBar2.Dock = DockStyle.Left;
@@ -1343,7 +1348,7 @@ namespace Remuneraciones
             RibbonBar7.Text = "Reloj Control";
             RibbonBar7.Dock = DockStyle.Left;
             RibbonBar7.Width = 254;
-            RibbonBar7.Items.AddRange(new BaseItem[] { btnAsistenciasListar, btnAsistenciasMostrarGrilla, btnAsistenciasConfigurarRelojControl, BtnEliminarRegSinFicha });
+            RibbonBar7.Items.AddRange(new BaseItem[] { btnAsistenciasListar, btnAsistenciasConfigurarRelojControl, BtnEliminarRegSinFicha });
             RibbonPanel7.Controls.Add(RibbonBar7);
             RibbonTabItemAsistencia.Panel = RibbonPanel7;
             RibbonControl1.Controls.Add(RibbonPanel7);
@@ -1381,6 +1386,7 @@ namespace Remuneraciones
             RibbonPanel11.Controls.Add(RibbonBar28);
             TabAmonestaciones.Panel = RibbonPanel11;
             RibbonControl1.Controls.Add(RibbonPanel11);
+            btnAsistenciasListar.SubItems.AddRange(new BaseItem[] { btnAsistenciasMostrarGrilla });
             RibbonControl1.Items.AddRange(new BaseItem[] { RibbonTabItemRemuneraciones, RibbonTabItemVacaciones, RibbonTabItemImposiciones, RibbonTabItemTablas, RibbonTabItem8, RibbonTabItemHerramientas, RibbonTabItemAddons, RibbonTabItemAsistencia, BtnPreviredPanama, RtiPanama, TabAmonestaciones });
             RibbonControl1.Dock = DockStyle.Top;
             RibbonControl1.Height = 150;
@@ -1642,7 +1648,7 @@ namespace Remuneraciones
             LabelX13.AutoSize = true;
             LabelX13.Margin = new Padding(3, 6, 0, 0);
             cmbCausales.DropDownStyle = ComboBoxStyle.DropDownList;
-            cmbCausales.Width = 160;
+            cmbCausales.Width = 230;
             LabelX14.AutoSize = true;
             LabelX14.Margin = new Padding(3, 6, 0, 0);
             cmbUnidadNegocioFin.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -1700,7 +1706,7 @@ namespace Remuneraciones
             LabelX18.AutoSize = true;
             LabelX18.Margin = new Padding(3, 6, 0, 0);
             cmbTipo.DropDownStyle = ComboBoxStyle.DropDownList;
-            cmbTipo.Width = 160;
+            cmbTipo.Width = 230;
             LabelX19.AutoSize = true;
             LabelX19.Margin = new Padding(3, 6, 0, 0);
             cmbUniNegCompVacac.DropDownStyle = ComboBoxStyle.DropDownList;
