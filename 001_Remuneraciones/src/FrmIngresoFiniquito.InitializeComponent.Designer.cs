@@ -495,7 +495,9 @@ namespace Remuneraciones
             LabelX74.Name = "LabelX74";
             LabelX74.Text = "";
             LblNumeroLetra.Name = "LblNumeroLetra";
+            LblNumeroLetra.Text = "";
             LblParametroUF.Name = "LblParametroUF";
+            LblParametroUF.Text = "0";
             LabelX68.Name = "LabelX68";
             LabelX68.Text = "Finiquito";
             cmbFiniquito.Name = "cmbFiniquito";
@@ -905,6 +907,9 @@ namespace Remuneraciones
             RibbonControl1.Items.AddRange(new BaseItem[] { Office2007StartButton2, BtnNuevo, btnLimpiar, BtnGrabar, BtnEliminar, BtnImprimir, ButtonItem19 });
             Bar1.Items.AddRange(new BaseItem[] { lblInfo, lbNomFantasia });
             Office2007StartButton2.Image = new Bitmap(16, 16);
+            dtpFechaEmision.Format = DateTimePickerFormat.Short;
+            dtpFechaFiniquito.Format = DateTimePickerFormat.Short;
+            dtpFechaIngreso.Format = DateTimePickerFormat.Short;
             SuperTabControl1.Dock = DockStyle.Fill;
             RibbonControl1.Dock = DockStyle.Top;
             Bar1.Dock = DockStyle.Bottom;
