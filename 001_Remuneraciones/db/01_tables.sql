@@ -150,7 +150,7 @@ CREATE TABLE remTrabajadores (
   periodo integer, mes integer, ficha integer, activo integer DEFAULT 1, rut varchar, dv varchar DEFAULT '',
   extranjero integer DEFAULT 0, nacionalidad integer DEFAULT 0, nombres varchar DEFAULT '', apePaterno varchar DEFAULT '',
   apeMaterno varchar DEFAULT '', fechaNac timestamp, sexo integer DEFAULT 0, cargo integer DEFAULT 0, profesion integer DEFAULT 0,
-  direccion varchar DEFAULT '', comuna integer DEFAULT 0, region integer DEFAULT 0, ciudad varchar DEFAULT '', pais integer DEFAULT 0,
+  direccion varchar DEFAULT '', comuna integer DEFAULT 0, region integer DEFAULT 0, ciudad varchar DEFAULT '', pais varchar DEFAULT '',
   telefonoPart varchar DEFAULT '', telefonoEmp varchar DEFAULT '', celularPart varchar DEFAULT '', celularEmp varchar DEFAULT '',
   correoPart varchar DEFAULT '', correoEmp varchar DEFAULT '', estadoCivil integer DEFAULT 0, seccion integer DEFAULT 0,
   departamento integer DEFAULT 0, unidadNegocios integer DEFAULT 0, sucursal integer DEFAULT 0,

@@ -446,7 +446,7 @@ CREATE VIEW v_remGrillaTrabajadores AS
     FROM remTrabajadores t
     LEFT JOIN remProfesiones pr ON pr.idprofesion = t.profesion
     LEFT JOIN remComunas co ON co.idcomuna = t.comuna
-    LEFT JOIN remPaises pa ON pa.id = t.pais
+    LEFT JOIN remPaises pa ON pa.pais = t.pais
     LEFT JOIN remPaises na ON na.id = t.nacionalidad
     LEFT JOIN remSecciones se ON se.iddepartamento = t.departamento AND se.idseccion = t.seccion
     LEFT JOIN remDepartamentos de ON de.iddepartamento = t.departamento

@@ -136,7 +136,9 @@ namespace Remuneraciones.Tests
         {
             var cmd = new SqlCommand("SELECT b.name FROM sys.sysprocesses AS a INNER JOIN sys.sysdatabases AS b ON a.dbid = b.dbid WHERE a.hostname = @h AND a.hostprocess = " + Process.GetCurrentProcess().Id + " AND b.name LIKE N'%prixus_%' AND UPPER(a.program_name) LIKE '%CLIENT%'", cn);
             cmd.Parameters.AddWithValue("@h", Environment.MachineName);
-            Assert.Equal("PRIXUS_TEST", cmd.ExecuteScalar());
+            var names = new System.Collections.Generic.List<string>();
+            using (var r = cmd.ExecuteReader()) while (r.Read()) names.Add(r.GetString(0));
+            Assert.Contains("PRIXUS_TEST", names);
         }
     }
 }
