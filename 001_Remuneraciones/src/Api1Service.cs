@@ -18,7 +18,7 @@ namespace Remuneraciones
         public Api1Service()
         {
             responseStatusCode = HttpStatusCode.OK;
-            _baseUrl = "https://api1.erp.example";
+            _baseUrl = "http://127.0.0.1:5081";
             _token = VariablesGlobales.token;
             _timeout = 60000; // Timeout en milisegundos
 

@@ -40,7 +40,7 @@ namespace Remuneraciones
         private void btnEstExportar_Click(object sender, System.EventArgs e)
         {
             Application.DoEvents();
-            var mysheet = (Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            var mysheet = (Excel.Application)Interaction.CreateObject("Excel.Application");
             Excel.Workbook mybook = null;
             Excel.Worksheet mySheet = null;
             int index;

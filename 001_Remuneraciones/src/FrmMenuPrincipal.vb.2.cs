@@ -34,7 +34,7 @@ namespace Remuneraciones {
 
             // The COM server is created by class id and cast to the interop Application type. This
             // happens outside the try, so a failure here is not caught by the error message below.
-            xlApp = (Microsoft.Office.Interop.Excel.Application)System.Activator.CreateInstance(System.Runtime.InteropServices.Marshal.GetTypeFromCLSID(new System.Guid("00024500-0000-0000-C000-000000000046")));
+            xlApp = (Microsoft.Office.Interop.Excel.Application)Microsoft.VisualBasic.Interaction.CreateObject("Excel.Application");
 
             try
             {

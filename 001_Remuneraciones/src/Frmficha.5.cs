@@ -237,7 +237,7 @@ public partial class Frmficha : DevComponents.DotNetBar.Office2007RibbonForm
     private void txtRuttra_Leave(object sender, EventArgs e)
     {
         // The ID number and check digit are escaped before they are put into the lookup path.
-        string nombre = leerNombreWeb("https://datos.24x7.cl/rut/" + Uri.EscapeDataString(txtRuttra.Text) + "-" + Uri.EscapeDataString(txtDigver.Text));
+        string nombre = leerNombreWeb(VariablesGlobales.urlRut + Uri.EscapeDataString(txtRuttra.Text) + "-" + Uri.EscapeDataString(txtDigver.Text));
         string[] nombres;
         nombres = nombre.Split(' ');
         // Only a four-word result is used: the first two words are the given names, then the

@@ -22,9 +22,9 @@ using Remuneraciones.My;
 internal static class VariablesGlobales
 {
     public static string StrCon;
-    public static string StrConFactores = "Data Source=db.example,49680;Initial Catalog=PRIXUS_11111111;Persist Security Info=False;User ID=sa;Password=<password>;Connect Timeout=40";
+    public static string StrConFactores = "Data Source=127.0.0.1,14330;Initial Catalog=PRIXUS_11111111;Persist Security Info=False;User ID=sa;Password=<password>;Connect Timeout=40";
 
-    public static string stringConnectionAdmin = "Data Source = admin.example,57209;Initial Catalog=AutoServicio;Persist Security Info=True;User ID= sa; Password= <password>;Connect Timeout=40;Asynchronous Processing=true;Asynchronous Processing=true";
+    public static string stringConnectionAdmin = "Data Source = 127.0.0.1,14330;Initial Catalog=AutoServicio;Persist Security Info=True;User ID= sa; Password= <password>;Connect Timeout=40;Asynchronous Processing=true;Asynchronous Processing=true";
     public static string mi_Servidor;
     public static string usuario;
     public static string bdempresa;
@@ -131,7 +131,8 @@ internal static class VariablesGlobales
     public static bool confirmarClave = false;
     public static bool procesoCalculoApi = false;
     public static string apikey_Signer = "<api-key>";
-    public static string baseUrl_Signer = "https://signer.example/api/v1";
+    public static string baseUrl_Signer = "http://127.0.0.1:5081/api/v1";
+    public static string urlRut = "http://127.0.0.1:5081/rut/";
     public static int timeout_Signer = 60000;
     public static Dictionary<int, int[]> DiccionarioVacProgresivas = new Dictionary<int, int[]>()
     {
@@ -353,7 +354,7 @@ internal static class VariablesGlobales
         }
     }
     public enum BallomTipoMensaje { laboral }
-    public static void Mensaje_Balloom(object obj, string mensaje1, string mensaje2, BallomTipoMensaje sFormato) => Mensaje_Balloom(obj, mensaje1, mensaje2, 3000, 4);
+    public static void Mensaje_Balloom(object obj, string mensaje1, string mensaje2, BallomTipoMensaje sFormato) => Mensaje_Balloom(obj, mensaje1, mensaje2, 3, 4);
 	#endregion
 
     #region "Trace de errores"

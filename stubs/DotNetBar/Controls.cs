@@ -42,7 +42,7 @@ namespace DevComponents.DotNetBar.Controls
     // A panel with a caption.
     public class GroupPanel : GroupBox { }
 
-    public class DataGridViewX : DataGridView { }
+    public class DataGridViewX : DataGridView { public override bool AutoSize { get => base.AutoSize; set { if (Dock != DockStyle.Fill) base.AutoSize = value; } } }
 
     public class BeforeCellPaintEventArgs : EventArgs
     {

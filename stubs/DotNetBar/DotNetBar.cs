@@ -70,7 +70,7 @@ namespace DevComponents.DotNetBar
 
     public class Office2007RibbonForm : RibbonForm { }
 
-    // A small popup window; with AutoClose it closes itself after AutoCloseTimeOut milliseconds.
+    // A small popup window; with AutoClose it closes itself after AutoCloseTimeOut seconds.
     public class Balloon : Form
     {
         private Timer closeTimer;
@@ -99,7 +99,7 @@ namespace DevComponents.DotNetBar
             if (AutoClose && AutoCloseTimeOut > 0)
             {
                 closeTimer?.Dispose();
-                closeTimer = new Timer { Interval = AutoCloseTimeOut };
+                closeTimer = new Timer { Interval = AutoCloseTimeOut * 1000 };
                 closeTimer.Tick += (s, e) => { closeTimer.Stop(); Close(); };
                 closeTimer.Start();
             }

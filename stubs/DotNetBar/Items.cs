@@ -20,7 +20,7 @@ namespace DevComponents.DotNetBar
 
         public string Name { get => Host.Name; set => Host.Name = value; }
         public virtual string Text { get => text; set { text = value ?? ""; Host.Text = Markup.Strip(text); } }
-        public bool Visible { get => Host.Available; set { Host.Available = value; OnVisibleChanged(); } }
+        public bool Visible { get => Host.Available; set { Host.Available = value; Host.Owner?.PerformLayout(); OnVisibleChanged(); } }
         public bool Enabled { get => Host.Enabled; set => Host.Enabled = value; }
         public object Tag { get; set; }
         public Image Image { get => Host.Image; set => Host.Image = value; }
