@@ -22,6 +22,7 @@ namespace SqlServerStandIn
         static int sessions;
         static readonly object setupLock = new();
         static bool setupDone;
+        public static readonly Dictionary<string, string> SchemaNames = new(StringComparer.OrdinalIgnoreCase);
 
         static void Main(string[] args)
         {
@@ -30,6 +31,10 @@ namespace SqlServerStandIn
             var cfg = JsonDocument.Parse(File.ReadAllText(path)).RootElement;
             int port = cfg.GetProperty("Port").GetInt32();
             PgConn = cfg.GetProperty("PostgreSQL").GetString() + ";Pooling=false;Include Error Detail=true";
+            // result columns are named as the schema spells them where the statement does not (PostgreSQL folds them to lower case)
+            if (cfg.TryGetProperty("Schema", out var dir))
+                foreach (var f in Directory.GetFiles(Path.Combine(Path.GetDirectoryName(Path.GetFullPath(path))!, dir.GetString()!), "*.sql").OrderBy(x => x, StringComparer.Ordinal))
+                    Translator.AddNames(SchemaNames, File.ReadAllText(f));
             var l = new TcpListener(IPAddress.Loopback, port); l.Start();
             Console.WriteLine($"SQL Server stand-in listening on 127.0.0.1:{port}");
             while (true)
@@ -45,7 +50,7 @@ namespace SqlServerStandIn
         {
             lock (setupLock)
             {
-                if (setupDone) return;
+                if (setupDone && new NpgsqlCommand("SELECT to_regclass('tds.sessions') IS NOT NULL", pg).ExecuteScalar() is true) return;
                 using var cmd = new NpgsqlCommand(@"
 CREATE SCHEMA IF NOT EXISTS tds;
 CREATE UNLOGGED TABLE IF NOT EXISTS tds.sessions(pgpid int PRIMARY KEY, hostname text, hostprocess int, program_name text, dbname text, loginame text, login_time timestamp DEFAULT LOCALTIMESTAMP);
@@ -91,6 +96,7 @@ DELETE FROM tds.sessions WHERE pgpid NOT IN (SELECT pid FROM pg_stat_activity);"
         bool inTx; long txId;
         volatile bool attn; volatile NpgsqlCommand current;
         MemoryStream outBuf = new();
+        Dictionary<string, string> names;
         static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
         static readonly Encoding Ucs2 = Encoding.Unicode;
 
@@ -314,6 +320,7 @@ DELETE FROM tds.sessions WHERE pgpid NOT IN (SELECT pid FROM pg_stat_activity);"
             bool sp = inTx;
             try
             {
+                Translator.AddNames(names = new(StringComparer.OrdinalIgnoreCase), sql);
                 var head = sql.TrimStart();
                 if (!rpc && new[] { "CREATE ", "DROP ", "ALTER ", "TRUNCATE ", "DO ", "COMMENT " }.Any(w => head.StartsWith(w, StringComparison.OrdinalIgnoreCase)))
                 {
@@ -433,7 +440,7 @@ DELETE FROM tds.sessions WHERE pgpid NOT IN (SELECT pid FROM pg_stat_activity);"
             for (int i = 0; i < r.FieldCount; i++)
             {
                 string name = r.GetName(i);
-                cols.Add(new Col { Name = name == "?column?" ? "" : name, Pg = r.GetDataTypeName(i) });
+                cols.Add(new Col { Name = name == "?column?" ? "" : names.GetValueOrDefault(name) ?? Program.SchemaNames.GetValueOrDefault(name) ?? name, Pg = r.GetDataTypeName(i) });
             }
             var rows = new List<object[]>();
             while (r.Read())

@@ -104,6 +104,12 @@ namespace SqlServerStandIn
             return r;
         }
 
+        // identifiers of a text as it spells them, the first spelling of each name
+        public static void AddNames(Dictionary<string, string> names, string sql)
+        {
+            foreach (var k in Tokenize(sql)) if (k.Name) names.TryAdd(k.S, k.S);
+        }
+
         static int Close(List<Tok> t, int open)
         {
             int d = 0;

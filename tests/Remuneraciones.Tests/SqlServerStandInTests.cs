@@ -45,6 +45,16 @@ namespace Remuneraciones.Tests
         }
 
         [Fact]
+        public void ResultColumnsNamedAsTheStatementElseTheSchemaSpells()
+        {
+            // Mono's DataGridView.Columns["X"] is case-sensitive: names must not come back folded to lower case
+            var names = new System.Collections.Generic.List<string>();
+            foreach (DataColumn c in Table($"SELECT Id, [NomBre] AS NombreCompleto, rut AS [RutTrab] FROM {t}").Columns) names.Add(c.ColumnName);
+            Assert.Equal(new[] { "Id", "NombreCompleto", "RutTrab" }, names);
+            Assert.Equal("idCargo", Table("SELECT * FROM remCargos WHERE 1=0").Columns[0].ColumnName);
+        }
+
+        [Fact]
         public void NamesUpdateFromDeleteAndUpsertBatches()
         {
             Run($"INSERT INTO [PRIXUS].[dbo].[{t}](nombre,rut) VALUES ('a',1); INSERT INTO PRIXUS..{t}(nombre,rut) VALUES ('b',2)");
