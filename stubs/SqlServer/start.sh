@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Stand-in for SQL Server: starts PostgreSQL (own cluster under .work/pg if none answers on its port),
+# Stand-in for SQL Server: starts PostgreSQL (own cluster under .work/pg, or /var/tmp as root, if none answers on its port),
 # loads 001_Remuneraciones/db/*.sql into a new database, builds and starts the TDS stand-in server.
 # Usage: stubs/SqlServer/start.sh        start what is not running (idempotent)
 #        stubs/SqlServer/start.sh stop   stop the stand-in and the cluster this script started
@@ -10,21 +10,23 @@ port=$(sed -n 's/.*"Port": *\([0-9]*\).*/\1/p' "$here/settings.json")
 pgport=$(sed -n 's/.*Port=\([0-9]*\);Database.*/\1/p' "$here/settings.json")
 db=$(sed -n 's/.*Database=\([^;"]*\).*/\1/p' "$here/settings.json")
 mkdir -p "$work"
+# as root the cluster runs as user postgres, who may not reach a checkout under /root: it then lives under /var/tmp
+pgdata="$work/pg"; [ "$(id -u)" = 0 ] && pgdata="/var/tmp/remuneraciones-pg-$(echo "$repo" | md5sum | cut -c1-8)"
 asuser() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi; }
 listens() { (exec 3<>/dev/tcp/127.0.0.1/"$1") 2>/dev/null; }
 if [ "$1" = stop ]; then
   [ -f "$work/sqlserver.pid" ] && kill "$(cat "$work/sqlserver.pid")" 2>/dev/null && rm -f "$work/sqlserver.pid"
-  [ -f "$work/pg/postmaster.pid" ] && asuser "$pgbin/pg_ctl" -D "$work/pg" -m fast stop >/dev/null
+  [ -f "$pgdata/postmaster.pid" ] && asuser "$pgbin/pg_ctl" -D "$pgdata" -m fast stop >/dev/null
   exit 0
 fi
 for i in $(seq 1 120); do [ -x "$pgbin/pg_ctl" ] && [ -x "$pgbin/initdb" ] && break; echo "waiting for PostgreSQL binaries..."; sleep 5; done
 if ! "$pgbin/pg_isready" -q -h 127.0.0.1 -p "$pgport"; then
   if [ "$(id -u)" = 0 ]; then id postgres >/dev/null 2>&1 || useradd -r -M postgres; chown -R postgres "$work"; fi
-  if [ ! -f "$work/pg/PG_VERSION" ]; then
-    mkdir -p "$work/pg"; [ "$(id -u)" = 0 ] && chown postgres "$work/pg"
-    asuser "$pgbin/initdb" -A trust -U postgres -E UTF8 --locale=C -D "$work/pg" >"$work/initdb.log"
+  if [ ! -f "$pgdata/PG_VERSION" ]; then
+    mkdir -p "$pgdata"; [ "$(id -u)" = 0 ] && chown postgres "$pgdata"
+    asuser "$pgbin/initdb" -A trust -U postgres -E UTF8 --locale=C -D "$pgdata" >"$work/initdb.log"
   fi
-  asuser "$pgbin/pg_ctl" -D "$work/pg" -l "$work/pg.log" -w \
+  asuser "$pgbin/pg_ctl" -D "$pgdata" -l "$pgdata.log" -w \
     -o "-h 127.0.0.1 -p $pgport -k /tmp -c fsync=off" start >/dev/null
 fi
 psql="$pgbin/psql -X -q -h 127.0.0.1 -p $pgport -U postgres"
