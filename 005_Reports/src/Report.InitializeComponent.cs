@@ -230,11 +230,11 @@ namespace Reports
 			this.Text64.Name = "Text64";
 			this.Text64.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text64__GetValue);
 			this.Text72 = new Stimulsoft.Report.Components.StiText();
-			this.Text72.ClientRectangle = new RectangleD(1.46, 1, 1.46, 0.5);
+			this.Text72.ClientRectangle = new RectangleD(1.46, 1.5, 1.46, 0.5);
 			this.Text72.Name = "Text72";
 			this.Text72.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text72__GetValue);
 			this.Text74 = new Stimulsoft.Report.Components.StiText();
-			this.Text74.ClientRectangle = new RectangleD(1.46, 1.5, 1.46, 0.5);
+			this.Text74.ClientRectangle = new RectangleD(1.46, 1, 1.46, 0.5);
 			this.Text74.Name = "Text74";
 			this.Text74.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text74__GetValue);
 			this.Text75 = new Stimulsoft.Report.Components.StiText();

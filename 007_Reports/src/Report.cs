@@ -16,7 +16,7 @@ namespace Reports
 
 	/// <summary>
 	/// Payroll-to-accounting posting report. Each row of sp_remCentralizacionCuentas is printed as
-	/// one line under a company page header and a column header band. The public fields Empresa,
+	/// one line under a company page header and a column header band. The public fields RutEmpresa,
 	/// periodo, mes and codigo drive every query, so set them before the report is rendered.
 	/// </summary>
 	public class Report : Stimulsoft.Report.StiReport
@@ -33,7 +33,7 @@ namespace Reports
 		/// Change both places together, or the designer and code-built runs will start from
 		/// different values. For codigo, 0 selects every scheme.
 		/// </summary>
-		public int Empresa = 76377910;
+		public int RutEmpresa = 76377910;
 		public int periodo = 2018;
 		public int mes = 7;
 		public int codigo = 0;
@@ -253,7 +253,7 @@ namespace Reports
 		public void Getsp_Registro_Sel_SqlCommand(object sender, EventArgs e)
 		{
 			sp_Registro_Sel.SqlCommand = "execute sp_Registro_Sel @RutEmpresa";
-			this.Dictionary.DataSources["sp_Registro_Sel"].Parameters["@RutEmpresa"].ParameterValue = this.Empresa;
+			this.Dictionary.DataSources["sp_Registro_Sel"].Parameters["@RutEmpresa"].ParameterValue = this.RutEmpresa;
 		}
 
 		public void Getfiltro_SqlCommand(object sender, EventArgs e)
@@ -303,12 +303,12 @@ FROM remEncContabilizacion";
 			this.filtro = new filtroDataSource();
 			this.sp_Registro_Sel = new sp_Registro_SelDataSource();
 			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("Parametros", "", "", "", typeof(string), "", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
-			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "Empresa", "Empresa", "", typeof(int), "76377910", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
+			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "RutEmpresa", "RutEmpresa", "", typeof(int), "76377910", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
 			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("Parametros", "periodo", "periodo", "", typeof(int), "2018", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
 			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("Parametros", "mes", "mes", "", typeof(int), "07", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, false));
 			this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("Parametros", "codigo", "codigo", "", typeof(int), "0", false, Stimulsoft.Report.Dictionary.StiVariableInitBy.Value, true, new Stimulsoft.Report.Dictionary.StiDialogInfo(Stimulsoft.Report.Dictionary.StiDateTimeType.Date, "", false, "filtro.codigo", "filtro.descripcion")));
 			this.NeedsCompiling = false;
-			this.Empresa = 76377910;
+			this.RutEmpresa = 76377910;
 			this.periodo = 2018;
 			this.mes = 7;
 			this.codigo = 0;

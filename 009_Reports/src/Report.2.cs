@@ -137,7 +137,7 @@ namespace Reports
             /// Getsp_remMovPersonalInforme_SqlCommand supplies it at run time.
             /// </summary>
             public sp_remMovPersonalInformeDataSource() : 
-                    base("ConnPeldarex", "sp_remMovPersonalInforme", "sp_remMovPersonalInforme", "", true, false, 30)
+                    base("ConnPrixus", "sp_remMovPersonalInforme", "sp_remMovPersonalInforme", "", true, false, 30)
             {
             }
             
@@ -334,7 +334,7 @@ namespace Reports
         {
             
             public movimientosDataSource() : 
-                    base("ConnPeldarex", "movimientos", "movimientos", "", true, false, 30)
+                    base("ConnPrixus", "movimientos", "movimientos", "", true, false, 30)
             {
             }
             
@@ -363,7 +363,7 @@ namespace Reports
         {
             
             public mesesDataSource() : 
-                    base("ConnPeldarex", "meses", "meses", "", true, false, 30)
+                    base("ConnPrixus", "meses", "meses", "", true, false, 30)
             {
             }
             
@@ -395,7 +395,7 @@ namespace Reports
         {
             
             public sp_Registro_SelDataSource() : 
-                    base("ConnPeldarex", "sp_Registro_Sel", "sp_Registro_Sel", "", true, false, 30)
+                    base("ConnPrixus", "sp_Registro_Sel", "sp_Registro_Sel", "", true, false, 30)
             {
             }
             
@@ -627,7 +627,7 @@ namespace Reports
         {
             
             public DatosMovimientosDataSource() : 
-                    base("ConnPeldarex", "DatosMovimientos", "DatosMovimientos", "", true, false, 30)
+                    base("ConnPrixus", "DatosMovimientos", "DatosMovimientos", "", true, false, 30)
             {
             }
             
@@ -655,7 +655,7 @@ namespace Reports
         {
             
             public DatosMesesIniDataSource() : 
-                    base("ConnPeldarex", "DatosMesesIni", "DatosMesesIni", "", true, false, 30)
+                    base("ConnPrixus", "DatosMesesIni", "DatosMesesIni", "", true, false, 30)
             {
             }
             
@@ -683,7 +683,7 @@ namespace Reports
         {
             
             public DatosMesesFinDataSource() : 
-                    base("ConnPeldarex", "DatosMesesFin", "DatosMesesFin", "", true, false, 30)
+                    base("ConnPrixus", "DatosMesesFin", "DatosMesesFin", "", true, false, 30)
             {
             }
             
@@ -711,7 +711,7 @@ namespace Reports
         {
             
             public AnosDataSource() : 
-                    base("ConnPeldarex", "Anos", "Anos", "", true, false, 30)
+                    base("ConnPrixus", "Anos", "Anos", "", true, false, 30)
             {
             }
             
@@ -731,7 +731,7 @@ namespace Reports
         {
             
             public mesDataSource() : 
-                    base("ConnPeldarex", "mes", "mes", "", true, false, 30)
+                    base("ConnPrixus", "mes", "mes", "", true, false, 30)
             {
             }
             
@@ -760,7 +760,7 @@ namespace Reports
         {
             
             public parametrosDataSource() : 
-                    base("ConnPeldarex", "parametros", "parametros", "", true, false, 30)
+                    base("ConnPrixus", "parametros", "parametros", "", true, false, 30)
             {
             }
             

@@ -163,9 +163,8 @@ namespace Stimulsoft.Report.Dictionary
         internal DataTable Fill(StiDictionary dictionary)
         {
             RaiseConnecting();
-            var db = (dictionary.Databases.FirstOrDefault(d => string.Equals(d.Name, NameInSource, StringComparison.OrdinalIgnoreCase))
-                      ?? dictionary.Databases.FirstOrDefault()) as StiSqlDatabase;
-            if (db == null) throw new InvalidOperationException("No database for data source " + Name);
+            var db = dictionary.Databases.FirstOrDefault(d => string.Equals(d.Name, NameInSource, StringComparison.OrdinalIgnoreCase)) as StiSqlDatabase;
+            if (db == null) throw new InvalidOperationException("Data source " + Name + ": no database named " + NameInSource);
             var table = new DataTable(Name);
             using (var cn = new SqlConnection(db.ConnectionString))
             using (var cmd = new SqlCommand(SqlCommand, cn))
