@@ -236,5 +236,26 @@ namespace DevComponents.Editors
 
 namespace DevComponents.Editors.DateTimeAdv
 {
-    public class DateTimeInput : DateTimePicker { }
+    // A date below the picker's range (the code's empty date, new DateTime(1,1,1)) is kept and shown blank.
+    public class DateTimeInput : DateTimePicker
+    {
+        private DateTime? empty;
+        private DateTimePickerFormat format;
+        private string customFormat;
+        public new DateTime Value
+        {
+            get => empty ?? base.Value;
+            set
+            {
+                if (value < MinDate)
+                {
+                    if (empty == null) { format = Format; customFormat = CustomFormat; }
+                    empty = value; Format = DateTimePickerFormat.Custom; CustomFormat = " ";
+                    return;
+                }
+                if (empty != null) { empty = null; Format = format; CustomFormat = customFormat; }
+                base.Value = value;
+            }
+        }
+    }
 }
