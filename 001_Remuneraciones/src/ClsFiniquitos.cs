@@ -2090,7 +2090,13 @@ namespace Remuneraciones
         /// </summary>
         public bool Leer(bool imagen)
         {
-            // Fields are reset first so that a null column, or a missing row, leaves zero or empty
+            string SQL;
+            SQL = "Exec sp_remFiniquito_Sel ";
+            SQL = SQL + " " + Conversions.ToString(_periodo);
+            SQL = SQL + "," + Conversions.ToString(_mes);
+            SQL = SQL + "," + Conversions.ToString(_numfiniquito);
+            // The query takes periodo, mes and numfiniquito as set; then the fields are reset so
+            // that a null column, or a missing row, leaves zero or empty
             // values instead of values from an earlier read. The dates reset to 1 January 1900,
             // formatted as text in the current culture.
             _periodo = 0;
@@ -2162,11 +2168,6 @@ namespace Remuneraciones
             _logmod = "";
             _mensaje = "";
             bool R = false;
-            string SQL;
-            SQL = "Exec sp_remFiniquito_Sel ";
-            SQL = SQL + " " + Conversions.ToString(_periodo);
-            SQL = SQL + "," + Conversions.ToString(_mes);
-            SQL = SQL + "," + Conversions.ToString(_numfiniquito);
             SqlDataReader Leer;
             Leer = _bd.ObtenerDatos(SQL);
             // No row leaves R false and every field keeps the reset values above.
@@ -2344,7 +2345,7 @@ namespace Remuneraciones
                 // 1234567 and dv K the text is "1234567 - K".
                 SQL = SQL + " RTRIM(Tra.rut) +' - '+ RTRIM(Tra.dv) AS rutCompleto,";
                 SQL = SQL + " RTRIM(Tra.nombres) +' '+ RTRIM(Tra.apePaterno) +' '+ RTRIM(Tra.apeMaterno) AS nombreCompleto,";
-                SQL = SQL + " Tra.fechaIngreso, Fin.fechaemision, Fin.fechatermino, Fin.cargo, Fin.idcausal, Fin.contrato,Fin.formato ,Fin.vacProgresivas, Fin.cantannos, ";
+                SQL = SQL + " Tra.fechaIngreso, Fin.fechaemision, Fin.fechatermino, Fin.cargo, Fin.idcausal, Fin.comentario, Fin.contrato,Fin.formato ,Fin.vacProgresivas, Fin.cantannos, ";
                 SQL = SQL + " Fin.montoannos, Fin.cantmes, Fin.montomes, Fin.cantdias, Fin.montodias, Fin.totaldiastomados, Fin.diashabiles, Fin.tomados, ";
                 SQL = SQL + " Fin.saldodiashabiles, Fin.saldodiasinhabiles, Fin.totaldiasvacaportomar, Fin.tiposueldo, ";
                 SQL = SQL + " Fin.numdias_mes1, Fin.sueldobase_mes1, Fin.tratos_mes1, Fin.bonos_mes1, ";

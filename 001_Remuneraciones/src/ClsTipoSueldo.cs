@@ -93,6 +93,7 @@ namespace Remuneraciones
 							_idTipoSueldo = Conversions.ToInteger(rs["idDepartamento"]);
 						if (!Information.IsDBNull(rs["descripcion"]))
 							_descripcion = Conversions.ToString(rs["descripcion"]);
+						Leer = true;
 					}
 				}
 			}

@@ -553,13 +553,20 @@ namespace Remuneraciones
 		}
 
 		/// <summary>
-		/// Loads one vacation record and returns true only when a row was read. Set Periodo and Mes
-		/// before calling: they are not cleared here and are sent as stored procedure arguments.
-		/// Every other field is reset first, so values from an earlier call never leak into this
-		/// one.
+		/// Loads one vacation record and returns true only when a row was read. Set Tipo, IdSol,
+		/// Periodo, Mes and Ficha before calling: the query is built from them before every field is
+		/// reset, so values from an earlier call never leak into this one.
 		/// </summary>
 		public bool Leer(bool issolicitud)
 		{
+			// The arguments are positional: tipo, idsol, periodo, mes, ficha. They are all ints,
+			// so the concatenated text holds only digits and an optional minus sign.
+			var strQuery = "sp_remVacaciones_Sel ";
+			strQuery += Conversions.ToString(_tipo);
+			strQuery = strQuery + "," + Conversions.ToString(_idsol) + "";
+			strQuery = strQuery + "," + Conversions.ToString(_periodo) + "";
+			strQuery = strQuery + "," + Conversions.ToString(_mes) + "";
+			strQuery = strQuery + "," + Conversions.ToString(_ficha) + "";
 			// The reset values are what a caller sees for any column that comes back as DBNull,
 			// and for every field when no row is found.
 			_mensaje = "";
@@ -574,11 +581,11 @@ namespace Remuneraciones
 			_apeMaterno = "";
 			_nombresApellidos = "";
 			_cargo = 0;
-			_fecha = Conversions.ToDate("");
-			_fechainicial = Conversions.ToDate("");
+			_fecha = default(DateTime);
+			_fechainicial = default(DateTime);
 			_diashabiles = 0;
 			_diasinhabiles = 0;
-			_fechatermino = Conversions.ToDate("");
+			_fechatermino = default(DateTime);
 			_comentario = "";
 			_estado = 0;
 			_saldoinicial = 0;
@@ -595,28 +602,20 @@ namespace Remuneraciones
 			_diasproximoperiodo = 0;
 			_diasperiodosvencidos = 0;
 			_saldoperiodovencido = 0;
-			_fechainicioperiodo = Conversions.ToDate("");
+			_fechainicioperiodo = default(DateTime);
 			_diasperiodoactual = 0;
 			_diastomadosactual = 0;
 			_saldodespuesferiado = 0;
 			_loging = "";
-			_fecing = Conversions.ToDate("");
+			_fecing = default(DateTime);
 			_logmod = "";
-			_fecmod = Conversions.ToDate("");
+			_fecmod = default(DateTime);
 			_logingaprob = Conversions.ToString(DateAndTime.DateSerial(1900, 1, 1));
 			_fecingaprob = DateAndTime.DateSerial(1900, 1, 1);
 
 			// Stays false if HasRows is true but Read returns false, so both failure paths give
 			// the same result.
 			bool functionReturnValue = default;
-			// The arguments are positional: tipo, idsol, periodo, mes, ficha. They are all ints,
-			// so the concatenated text holds only digits and an optional minus sign.
-			var strQuery = "sp_remVacaciones_Sel ";
-			strQuery += Conversions.ToString(_tipo);
-			strQuery = strQuery + "," + Conversions.ToString(_idsol) + "";
-			strQuery = strQuery + "," + Conversions.ToString(_periodo) + "";
-			strQuery = strQuery + "," + Conversions.ToString(_mes) + "";
-			strQuery = strQuery + "," + Conversions.ToString(_ficha) + "";
 			// The reader is used only within this method, and the connection is closed through
 			// CerrarBD once reading ends.
 			System.Data.SqlClient.SqlDataReader dr = _bd.ObtenerDatos(strQuery);
