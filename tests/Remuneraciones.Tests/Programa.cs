@@ -15,7 +15,7 @@ namespace Remuneraciones.Tests
         {
             if (menu == null)
             {
-                VariablesGlobales.dirini = Path.Combine(Path.GetDirectoryName(typeof(Programa).Assembly.Location), "config.ini");
+                VariablesGlobales.dirini = Path.Combine(Path.GetDirectoryName(new System.Uri(typeof(Programa).Assembly.CodeBase).LocalPath), "config.ini");
                 menu = new FrmMenuPrincipal();
                 menu.LeerConfiguracion();
                 VariablesGlobales.login_id = "admin";
