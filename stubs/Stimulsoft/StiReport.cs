@@ -54,6 +54,7 @@ namespace Stimulsoft.Report
         // Loads a compiled report DLL and creates its report class.
         public static StiReport GetReportFromAssembly(string assemblyFile, bool lockAssembly)
         {
+            if (!File.Exists(assemblyFile)) throw new FileNotFoundException("Could not load file or assembly '" + assemblyFile + "'.", assemblyFile);
             var type = Assembly.LoadFrom(assemblyFile).GetTypes().First(t => typeof(StiReport).IsAssignableFrom(t) && !t.IsAbstract);
             return (StiReport)Activator.CreateInstance(type);
         }
