@@ -363,8 +363,8 @@ namespace Remuneraciones
         {
             // Shows who created and last changed the record, with the timestamps, in the status
             // bar.
-            LabelItem1.Text = "Creado por: " + untrabajador.CTloging + " (" + Conversions.ToString(untrabajador.CTfecing) + ")";
-            LabelItem1.Text = LabelItem1.Text + " Últ.Modificación: " + untrabajador.CTlogmod + " (" + Conversions.ToString(untrabajador.CTfecmod) + ")";
+            LabelItem1.Text = "Creado por: " + uncontrato.CTloging + " (" + Conversions.ToString(uncontrato.CTfecing) + ")";
+            LabelItem1.Text = LabelItem1.Text + " Últ.Modificación: " + uncontrato.CTlogmod + " (" + Conversions.ToString(uncontrato.CTfecmod) + ")";
         }
 
         /// <summary>

@@ -67,6 +67,7 @@ namespace Remuneraciones
                             // writes it explicitly, so the id is never taken from the identity
                             // result.
                             TXTid.Value = Conversions.ToInteger(Remuneraciones.My.MyProject.Forms.FrmNumeroContrato.TxtNumDocto.Text);
+                            id_contrato = TXTid.Value;
                         }
 
 
