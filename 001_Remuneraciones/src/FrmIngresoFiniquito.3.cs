@@ -202,15 +202,15 @@ namespace Remuneraciones
                 TxtFicha.Value = 0;
                 TxtFicha.Enabled = true;
                 TxtFicha.IsInputReadOnly = false;
-                dtpFechaEmision.Text = Convert.ToString(DateTime.Today);
+                dtpFechaEmision.Text = Conversions.ToString(DateTime.Today);
                 txtRuttra.Value = 0;
 
                 txtRuttra.Enabled = false;
                 txtRuttra.IsInputReadOnly = false;
                 txtDigver.Text = "";
                 TxtNombres.Text = "";
-                dtpFechaIngreso.Text = Convert.ToString(DateTime.Today);
-                dtpFechaFiniquito.Text = Convert.ToString(DateTime.Today);
+                dtpFechaIngreso.Text = Conversions.ToString(DateTime.Today);
+                dtpFechaFiniquito.Text = Conversions.ToString(DateTime.Today);
                 CmbCargos.SelectedValue = 0;
                 CmbCausal.SelectedValue = 0;
                 CmbCausal.Enabled = true;
@@ -299,15 +299,15 @@ namespace Remuneraciones
                 TxtFicha.Enabled = true;
                 TxtFicha.Focus();
                 TxtFicha.IsInputReadOnly = false;
-                dtpFechaEmision.Text = Convert.ToString(DateTime.Today);
+                dtpFechaEmision.Text = Conversions.ToString(DateTime.Today);
                 txtRuttra.Value = 0;
 
                 txtRuttra.Enabled = false;
                 txtRuttra.IsInputReadOnly = false;
                 txtDigver.Text = "";
                 TxtNombres.Text = "";
-                dtpFechaIngreso.Text = Convert.ToString(DateTime.Today);
-                dtpFechaFiniquito.Text = Convert.ToString(DateTime.Today);
+                dtpFechaIngreso.Text = Conversions.ToString(DateTime.Today);
+                dtpFechaFiniquito.Text = Conversions.ToString(DateTime.Today);
                 CmbCargos.SelectedValue = 0;
                 CmbCausal.SelectedValue = 0;
                 CmbCausal.Enabled = true;

@@ -682,6 +682,8 @@ namespace Remuneraciones
             int added_años = checked(Microsoft.VisualBasic.DateAndTime.Year(dtpFechaFiniquito.Value) - Microsoft.VisualBasic.DateAndTime.Year(dtpFechaIngreso.Value));
             int added_meses = checked(Microsoft.VisualBasic.DateAndTime.Month(dtpFechaFiniquito.Value) - Microsoft.VisualBasic.DateAndTime.Month(dtpFechaIngreso.Value));
             int added_dias = checked(dtpFechaFiniquito.Value.Day - dtpFechaIngreso.Value.Day);
+            if (added_dias < 0) { added_meses--; added_dias += DateTime.DaysInMonth(dtpFechaIngreso.Value.Year, dtpFechaIngreso.Value.Month); }
+            if (added_meses < 0) { added_años--; added_meses += 12; }
             if (added_años > 0)
                 txtCantAños.Value = added_años;
             else
