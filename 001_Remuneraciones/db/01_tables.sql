@@ -1,6 +1,8 @@
 -- Schema of the payroll program (PostgreSQL 15). Company DB, PRIXUS, PELDAREX, <empresa>_ARCHIVOS and master
 -- are all this one database. Flags the code compares with 1/0 are integers. Dates arrive as dd/MM/yyyy text
 -- (session DateStyle 'ISO, DMY').
+-- UNION / DISTINCT / GROUP BY sort their rows as SQL Server's distinct sort does: the combos' '(TODOS)' row 0 comes first.
+DO $$ BEGIN EXECUTE format('ALTER DATABASE %I SET enable_hashagg = off', current_database()); END $$;
 
 -- ===================== PRIXUS / PELDAREX / master =====================
 CREATE TABLE Empresas (            -- PRIXUS.Empresas and PELDAREX.Empresas (start-up, parameters e-mail)

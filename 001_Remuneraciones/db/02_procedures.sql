@@ -227,8 +227,8 @@ END $$;
 
 -- clock marks compared with the assigned shift (one row per expected mark of each day)
 CREATE TYPE t_remCargarDiferenciaAsistencia AS (
-  ficha integer, nombre varchar, cargo varchar, idasignacion integer, nombreturno varchar, tiporegistro varchar, dia varchar,
-  fecha varchar, horarioturno varchar, horarioregistro varchar, estado varchar);
+  ficha integer, nombre varchar, cargo varchar, idAsignacion integer, nombreTurno varchar, tipoRegistro varchar, dia varchar,
+  fecha varchar, horarioTurno varchar, horarioRegistro varchar, estado varchar);
 CREATE FUNCTION sp_RemCargarDiferenciaAsistencia(fechaini timestamp, fechafin timestamp, ficha integer) RETURNS SETOF t_remCargarDiferenciaAsistencia
 LANGUAGE sql AS $$
   WITH d AS (SELECT g::date AS f FROM generate_series($1::date, $2::date, interval '1 day') g),
@@ -261,8 +261,10 @@ LANGUAGE sql AS $$
   SELECT a.id, a.ficha, a.fecha::date,
          (COALESCE(btrim(t.nombres) || ' ' || btrim(t.apepaterno) || ' ' || btrim(t.apematerno), ''))::varchar, a.motivo
     FROM remAmonestaciones a
-    LEFT JOIN remTrabajadores t ON t.ficha = a.ficha AND t.periodo = $1 AND t.mes = $2
+    LEFT JOIN remParametros p ON true
+    LEFT JOIN remTrabajadores t ON t.ficha = a.ficha AND t.periodo = p.periodo AND t.mes = p.mes
    WHERE ($3 IS NULL OR a.fecha >= $3::date) AND ($4 IS NULL OR a.fecha < $4::date + 1)
+     AND (COALESCE($1, 0) = 0 OR extract(year FROM a.fecha) = $1) AND (COALESCE($2, 0) = 0 OR extract(month FROM a.fecha) = $2)
      AND (COALESCE($5, 0) = 0 OR a.uninegocio = $5) AND (COALESCE($6, 0) = 0 OR a.sucursal = $6)
      AND (COALESCE($7, 0) = 0 OR a.ficha >= $7) AND (COALESCE($8, 0) = 0 OR a.ficha <= $8)
    ORDER BY a.id DESC $$;

@@ -105,7 +105,7 @@ namespace Remuneraciones
                 }
                 catch (Exception ex)
                 {
-                    Interaction.MsgBox(ex, MsgBoxStyle.OkOnly, null);
+                    Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
                 }
             }
         }

@@ -478,7 +478,7 @@ namespace Remuneraciones
         private ClsTrabajadores fichasTrabajadores;
         private Usuarios unUsuarios;
         private Usuarios usuarios;
-        private ClsTrabajadores untrabajador;
+        private ClsTrabajadores untrabajador = new ClsTrabajadores();
         private bool gridok;
         private bool cambios;
         private bool combosAmonestCargados;

@@ -134,6 +134,8 @@ namespace Remuneraciones
             ButtonItemAddon2 = new global::DevComponents.DotNetBar.ButtonItem();
             RibbonBarAddon1 = new global::DevComponents.DotNetBar.RibbonBar();
             ButtonItemAddon1 = new global::DevComponents.DotNetBar.ButtonItem();
+            foreach (var addon in new[] { ButtonItemAddon2, ButtonItemAddon3, ButtonItemAddon4, ButtonItemAddon5 })
+                addon.Click += ButtonItemAddon1_Click;
             RibbonTabItemAddons = new global::DevComponents.DotNetBar.RibbonTabItem();
             BtnDefinicionCalculos = new global::DevComponents.DotNetBar.ButtonItem();
             BtnPagoBancario = new global::DevComponents.DotNetBar.ButtonItem();
@@ -870,6 +872,7 @@ namespace Remuneraciones
             LabelX27.Text = "Ficha Desde";
             txtFichaDesdeCompVacac.Name = "txtFichaDesdeCompVacac";
             txtFichasHastaCompVacac.Name = "txtFichasHastaCompVacac";
+            txtFichasHastaCompVacac.Value = 99999999;
             LabelX28.Name = "LabelX28";
             LabelX28.Text = "Hasta";
             GroupPanelBarCompVacac.Name = "GroupPanelBarCompVacac";
