@@ -226,8 +226,8 @@ namespace Remuneraciones
                     var cmd = new SqlCommand("INSERT INTO RemPeriodoCalculo (id, fechaInicio, fechaTermino, diasHabiles, periodoPago, loging, fecing, logmod, fecmod) " +
                         "VALUES (@id, @fechaInicio, @fechaTermino, @diasHabiles, @periodoPago, @login, GETDATE(), @login, GETDATE())", cn);
                     cmd.Parameters.AddWithValue("@id", IdPeriodoCalculo);
-                    cmd.Parameters.AddWithValue("@fechaInicio", Conversions.ToDate(FechaInicioPC));
-                    cmd.Parameters.AddWithValue("@fechaTermino", Conversions.ToDate(FechaTerminoPC));
+                    cmd.Parameters.AddWithValue("@fechaInicio", FechaPC(FechaInicioPC));
+                    cmd.Parameters.AddWithValue("@fechaTermino", FechaPC(FechaTerminoPC));
                     cmd.Parameters.AddWithValue("@diasHabiles", DiasHabilesPC);
                     cmd.Parameters.AddWithValue("@periodoPago", PeriodoPagoPC);
                     cmd.Parameters.AddWithValue("@login", VariablesGlobales.login_id ?? "");
@@ -240,6 +240,9 @@ namespace Remuneraciones
                 return false;
             }
         }
+
+        // an empty date (the pickers' 1/1/0001, below SQL Server's datetime) is stored as NULL
+        private static object FechaPC(string f) => Conversions.ToDate(f) == DateTime.MinValue ? (object)DBNull.Value : Conversions.ToDate(f);
 
         /// <summary>The months (MES, DESCRIPCION) in order, for the month chooser.</summary>
         public DataSet CargarMeses()
