@@ -12,6 +12,8 @@ namespace Remuneraciones
             TxtId.Name = "TxtId";
             Controls.Add(TxtId);
             Name = "FrmCargos";
+            // nothing is saved here: the caller reads EdicionOK back from the dictionary in Tag
+            FormClosed += (sender, e) => { if (Tag is System.Collections.Generic.Dictionary<string, string> datos) datos["EdicionOK"] = "False"; };
         }
     }
 }

@@ -7,6 +7,8 @@ namespace Remuneraciones
         public FrmConceptosF()
         {
             Name = "FrmConceptosF";
+            // nothing is saved here: the caller reads EdicionOK back from the dictionary in Tag
+            FormClosed += (sender, e) => { if (Tag is System.Collections.Generic.Dictionary<string, string> datos) datos["EdicionOK"] = "False"; };
         }
 
         public string tipoconcepto;

@@ -606,7 +606,7 @@ namespace Remuneraciones
                     (enumerator as IDisposable).Dispose();
             }
 
-            var dataGridViewColumn = dgvAyuda.Columns["IdCargo"];
+            var dataGridViewColumn = dgvAyuda.Columns["idcargo"];
             dataGridViewColumn.Width = 100;
             dataGridViewColumn.HeaderText = "Código";
             dataGridViewColumn.Visible = true;

@@ -86,7 +86,7 @@ namespace Remuneraciones
             foreach (DataGridViewColumn col in dgvAyuda.Columns)
                 col.Visible = false;
 
-            var oCol = dgvAyuda.Columns["IdCargo"];
+            var oCol = dgvAyuda.Columns["idcargo"];
             oCol.Width = 100;
             oCol.HeaderText = "Código";
             oCol.Visible = true;

@@ -110,7 +110,7 @@ namespace Remuneraciones
             // 
             this.TxtbusId.Border.Class = "TextBoxBorder";
             this.TxtbusId.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.TxtbusId.ButtonCustom.Image = (System.Drawing.Image)resources.GetObject("TxtbusId.ButtonCustom.Image");
+            this.TxtbusId.ButtonCustom.Image = new System.Drawing.Bitmap(16, 16);
             this.TxtbusId.ButtonCustom.Shortcut = DevComponents.DotNetBar.eShortcut.Del;
             this.TxtbusId.ButtonCustom.Visible = true;
             this.TxtbusId.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
@@ -127,7 +127,7 @@ namespace Remuneraciones
             // 
             this.TxtbusDescripcion.Border.Class = "TextBoxBorder";
             this.TxtbusDescripcion.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.TxtbusDescripcion.ButtonCustom.Image = (System.Drawing.Image)resources.GetObject("TxtbusDescripcion.ButtonCustom.Image");
+            this.TxtbusDescripcion.ButtonCustom.Image = new System.Drawing.Bitmap(16, 16);
             this.TxtbusDescripcion.ButtonCustom.Shortcut = DevComponents.DotNetBar.eShortcut.Del;
             this.TxtbusDescripcion.ButtonCustom.Visible = true;
             this.TxtbusDescripcion.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;

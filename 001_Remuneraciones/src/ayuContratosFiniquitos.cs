@@ -223,8 +223,7 @@ namespace Remuneraciones
                 var odataadapter = new SqlDataAdapter(sql, conn);
                 conn.Open();
                 string filid;
-                // A non-numeric id or ficha filter becomes "0". Neither value, nor the name
-                // filter, is added to the query below.
+                // A non-numeric id or ficha filter becomes "0" (no filter).
                 if (Versioned.IsNumeric(txtidcontrato.Text))
                 {
                     filid = txtidcontrato.Text;
@@ -254,10 +253,15 @@ namespace Remuneraciones
                 sql += "           remTrabajadores ON remContratos.ficha = remTrabajadores.ficha";
                 sql = sql + " WHERE    remTrabajadores.periodo = @periodo";
                 sql = sql + " AND remTrabajadores.mes=@mes";
+                sql = sql + " AND (@id=0 OR remContratos.id=@id) AND (@ficha=0 OR remContratos.ficha=@ficha)";
+                sql = sql + " AND (@nombre='' OR RTRIM(remTrabajadores.nombres) +' '+ RTRIM(remTrabajadores.apePaterno) +' '+ RTRIM(remTrabajadores.apeMaterno) LIKE '%' + @nombre + '%')";
 
                 odataadapter.SelectCommand.CommandText = sql;
                 odataadapter.SelectCommand.Parameters.AddWithValue("@periodo", parametros.periodo);
                 odataadapter.SelectCommand.Parameters.AddWithValue("@mes", parametros.mes);
+                odataadapter.SelectCommand.Parameters.AddWithValue("@id", Conversions.ToInteger(filid));
+                odataadapter.SelectCommand.Parameters.AddWithValue("@ficha", Conversions.ToInteger(filficha));
+                odataadapter.SelectCommand.Parameters.AddWithValue("@nombre", filnombre);
                 // The adapter is built with an empty command and gets its SQL and parameters only
                 // here, just before Fill.
                 odataadapter.Fill(odataset, "Tabla");
@@ -418,7 +422,7 @@ namespace Remuneraciones
                 datos = new Dictionary<string, string>();
                 datos["Nuevo"] = Conversions.ToString(false);
                 datos["Edicion"] = Conversions.ToString(true);
-                datos["Id"] = oR.Cells["id"].Value.ToString();
+                datos["numero_contrato"] = oR.Cells["id"].Value.ToString();
                 datos["Descripcion"] = "";
 
                 var frm = new FrmContratosFiniquitos();
@@ -435,6 +439,8 @@ namespace Remuneraciones
         {
             // Returns true only when the user confirmed and both deletes committed. A No answer or
             // an error leaves the default null, and ToBoolean turns that into false.
+            parametros = new Parametros(VariablesGlobales.StrCon);
+            parametros.Leer(false);
             return Conversions.ToBoolean(Eliminar(id));
         }
 
@@ -515,7 +521,7 @@ namespace Remuneraciones
             datos["Nuevo"] = Conversions.ToString(true);
             datos["Edicion"] = Conversions.ToString(false);
             datos["Descripcion"] = "";
-            datos["Id"] = Conversions.ToString(0);
+            datos["numero_contrato"] = Conversions.ToString(0);
             // EdicionOK starts as false.
             datos["EdicionOK"] =Conversions.ToString(false);
 

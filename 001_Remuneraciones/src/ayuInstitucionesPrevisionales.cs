@@ -103,7 +103,7 @@ namespace Remuneraciones
 			foreach (DataGridViewColumn columna in dgvAyuda.Columns)
 				columna.Visible = false;
 
-			DataGridViewColumn _with4 = dgvAyuda.Columns["Regimen"];
+			DataGridViewColumn _with4 = dgvAyuda.Columns["regimen"];
 			_with4.Width = 81;
 			_with4.HeaderText = "Regimen";
 			_with4.Visible = true;
@@ -111,7 +111,7 @@ namespace Remuneraciones
 			_with4.DisplayIndex = 0;
 			_with4.ReadOnly = true;
 
-			DataGridViewColumn _with5 = dgvAyuda.Columns["IdPrevision"];
+			DataGridViewColumn _with5 = dgvAyuda.Columns["idPrevision"];
 			_with5.Width = 100;
 			_with5.HeaderText = "Código";
 			_with5.Visible = true;
