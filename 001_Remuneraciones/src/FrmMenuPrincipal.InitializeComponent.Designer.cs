@@ -1924,6 +1924,11 @@ namespace Remuneraciones
             ChkPorRangoDA.Checked = true;
             ChkTodosDA.Checked = true;
             rbAsistenciasHoy.Checked = true;
+            chkMesActualFiniquito.Checked = true;
+            // Radio-style check boxes (one period at a time in each group).
+            foreach (var grupo in new[] { new[] { rbAsistenciasHoy, rbAsistenciasAyer, rbAsistenciaMesActual, rbAsistenciasMesAnterior }, new[] { chkMesActualFiniquito, chkMesAnteriorFiniquito, chkAñoActualFiniquito, chkAñoAnteriorFiniquito }, new[] { ChkMesAcAmones, ChkMesAnAmones, ChkAnoAcAmones, ChkAnoAnAmones } })
+                foreach (var chk in grupo)
+                    chk.CheckedChanged += (s, e) => { if (((CheckBox)s).Checked) foreach (var otro in grupo) if (otro != s) otro.Checked = false; };
             BackgroundWorkerSensor.WorkerReportsProgress = true;
             BackgroundWorkerSensor.WorkerSupportsCancellation = true;
             BackgroundWorkerSensorUsuario.WorkerReportsProgress = true;

@@ -30,7 +30,7 @@ namespace Remuneraciones.Tests
             EnUI(() => { });
             bd = new BD(VariablesGlobales.StrCon);
             Limpiar();
-            zkParametros = bd.obtenerEscalar("SELECT CAST(zktecohabilitado AS varchar) + '|' + ISNULL(CONVERT(varchar, zkteco_ultima_sincronizacion, 121), '') FROM remParametros");
+            zkParametros = bd.obtenerEscalar("SELECT CAST(zktecohabilitado AS varchar) + '|' + ISNULL(CONVERT(varchar(19), zkteco_ultima_sincronizacion, 120), '') FROM remParametros");
             foreach (var s in new[] {
                 "INSERT INTO conUnidadNegocio (idUniNeg, descripcion) VALUES (997001, 'UNIDAD MENU 997')",
                 "INSERT INTO remDepartamentos (idDepartamento, descripcion) VALUES (997001, 'DEPTO MENU 997')",
@@ -58,7 +58,7 @@ namespace Remuneraciones.Tests
             {
                 VariablesGlobales.panama = false;
                 foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != menu && !f.Name.StartsWith("Balloon")).ToList())
-                    f.Close();
+                    f.Dispose();
             });
             Limpiar();
             var zk = zkParametros.Split('|');
@@ -151,12 +151,12 @@ namespace Remuneraciones.Tests
                 var e = new FormClosingEventArgs(CloseReason.UserClosing, false);
                 Llamar("FrmMenuPrincipal_FormClosing", menu, e);
                 Assert.True(e.Cancel);
-                Assert.Contains(dialogos, d => d.Contains("Existen Ventanas Abiertas") && d.Contains(My.MyProject.Forms.FrmLicencias.Text));
+                Assert.True(dialogos.Any(d => d.Contains("Existen Ventanas Abiertas") && d.Contains(My.MyProject.Forms.FrmLicencias.Text)), string.Join(";", dialogos) + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.Name)));
                 My.MyProject.Forms.FrmLicencias.Close();
                 e = new FormClosingEventArgs(CloseReason.UserClosing, false);
                 Llamar("FrmMenuPrincipal_FormClosing", menu, e);
                 Assert.True(e.Cancel);
-                Assert.Contains(dialogos, d => d.Contains("Desea Salir de Remuneraciones"));
+                Assert.True(dialogos.Any(d => d.Contains("Desea Salir de Remuneraciones")), string.Join(";", dialogos) + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.Name)));
             });
             Assert.NotEqual("0", bd.obtenerEscalar("SELECT COUNT(*) FROM PRIXUS.dbo.LogSistema WHERE hostprocess = " + System.Diagnostics.Process.GetCurrentProcess().Id));
         }
@@ -266,13 +266,14 @@ namespace Remuneraciones.Tests
             {
                 menu.BtnFiniquitos.RaiseClick();
                 var grid = menu.dgvListaFiniquitos;
+                Assert.True(menu.chkMesActualFiniquito.Checked);
                 menu.cmbUnidadNegocioFin.SelectedValue = 997001;
-                menu.chkMesActualFiniquito.Checked = true;
                 Assert.Equal(new[] { "997001", "997002" }, Columna(grid, "numfiniquito").OrderBy(x => x));
                 Assert.Equal(1750000, int.Parse(menu.txtTotalFiniquitos.Text.Replace(".", "").Replace(",", "")));
-                menu.chkMesActualFiniquito.Checked = false; menu.chkMesAnteriorFiniquito.Checked = true;
+                menu.chkMesAnteriorFiniquito.Checked = true;
                 Assert.Empty(Columna(grid, "numfiniquito"));
-                menu.chkMesAnteriorFiniquito.Checked = false; menu.chkAñoActualFiniquito.Checked = true;
+                menu.chkAñoActualFiniquito.Checked = true;
+                Assert.False(menu.chkMesAnteriorFiniquito.Checked);
                 menu.txtFichaFiniquitos.Value = 997002;
                 Assert.Equal(new[] { "997001" }, Columna(grid, "numfiniquito"));
                 Assert.Equal(1500000, int.Parse(menu.txtTotalFiniquitos.Text.Replace(".", "").Replace(",", "")));
@@ -317,7 +318,7 @@ namespace Remuneraciones.Tests
                 menu.ChkAnoAnAmones.Checked = true;
                 Llamar("ButtonX1_Click", menu, EventArgs.Empty);
                 Assert.Equal(0, grid.Rows.Count);
-                menu.ChkAnoAnAmones.Checked = false; menu.ChkMesAcAmones.Checked = true;
+                menu.ChkMesAcAmones.Checked = true;
                 Llamar("ButtonX1_Click", menu, EventArgs.Empty);
                 Assert.Equal(1, grid.Rows.Count);
                 menu.ChkRangoAmones.Checked = true;
@@ -343,12 +344,16 @@ namespace Remuneraciones.Tests
             using (var f = File.Create(Path.Combine(salida, "zk", "127.0.0.1.xml")))
                 new System.Xml.Serialization.XmlSerializer(typeof(CzkemDevice)).Serialize(f, reloj);
             bd.EjecutarSQL("UPDATE remParametros SET zktecohabilitado = 1, zktecoip = '127.0.0.1', zktecopuerto = 4370, zktecopassword = 0");
+            bd.EjecutarSQL("INSERT INTO remAsistenciasRegistros (id_usuario, fecha, hora, tipo_codigo, autenticacion_codigo) VALUES (997001, '" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") + "', '09:00:00', 0, 1)");
             EnUI(() =>
             {
                 menu.btnAsistenciasMostrarGrilla.RaiseClick();
+                menu.txtAsistenciasFicha.Value = 997001;
+                menu.rbAsistenciasAyer.Checked = true;
+                Assert.False(menu.rbAsistenciasHoy.Checked);
+                Assert.Equal(1, menu.dgvAsistencias.Rows.Count);
                 menu.chAsistenciaRango.Checked = true;
                 menu.dtpAsistenciaDesde.Value = new DateTime(2026, 12, 1); menu.dtpAsistenciaHasta.Value = new DateTime(2026, 12, 2);
-                menu.txtAsistenciasFicha.Value = 997001;
                 Llamar("FiltrarAsistencia", menu, EventArgs.Empty);
                 Assert.Equal(1, menu.dgvAsistencias.Rows.Count);
                 Assert.Contains("Ultima sincronización", menu.lblAsistenciasStatus.Text);
@@ -364,7 +369,7 @@ namespace Remuneraciones.Tests
                 Assert.Contains(dialogos, d => d.Contains("Registros eliminados"));
             });
             Assert.Equal("0", bd.obtenerEscalar("SELECT COUNT(*) FROM remAsistenciasRegistros WHERE id_usuario = 997999"));
-            Assert.Equal("2", bd.obtenerEscalar("SELECT COUNT(*) FROM remAsistenciasRegistros WHERE id_usuario = 997001"));
+            Assert.Equal("3", bd.obtenerEscalar("SELECT COUNT(*) FROM remAsistenciasRegistros WHERE id_usuario = 997001"));
             var h = new CzkemHelper("127.0.0.1", 4370, 0, 1);
             Assert.True(h.Connect_Net());
             Assert.Empty(h.GetUserLogEx);
@@ -441,7 +446,7 @@ namespace Remuneraciones.Tests
                         faltan.Add(boton.Name);
                     abierta?.Close();
                 }
-                Assert.Empty(faltan);
+                Assert.True(faltan.Count == 0, string.Join(",", faltan) + " " + string.Join("; ", excepciones.Select(x => x.Message)) + string.Join(";", dialogos));
             });
         }
     }
