@@ -46,6 +46,7 @@ namespace Remuneraciones.Tests
                 "INSERT INTO proTurnos (codturno, descripcion, horaentrada, horasalida) VALUES (997001, 'TURNO MENU', '08:00', '17:00')",
                 "INSERT INTO remAsignacionTurnoRotativo (id, idasignacion, ficha, turno, fecinicio, fectermino) VALUES (997001, 997001, 997001, 997001, '2026-11-30', '2026-12-04')",
                 "INSERT INTO remAsistenciasRegistros (id_usuario, fecha, hora, tipo_codigo, autenticacion_codigo) VALUES (997001, '2026-12-01', '08:20:00', 0, 1)",
+                "INSERT INTO remMovimientosHD (periodo, mes, ficha, tipoconcepto, idconcepto, valor) SELECT periodo, mes, 997001, 'H', 1, 1000 FROM remParametros",
             })
                 Assert.True(bd.EjecutarSQL(s), s + " " + bd.Mensaje);
             dialogos.Clear();
@@ -69,7 +70,7 @@ namespace Remuneraciones.Tests
         {
             foreach (var t in new[] { "remTrabajadores WHERE ficha BETWEEN 997000 AND 997999", "remContratos WHERE id = 997001", "remFiniquitoNuevo WHERE numfiniquito IN (997001, 997002)",
                 "remVacaciones WHERE idsolicitud IN (997001, 997002)", "remAmonestaciones WHERE id = 997001", "remAsignacionTurnoRotativo WHERE id = 997001",
-                "proTurnos WHERE codturno = 997001", "remAsistenciasRegistros WHERE id_usuario BETWEEN 997000 AND 997999", "conUnidadNegocio WHERE idUniNeg = 997001",
+                "proTurnos WHERE codturno = 997001", "remAsistenciasRegistros WHERE id_usuario BETWEEN 997000 AND 997999", "remMovimientosHD WHERE ficha = 997001", "conUnidadNegocio WHERE idUniNeg = 997001",
                 "remDepartamentos WHERE idDepartamento = 997001" })
                 bd.EjecutarSQL("DELETE FROM " + t);
         }
@@ -157,6 +158,11 @@ namespace Remuneraciones.Tests
                 Llamar("FrmMenuPrincipal_FormClosing", menu, e);
                 Assert.True(e.Cancel);
                 Assert.True(dialogos.Any(d => d.Contains("Desea Salir de Remuneraciones")), string.Join(";", dialogos) + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.Name)));
+                respuesta = DialogResult.Yes;
+                e = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                Llamar("FrmMenuPrincipal_FormClosing", menu, e);
+                Assert.False(e.Cancel);
+                Assert.Contains(Directory.GetFiles(VariablesGlobales.dirdellog).Select(File.ReadAllText), t => t.Contains("Cierre de la Aplicación " + VariablesGlobales.mi_Servidor));
             });
             Assert.NotEqual("0", bd.obtenerEscalar("SELECT COUNT(*) FROM PRIXUS.dbo.LogSistema WHERE hostprocess = " + System.Diagnostics.Process.GetCurrentProcess().Id));
         }
@@ -218,18 +224,22 @@ namespace Remuneraciones.Tests
             {
                 menu.BtnTrabajadores.RaiseClick();
                 var grid = menu.BtnInforme;
-                int fila = Columna(grid, "ficha").IndexOf("997002");
-                grid.CurrentCell = grid.Rows[fila].Cells[0];
-                Llamar("dgvListaFichas_CellContentClick", grid, new DataGridViewCellEventArgs(0, fila));
+                foreach (var ficha in new[] { "997001", "997002" })
+                {
+                    int fila = Columna(grid, "ficha").IndexOf(ficha);
+                    grid.CurrentCell = grid.Rows[fila].Cells[0];
+                    Llamar("dgvListaFichas_CellContentClick", grid, new DataGridViewCellEventArgs(0, fila));
+                }
                 Assert.True(menu.btnEliminarFichas.Visible);
                 menu.btnEliminarFichas.PerformClick();
                 Assert.Contains(dialogos, d => d.Contains("1 Ficha ELiminada"));
+                Assert.Contains(dialogos, d => d.Contains("Imposible Eliminar, 1 Ficha Con Movimiento"));
                 Assert.DoesNotContain("997002", Columna(grid, "ficha"));
 
                 Doble(grid, Columna(grid, "ficha").IndexOf("997001"), 3);
-                var ficha = Application.OpenForms.OfType<Frmficha>().Single(f => ((Dictionary<string, string>)f.Tag)["Id"] == "997001");
-                Assert.Equal(997001, ficha.TxtFictra.Value);
-                Assert.Equal("ANA", ficha.TxtNombres.Text.Trim());
+                var frm = Application.OpenForms.OfType<Frmficha>().Single(f => ((Dictionary<string, string>)f.Tag)["Id"] == "997001");
+                Assert.Equal(997001, frm.TxtFictra.Value);
+                Assert.Equal("ANA", frm.TxtNombres.Text.Trim());
             });
             Assert.Equal("0", bd.obtenerEscalar("SELECT COUNT(*) FROM remTrabajadores WHERE ficha = 997002"));
         }
