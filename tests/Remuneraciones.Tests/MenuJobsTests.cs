@@ -10,8 +10,9 @@ using Xunit;
 
 namespace Remuneraciones.Tests
 {
-    // Jobs 1-11 of the main window, run on the main window the program's start opens (My.Forms.FrmMenuPrincipal, config.ini
-    // read by LeerConfiguracion, Application.Run on its own UI thread, Shown → Inicio), with the handlers its buttons and grids are wired to. Modal questions are answered from a timer.
+    // Jobs 1-11 on the main window as the program's start opens it (My.Forms.FrmMenuPrincipal, config.ini read by
+    // LeerConfiguracion, Application.Run on its own UI thread, Shown → Inicio), through the handlers its buttons and grids
+    // are wired to. Modal questions are answered from a timer; unhandled UI exceptions fail the test.
     [Collection("DatosPrograma")]
     public class MenuJobsTests : IDisposable
     {
@@ -98,8 +99,7 @@ namespace Remuneraciones.Tests
                     };
                     cierra.Start();
                     Application.ThreadException += (s, e) => excepciones.Add(e.Exception);
-                    m.Load += (s, e) => File.AppendAllText("/tmp/menu_out/dbg.txt", "load\n");
-                    try { Application.Run(m); } catch (Exception ex) { File.AppendAllText("/tmp/menu_out/dbg.txt", ex.ToString()); }
+                    Application.Run(m);
                 });
                 hilo.SetApartmentState(ApartmentState.STA);
                 hilo.IsBackground = true;
@@ -122,10 +122,10 @@ namespace Remuneraciones.Tests
             return r;
         }
 
-        static void Doble(DataGridView grid, int fila, int col)
+        static void Doble(DataGridView grid, string manejador, int fila, int col)
         {
             grid.CurrentCell = grid.Rows[fila].Cells[col];
-            Llamar(grid.Name.StartsWith("dgvListaFiniquitos") ? "dgvListaFiniquitos_CellDoubleClick" : grid == menu.BtnInforme ? "dgvListaFichas_CellDoubleClick" : "dgvListaContratos_CellDoubleClick", grid, new DataGridViewCellEventArgs(col, fila));
+            Llamar(manejador, grid, new DataGridViewCellEventArgs(col, fila));
         }
 
         static List<string> Columna(DataGridView grid, string col) =>
@@ -152,12 +152,12 @@ namespace Remuneraciones.Tests
                 var e = new FormClosingEventArgs(CloseReason.UserClosing, false);
                 Llamar("FrmMenuPrincipal_FormClosing", menu, e);
                 Assert.True(e.Cancel);
-                Assert.True(dialogos.Any(d => d.Contains("Existen Ventanas Abiertas") && d.Contains(My.MyProject.Forms.FrmLicencias.Text)), string.Join(";", dialogos) + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.Name)));
+                Assert.Contains(dialogos, d => d.Contains("Existen Ventanas Abiertas") && d.Contains(My.MyProject.Forms.FrmLicencias.Text));
                 My.MyProject.Forms.FrmLicencias.Close();
                 e = new FormClosingEventArgs(CloseReason.UserClosing, false);
                 Llamar("FrmMenuPrincipal_FormClosing", menu, e);
                 Assert.True(e.Cancel);
-                Assert.True(dialogos.Any(d => d.Contains("Desea Salir de Remuneraciones")), string.Join(";", dialogos) + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.Name)));
+                Assert.Contains(dialogos, d => d.Contains("Desea Salir de Remuneraciones"));
                 respuesta = DialogResult.Yes;
                 e = new FormClosingEventArgs(CloseReason.UserClosing, false);
                 Llamar("FrmMenuPrincipal_FormClosing", menu, e);
@@ -236,7 +236,7 @@ namespace Remuneraciones.Tests
                 Assert.Contains(dialogos, d => d.Contains("Imposible Eliminar, 1 Ficha Con Movimiento"));
                 Assert.DoesNotContain("997002", Columna(grid, "ficha"));
 
-                Doble(grid, Columna(grid, "ficha").IndexOf("997001"), 3);
+                Doble(grid, "dgvListaFichas_CellDoubleClick", Columna(grid, "ficha").IndexOf("997001"), 3);
                 var frm = Application.OpenForms.OfType<Frmficha>().Single(f => ((Dictionary<string, string>)f.Tag)["Id"] == "997001");
                 Assert.Equal(997001, frm.TxtFictra.Value);
                 Assert.Equal("ANA", frm.TxtNombres.Text.Trim());
@@ -262,7 +262,7 @@ namespace Remuneraciones.Tests
                 menu.btnFiltrarContratos.PerformClick();
                 menu.BtnexportarContratos.PerformClick();
                 Assert.Contains(UltimoCsv(), l => l.Contains("997001") && l.Contains("ANA MENU UNO"));
-                Doble(grid, 0, 1);
+                Doble(grid, "dgvListaContratos_CellDoubleClick", 0, 1);
                 var frm = Application.OpenForms.OfType<FrmContratosFiniquitos>().Single();
                 Assert.Equal(997001, frm.TXTid.Value);
                 Assert.Equal("997001", ((Dictionary<string, string>)frm.Tag)["numero_contrato"]);
@@ -289,7 +289,7 @@ namespace Remuneraciones.Tests
                 Assert.Equal(1500000, int.Parse(menu.txtTotalFiniquitos.Text.Replace(".", "").Replace(",", "")));
                 menu.BtnexportarFiniquitos.PerformClick();
                 Assert.Contains(UltimoCsv(), l => l.Contains("997001") && l.Contains("LUIS MENU DOS"));
-                Doble(grid, 0, 1);
+                Doble(grid, "dgvListaFiniquitos_CellDoubleClick", 0, 1);
                 Assert.Equal("997001", Application.OpenForms.OfType<FrmFiniquitos>().Single().TxtNumFiniquito.Text);
             });
         }
@@ -424,7 +424,7 @@ namespace Remuneraciones.Tests
             });
             for (int i = 0; i < 50 && !File.Exists(recibido); i++)
                 Thread.Sleep(100);
-            Assert.Equal(VariablesGlobales.mi_Servidor + "&&&sa&&&local&&&" + VariablesGlobales.logfile + "&&&" + VariablesGlobales.rutempresa + "&&&" + VariablesGlobales.login_id, File.ReadAllText(recibido).Trim());
+            Assert.Equal(VariablesGlobales.mi_Servidor + "&&&" + VariablesGlobales.usuario + "&&&" + VariablesGlobales.pass + "&&&" + VariablesGlobales.logfile + "&&&" + VariablesGlobales.rutempresa + "&&&" + VariablesGlobales.login_id, File.ReadAllText(recibido).Trim());
         }
 
         [Fact]
