@@ -1,8 +1,6 @@
 -- Schema of the payroll program (PostgreSQL 15). Company DB, PRIXUS, PELDAREX, <empresa>_ARCHIVOS and master
 -- are all this one database. Flags the code compares with 1/0 are integers. Dates arrive as dd/MM/yyyy text
 -- (session DateStyle 'ISO, DMY').
--- UNION / DISTINCT / GROUP BY sort their rows as SQL Server's distinct sort does: the combos' '(TODOS)' row 0 comes first.
-DO $$ BEGIN EXECUTE format('ALTER DATABASE %I SET enable_hashagg = off', current_database()); END $$;
 
 -- ===================== PRIXUS / PELDAREX / master =====================
 CREATE TABLE Empresas (            -- PRIXUS.Empresas and PELDAREX.Empresas (start-up, parameters e-mail)
@@ -290,7 +288,7 @@ CREATE TABLE remFactores (
   periodo integer, mes integer, codigo bigint, descripcion varchar, tipodato integer DEFAULT 1, valor varchar,
   loging varchar, fecing timestamp DEFAULT now(), logmod varchar, fecmod timestamp DEFAULT now(), PRIMARY KEY (periodo, mes, codigo));
 CREATE TABLE remTramos (
-  periodo integer, mes integer, tipo integer, codigo bigint, descripcion varchar, valor_hasta numeric(18,4) DEFAULT 0,
+  periodo integer, mes integer, tipo integer, codigo integer, descripcion varchar, valor_hasta numeric(18,4) DEFAULT 0,
   factor numeric(18,4) DEFAULT 0, rebaja numeric(18,4) DEFAULT 0,
   loging varchar, fecing timestamp DEFAULT now(), logmod varchar, fecmod timestamp DEFAULT now(), PRIMARY KEY (periodo, mes, tipo, codigo));
 CREATE TABLE remTramosInternacionales (

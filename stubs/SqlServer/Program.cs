@@ -210,7 +210,8 @@ DELETE FROM tds.sessions WHERE pgpid NOT IN (SELECT pid FROM pg_stat_activity);"
             {
                 pg = new NpgsqlConnection(Program.PgConn); pg.Open();
                 Program.Setup(pg);
-                using (var c = new NpgsqlCommand("SET DateStyle='ISO, DMY'", pg)) c.ExecuteNonQuery();
+                // UNION / DISTINCT / GROUP BY sort their rows as SQL Server's distinct sort does (a combo's '(TODOS)' row 0 first)
+                using (var c = new NpgsqlCommand("SET DateStyle='ISO, DMY'; SET enable_hashagg = off", pg)) c.ExecuteNonQuery();
                 using (var c = new NpgsqlCommand("SET search_path TO \"$user\", public, tds", pg)) c.ExecuteNonQuery();
                 using (var c = new NpgsqlCommand("INSERT INTO tds.sessions(pgpid,hostname,hostprocess,program_name,dbname,loginame) VALUES (pg_backend_pid(),$1,$2,$3,$4,$5) " +
                     "ON CONFLICT (pgpid) DO UPDATE SET hostname=$1,hostprocess=$2,program_name=$3,dbname=$4,loginame=$5,login_time=LOCALTIMESTAMP", pg))
