@@ -145,6 +145,7 @@ public partial class Frmficha : DevComponents.DotNetBar.Office2007RibbonForm
                 // With no matching bracket, Rows[0] throws; the catch below logs the error and
                 // nothing is saved.
                 int tramo = Conversions.ToInteger(dt.Rows[0]["codigo"]);
+                cmbtramoasignacion.SelectedValue = tramo;
                 if (Guardar)
                 {
                     // The UPDATE reuses the same command, so @periodo and @mes are still bound
@@ -689,7 +690,7 @@ public partial class Frmficha : DevComponents.DotNetBar.Office2007RibbonForm
             My.MyProject.Forms.ayuCargos.Tag = 3;
             My.MyProject.Forms.ayuCargos.ShowDialog();
             if (VariablesGlobales.retornointeger > 0L)
-                CmbCargo.SelectedValue = VariablesGlobales.retornointeger;
+                CmbCargo.SelectedValue = Conversions.ToInteger(VariablesGlobales.retornointeger);
         }
     }
 
@@ -705,7 +706,7 @@ public partial class Frmficha : DevComponents.DotNetBar.Office2007RibbonForm
             My.MyProject.Forms.ayuProfesiones.Tag = 3;
             My.MyProject.Forms.ayuProfesiones.ShowDialog();
             if (VariablesGlobales.retornointeger > 0L)
-                CmbProfesion.SelectedValue = VariablesGlobales.retornointeger;
+                CmbProfesion.SelectedValue = Conversions.ToInteger(VariablesGlobales.retornointeger);
         }
     }
 
@@ -721,7 +722,7 @@ public partial class Frmficha : DevComponents.DotNetBar.Office2007RibbonForm
             My.MyProject.Forms.ayuUnidadNegocio.Tag = 3;
             My.MyProject.Forms.ayuUnidadNegocio.ShowDialog();
             if (VariablesGlobales.retornointeger > 0L)
-                CmbUniNeg.SelectedValue = VariablesGlobales.retornointeger;
+                CmbUniNeg.SelectedValue = Conversions.ToInteger(VariablesGlobales.retornointeger);
         }
     }
 

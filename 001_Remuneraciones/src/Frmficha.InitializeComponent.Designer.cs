@@ -333,7 +333,19 @@ namespace Remuneraciones
             get => _AgregarArchivoToolStripMenuItem;
 
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set => _AgregarArchivoToolStripMenuItem = value;
+            set
+            {
+                if (_AgregarArchivoToolStripMenuItem != null)
+                {
+                    _AgregarArchivoToolStripMenuItem.Click -= AgregarArchivoToolStripMenuItem_Click;
+                }
+
+                _AgregarArchivoToolStripMenuItem = value;
+                if (_AgregarArchivoToolStripMenuItem != null)
+                {
+                    _AgregarArchivoToolStripMenuItem.Click += AgregarArchivoToolStripMenuItem_Click;
+                }
+            }
         }
 
         internal virtual System.Windows.Forms.ToolStripMenuItem EliminarDocumentoToolStripMenuItem
@@ -1855,13 +1867,17 @@ namespace Remuneraciones
             btnZktecoVerRecords.Text = "Zkteco Ver Records";
             dgvUserRecords.Name = "dgvUserRecords";
             _dgvUserRecordsDate.Name = "dgvUserRecordsDate";
-            _dgvUserRecordsDate.HeaderText = "User Records Date";
+            _dgvUserRecordsDate.HeaderText = "Fecha";
+            _dgvUserRecordsDate.DataPropertyName = "fecha";
             _dgvUserRecordsTime.Name = "dgvUserRecordsTime";
-            _dgvUserRecordsTime.HeaderText = "User Records Time";
+            _dgvUserRecordsTime.HeaderText = "Hora";
+            _dgvUserRecordsTime.DataPropertyName = "hora";
             _dgvUserRecordsInOut.Name = "dgvUserRecordsInOut";
-            _dgvUserRecordsInOut.HeaderText = "User Records In Out";
+            _dgvUserRecordsInOut.HeaderText = "Tipo";
+            _dgvUserRecordsInOut.DataPropertyName = "tipo";
             _dgvUserRecordsVerify.Name = "dgvUserRecordsVerify";
-            _dgvUserRecordsVerify.HeaderText = "User Records Verify";
+            _dgvUserRecordsVerify.HeaderText = "Autenticación";
+            _dgvUserRecordsVerify.DataPropertyName = "autenticacion";
             txtRuttra.Name = "txtRuttra";
             _LabelX102.Name = "LabelX102";
             _LabelX102.Text = "Turno";
@@ -2788,9 +2804,21 @@ namespace Remuneraciones
                     return;
                 fullpath = dialogo.FileName;
             }
-            System.IO.File.WriteAllBytes(fullpath, archivo);
-            if (abrir)
-                System.Diagnostics.Process.Start(fullpath);
+            try
+            {
+                System.IO.File.WriteAllBytes(fullpath, archivo);
+                if (abrir)
+                    System.Diagnostics.Process.Start(fullpath);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void AgregarArchivoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Agregar_Archivo(true);
         }
 
         private void EliminarArchivo()
