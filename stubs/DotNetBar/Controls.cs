@@ -42,7 +42,26 @@ namespace DevComponents.DotNetBar.Controls
     // A panel with a caption.
     public class GroupPanel : GroupBox { }
 
-    public class DataGridViewX : DataGridView { public override bool AutoSize { get => base.AutoSize; set { if (Dock != DockStyle.Fill) base.AutoSize = value; } } }
+    public class DataGridViewX : DataGridView
+    {
+        public override bool AutoSize { get => base.AutoSize; set { if (Dock != DockStyle.Fill) base.AutoSize = value; } }
+
+        // row.Cells[i] = cell replaces the cell (Mono's collection inserts it and keeps the old one after it).
+        protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
+        {
+            base.OnRowsAdded(e);
+            for (int i = e.RowIndex; i < e.RowIndex + e.RowCount && i < Rows.Count; i++)
+            {
+                var cells = Rows[i].Cells;
+                cells.CollectionChanged += (s, a) =>
+                {
+                    int k = cells.IndexOf(a.Element as DataGridViewCell);
+                    if (a.Action == System.ComponentModel.CollectionChangeAction.Add && k >= 0 && cells.Count > ColumnCount && k + 1 < cells.Count)
+                        cells.RemoveAt(k + 1);
+                };
+            }
+        }
+    }
 
     public class BeforeCellPaintEventArgs : EventArgs
     {
