@@ -37,6 +37,7 @@ namespace Remuneraciones.Tests
                 "INSERT INTO remCargos (idCargo, descripcion) VALUES (990121, 'CARGO FICHA 99')",
                 "INSERT INTO remProfesiones (idProfesion, descripcion) VALUES (990121, 'PROFESION FICHA 99')",
                 "INSERT INTO remConceptos (periodo, mes, tipoConcepto, idConcepto, descripcion, tipodato, tablavariable) SELECT periodo, mes, 'F', 990121, 'BONO FIJO 99', 2, 0 FROM remParametros",
+                "INSERT INTO remConceptos (periodo, mes, tipoConcepto, idConcepto, descripcion, tipodato, tablavariable) SELECT periodo, mes, 'F', 990122, 'TABLA FIJA 99', 1, 7 FROM remParametros",
                 "INSERT INTO remTramos (periodo, mes, tipo, codigo, descripcion, valor_hasta, factor) SELECT periodo, mes, 2, 990121, 'TRAMO A', 500000, 20000 FROM remParametros",
                 "INSERT INTO remTramos (periodo, mes, tipo, codigo, descripcion, valor_hasta, factor) SELECT periodo, mes, 2, 990122, 'TRAMO B', 900000, 10000 FROM remParametros" })
                 Assert.True(bd.EjecutarSQL(s), s + " " + bd.Mensaje);
@@ -57,7 +58,7 @@ namespace Remuneraciones.Tests
         void Limpiar()
         {
             foreach (var t in new[] { "remTrabajadores WHERE ficha IN (990121, 990122)", "remDatosFijosFicha WHERE ficha IN (990121, 990122)",
-                "remArchivosFicha WHERE ficha IN (990121, 990122)", "remConceptos WHERE idConcepto = 990121", "remTramos WHERE codigo IN (990121, 990122)",
+                "remArchivosFicha WHERE ficha IN (990121, 990122)", "remConceptos WHERE idConcepto IN (990121, 990122)", "remTramos WHERE codigo IN (990121, 990122)",
                 "remCargos WHERE idCargo = 990121", "remProfesiones WHERE idProfesion = 990121", "conComprobantes WHERE numero = 990121",
                 "remAsistenciasRegistros WHERE id_usuario = 990121" })
                 bd.EjecutarSQL("DELETE FROM " + t);
@@ -129,6 +130,11 @@ namespace Remuneraciones.Tests
                 }
                 else if (f is FrmCalculoSueldo)
                     f.Close();
+                else if (f is FrmTablasVariables v)
+                {
+                    VariablesGlobales.retornoString = v.TxtCodigo.Value + "-B";
+                    f.Close();
+                }
                 else if (Todos(f).OfType<TextBox>().FirstOrDefault() is TextBox t && f.GetType().Name == "Form")
                 {
                     t.Text = "456123";
@@ -242,6 +248,10 @@ namespace Remuneraciones.Tests
                 grilla.CurrentCell = fila.Cells[3];
                 Llamar(f, "DgvDatosFijos_CellEndEdit", grilla, new DataGridViewCellEventArgs(3, fila.Index));
                 Assert.Equal("25000", bd.obtenerEscalar("SELECT valor FROM remDatosFijosFicha WHERE idconcepto = 990121 AND ficha = " + Ficha));
+                var tabla = grilla.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == Copia);
+                grilla.CurrentCell = tabla.Cells[4];
+                Llamar(f, "DgvDatosFijos_CellContentClick", grilla, new DataGridViewCellEventArgs(4, tabla.Index));
+                Assert.Equal("7-B", tabla.Cells[3].Value);
             });
         }
 
