@@ -154,6 +154,8 @@ namespace Remuneraciones
             _with10.DisplayMember = "Value";
             _with10.ValueMember = "Key";
             TablaConceptosLibro.Columns.Clear();
+            cargaConceptosLibroRemuneracion();
+            generaGrillaLibro();
             TablaCalculoPanama.Columns.Clear();
             CargaConceptosCalculoPanama();
             GenerarGrillaCalculoPanama();

@@ -962,7 +962,19 @@ namespace Remuneraciones
             get => _DtiFechaTermino;
 
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set => _DtiFechaTermino = value;
+            set
+            {
+                if (_DtiFechaTermino != null)
+                {
+                    _DtiFechaTermino.ValueChanged -= DtiFechaTermino_ValueChanged;
+                }
+
+                _DtiFechaTermino = value;
+                if (_DtiFechaTermino != null)
+                {
+                    _DtiFechaTermino.ValueChanged += DtiFechaTermino_ValueChanged;
+                }
+            }
         }
 
         internal virtual DateTimeInput DtiFechaInicio
@@ -970,7 +982,19 @@ namespace Remuneraciones
             get => _DtiFechaInicio;
 
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set => _DtiFechaInicio = value;
+            set
+            {
+                if (_DtiFechaInicio != null)
+                {
+                    _DtiFechaInicio.ValueChanged -= DtiFechaInicio_ValueChanged;
+                }
+
+                _DtiFechaInicio = value;
+                if (_DtiFechaInicio != null)
+                {
+                    _DtiFechaInicio.ValueChanged += DtiFechaInicio_ValueChanged;
+                }
+            }
         }
 
         internal virtual ButtonX BtnNuevoPC
@@ -2115,7 +2139,6 @@ namespace Remuneraciones
             flow3.Controls.Add(CmbCajas);
             flow3.Controls.Add(_Label1);
             flow3.Controls.Add(CmbMutuales);
-            flow3.Controls.Add(ButtonX3);
             flow3.Controls.Add(TxtDirectorio1);
             flow3.Controls.Add(TxtrutMutual);
             flow3.Controls.Add(TxtDvMutual);
@@ -2404,8 +2427,8 @@ namespace Remuneraciones
             ChkProcesoCalculoApi.AutoSize = true;
             CmbCajas2.Width = 160;
             _Label10.AutoSize = true;
-            DgvFactores.Columns.AddRange(new DataGridViewColumn[] { idFactor, DgvColumnDescripcion, DgvColumnTipoDato, DgvColumnValor, loging, fecing, logmod, fecmod });
-            DgvTramos.Columns.AddRange(new DataGridViewColumn[] { _DgvTramosColumnIdTramo, DgvTramosColumnDescripcion, DvgTramosColumnDesde, DgvTramosColumnValorHasta, DgvTramosColumnFactor, DgvTramosRebaja });
+            DgvFactores.Columns.AddRange(new DataGridViewColumn[] { idFactor, DgvColumnDescripcion, DgvColumnTipoDato, DgvColumnValor });
+            DgvTramos.Columns.AddRange(new DataGridViewColumn[] { _DgvTramosColumnIdTramo, DgvTramosColumnDescripcion, DvgTramosColumnDesde, DgvTramosColumnValorHasta, DgvTramosColumnFactor, DgvTramosRebaja, loging, fecing, logmod, fecmod });
             DgvTramosAsigFamiliar.Columns.AddRange(new DataGridViewColumn[] { _dgvAsigFamiliarCodigo, dgvAsigFamiliarDescripcion, dgvAsigFamiliarDesde, dgvAsigFamiliarHasta, dgvAsigFamiliarValor, DgvAsigFamiliarloging, DgvAsigFamiliarfecing, DgvAsigFamiliarlogmod, DgvAsigFamiliarfecmod });
             DgvVariableResultados.Columns.AddRange(new DataGridViewColumn[] { DgvVariableResultadoCodigo, _DgvVariableResultadoDescripcion, DgvVariableComboResultado });
             DataGridViewX1.Columns.AddRange(new DataGridViewColumn[] { _DataGridViewTextBoxColumn18, _DataGridViewTextBoxColumn19, _DataGridViewTextBoxColumn20 });
@@ -2428,6 +2451,8 @@ namespace Remuneraciones
             RibbonControl1.Dock = DockStyle.Top;
             _Bar1.Dock = DockStyle.Bottom;
             Controls.Add(SuperTabControl);
+            ButtonX3.Dock = DockStyle.Bottom;
+            Controls.Add(ButtonX3);
             Controls.Add(RibbonControl1);
             Controls.Add(_Bar1);
             ClientSize = new Size(1000, 680);
