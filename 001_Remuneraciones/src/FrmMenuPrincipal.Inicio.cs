@@ -65,6 +65,11 @@ namespace Remuneraciones
             unregistro = new Registro(VariablesGlobales.StrCon);
             usuarios = new Usuarios { login = VariablesGlobales.login_id };
             InfoEmpresa();
+            VariablesGlobales.CamposDatosSistema();
+            VariablesGlobales.CamposFichaCondicion();
+            VariablesGlobales.CamposFichaResultado();
+            VariablesGlobales.CamposFiniquitoNuevo();
+            VariablesGlobales.CamposVacaciones();
             Confirma_Menu();
             LlenaMesContratos();
             CargarTipoContrato();
