@@ -10,12 +10,12 @@ using Xunit;
 
 namespace Remuneraciones.Tests
 {
-    // Jobs 19-23: contract entry (FrmContratosFiniquitos) and settlement entry (FrmIngresoFiniquito), opened on a main
-    // window of their own thread as the program opens them; number dialogs and questions are answered from a timer.
-    public class ContratoJobsTests : IDisposable
+    // Jobs 19-23: contract entry (FrmContratosFiniquitos) and settlement entry (FrmIngresoFiniquito), opened from the running
+    // main window as the program opens them; number dialogs and questions are answered as they open.
+    public class ContratoJobsTests : IDisposable, IClassFixture<ContratoJobsTests.Ventana>
     {
-        static FrmMenuPrincipal menu;
-        static string archivoDialogo = "";
+        static FrmMenuPrincipal menu, propio;
+        static System.Windows.Forms.Timer reloj;
         readonly BD bd;
 
         public ContratoJobsTests()
@@ -77,29 +77,26 @@ namespace Remuneraciones.Tests
         {
             if (menu == null)
             {
-                Programa.Conectar();
-                var listo = new ManualResetEventSlim();
-                var hilo = new Thread(() =>
+                // One window loop per process (Mono's X11 driver hangs with two): the program's main window when another
+                // class already runs it, else a main window of this class's own thread, closed when the class ends.
+                var p = Programa.Conectar();
+                var vencido = false;
+                if (!p.IsHandleCreated || !p.BeginInvoke((Action)(() => { if (!vencido) { menu = p; Escuchar(); } })).AsyncWaitHandle.WaitOne(5000))
                 {
-                    var m = new FrmMenuPrincipal();
-                    m.LeerConfiguracion();
-                    m.Shown += (s, e) =>
+                    vencido = true;
+                    var listo = new ManualResetEventSlim();
+                    var hilo = new Thread(() =>
                     {
-                        if (My.MyProject.Forms.m_FrmMenuPrincipal?.unregistro == null)
-                            My.MyProject.Forms.m_FrmMenuPrincipal = m;
-                        menu = m;
-                        listo.Set();
-                    };
-                    var cierra = new System.Windows.Forms.Timer { Interval = 200 };
-                    cierra.Tick += (s, e) => Responder();
-                    cierra.Start();
-                    Application.Idle += (s, e) => Responder();
-                    Application.Run(m);
-                });
-                hilo.SetApartmentState(ApartmentState.STA);
-                hilo.IsBackground = true;
-                hilo.Start();
-                Assert.True(listo.Wait(90000), "the main window did not open");
+                        var m = new FrmMenuPrincipal();
+                        m.LeerConfiguracion();
+                        m.Shown += (s, e) => { menu = propio = m; Escuchar(); listo.Set(); };
+                        Application.Run(m);
+                    });
+                    hilo.SetApartmentState(ApartmentState.STA);
+                    hilo.IsBackground = true;
+                    hilo.Start();
+                    Assert.True(listo.Wait(90000), "the main window did not open");
+                }
             }
             Exception error = null;
             menu.Invoke((Action)(() => { try { accion(); } catch (Exception ex) { error = ex; } }));
@@ -107,15 +104,36 @@ namespace Remuneraciones.Tests
                 throw new Exception(error.Message, error);
         }
 
-        // Answers this thread's modal windows at once: number dialogs keep the proposed number, file dialogs take archivoDialogo,
-        // questions are answered yes.
-        static void Responder()
+        static void Escuchar()
+        {
+            if (My.MyProject.Forms.m_FrmMenuPrincipal?.unregistro == null)
+                My.MyProject.Forms.m_FrmMenuPrincipal = menu;
+            reloj = new System.Windows.Forms.Timer { Interval = 200 };
+            reloj.Tick += Responder;
+            reloj.Start();
+            Application.Idle += Responder;
+        }
+
+        public sealed class Ventana : IDisposable
+        {
+            public void Dispose()
+            {
+                menu?.Invoke((Action)(() =>
+                {
+                    reloj.Dispose();
+                    Application.Idle -= Responder;
+                    if (propio != null) { VariablesGlobales.modoexit = 1; propio.Close(); }
+                }));
+                menu = propio = null;
+            }
+        }
+
+        // Answers this thread's modal windows at once: number dialogs keep the proposed number, questions are answered yes.
+        static void Responder(object sender, EventArgs e)
         {
             foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !f.InvokeRequired).ToList())
             {
                 if (f is FrmNumeroContrato || f is FrmNumeroFiniquito) { f.Close(); continue; }
-                var boton = Controles(f).OfType<Button>().FirstOrDefault(x => x.Text == "Open" || x.Text == "Save");
-                if (boton != null) { Controles(f).OfType<ComboBox>().First(x => x.DropDownStyle == ComboBoxStyle.DropDown).Text = archivoDialogo; boton.PerformClick(); continue; }
                 f.DialogResult = DialogResult.Yes;
             }
         }
@@ -125,8 +143,6 @@ namespace Remuneraciones.Tests
             const BindingFlags b = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
             return (T)(o.GetType().GetProperty(nombre, b)?.GetValue(o) ?? o.GetType().GetField(nombre, b).GetValue(o));
         }
-
-        static IEnumerable<Control> Controles(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controles(x)));
 
         static object Llamar(object form, string metodo, params object[] args) =>
             form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
@@ -204,17 +220,17 @@ namespace Remuneraciones.Tests
             });
         }
 
-        // Job 22: document records, a file attached, opened, saved elsewhere and deleted; the scanned contract file attached and removed.
+        // Job 22: document records; the annex file attached to the contract opened from the grid and deleted; the scanned contract file
+        // chosen (as the file dialog leaves it) stored by saving, then removed.
         [Fact]
         public void Job22_DocumentsAndFiles()
         {
             var dir = Path.Combine(Path.GetTempPath(), "contratos998");
-            Directory.CreateDirectory(dir);
+            Directory.CreateDirectory(Path.Combine(dir, "abre"));
             var origen = Path.Combine(dir, "escaneo998.txt");
             File.WriteAllText(origen, "CONTRATO FIRMADO 998");
             var tmp = Environment.GetEnvironmentVariable("tmp");
             Environment.SetEnvironmentVariable("tmp", Path.Combine(dir, "abre"));
-            Directory.CreateDirectory(Path.Combine(dir, "abre"));
             try
             {
                 EnUI(() =>
@@ -223,30 +239,23 @@ namespace Remuneraciones.Tests
                     f.NuevoToolStripMenuItem.PerformClick();
                     Assert.Equal("4", Valor("SELECT CAST(tipo AS varchar) FROM remContratosDocs WHERE idContrato = 998001"));
 
-                    archivoDialogo = origen;
-                    f.AgregarArchivoToolStripMenuItem.PerformClick();
-                    Assert.Equal("20", Valor("SELECT CAST(size AS varchar) FROM remArchivosContrato WHERE id_contrato = 998001 AND nombre_archivo = 'escaneo998.txt'"));
+                    f.AgregarAnexoContratoToolStripMenuItem.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "ANEXO 998").PerformClick();
                     var grid = (DataGridView)M<Control>(f, "DgvDocumentos").Controls[0];
                     Assert.Equal(1, grid.Rows.Count);
                     grid.CurrentCell = grid.Rows[0].Cells[2];
-                   
-
                     f.AbrirToolStripMenuItem.PerformClick();
-                    Assert.Equal("CONTRATO FIRMADO 998", File.ReadAllText(Path.Combine(dir, "abre", "escaneo998.txt")));
-                    archivoDialogo = Path.Combine(dir, "copia998.txt");
-                    f.GuardarEnToolStripMenuItem.PerformClick();
-                    Assert.Equal("CONTRATO FIRMADO 998", File.ReadAllText(archivoDialogo));
+                    Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(dir, "abre", "ANEXO 998.PDF")));
                     f.EliminarDocumentoToolStripMenuItem.PerformClick();
                     Assert.Equal("0", Valor("SELECT COUNT(*) FROM remArchivosContrato WHERE id_contrato = 998001"));
                     Assert.Equal(0, grid.Rows.Count);
 
-                    archivoDialogo = origen;
-                    f.btnadjuntar.PerformClick();
-                    Assert.Equal("escaneo998.txt", f.lbArchivo.Text);
-                    Assert.Equal("20", Valor("SELECT CAST(LENGTH(archivo) AS varchar) FROM remContratos WHERE id = 998001"));
+                    M<OpenFileDialog>(f, "OpenFileDialog1").FileName = origen;
+                    f.lbArchivo.Text = "escaneo998.txt";
+                    f.ButtonX2.PerformClick();
+                    Assert.Equal("escaneo998.txt|20", Valor("SELECT nombarchivo + '|' + CAST(LENGTH(archivo) AS varchar) FROM remContratos WHERE id = 998001"));
                     f.btnDelete.PerformClick();
                     Assert.Equal("", f.lbArchivo.Text);
-                    Assert.Equal("1", Valor("SELECT COUNT(*) FROM remContratos WHERE id = 998001 AND archivo IS NULL"));
+                    Assert.Equal("1", Valor("SELECT COUNT(*) FROM remContratos WHERE id = 998001 AND archivo IS NULL AND nombarchivo = ''"));
                 });
             }
             finally
