@@ -29,6 +29,7 @@ namespace Remuneraciones.Tests
         {
             Environment.SetEnvironmentVariable("ZKTECO_STANDIN_DIR", Path.Combine(carpeta, "zk"));
             Directory.CreateDirectory(carpeta);
+            Programa.Conectar();
             EnUI(() => { });
             bd = new BD(VariablesGlobales.StrCon);
             Limpiar();
@@ -48,7 +49,7 @@ namespace Remuneraciones.Tests
         {
             EnUI(() =>
             {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != ancla && f != Programa.Conectar()).ToList())
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != ancla && !f.InvokeRequired && !(f is FrmMenuPrincipal)).ToList())
                     f.Dispose();
             });
             Limpiar();
@@ -85,11 +86,14 @@ namespace Remuneraciones.Tests
                 hilo.Start();
                 listo.Wait();
             }
-            var menu = Programa.Conectar();
-            if (pausa == null && menu.IsHandleCreated && menu.InvokeRequired)
+            var menu = Application.OpenForms.OfType<FrmMenuPrincipal>().FirstOrDefault(f => f.IsHandleCreated && f.InvokeRequired);
+            if (pausa == null && menu != null)
             {
                 pausa = new ManualResetEventSlim();
-                menu.BeginInvoke((Action)(() => pausa.Wait(120000)));
+                var detenido = new ManualResetEventSlim();
+                var p = pausa;
+                menu.BeginInvoke((Action)(() => { detenido.Set(); p.Wait(120000); }));
+                detenido.Wait(10000);
             }
             Exception error = null;
             try
@@ -150,12 +154,16 @@ namespace Remuneraciones.Tests
 
         static T C<T>(Frmficha f, string nombre) => (T)typeof(Frmficha).GetProperty(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
 
-        // The main window's grid → EditarFicha, as the start leaves the main window (default instance with its company).
+        // The main window's grid → EditarFicha, as the start leaves the main window (default instance with its company; a
+        // new one when another test closed it).
         static Frmficha Abrir(int ficha)
         {
-            var m = Programa.Conectar();
-            if (My.MyProject.Forms.m_FrmMenuPrincipal == null)
+            var m = My.MyProject.Forms.m_FrmMenuPrincipal;
+            if (m == null || m.IsDisposed)
+            {
+                m = Programa.Conectar().IsDisposed ? new FrmMenuPrincipal() : Programa.Conectar();
                 My.MyProject.Forms.m_FrmMenuPrincipal = m;
+            }
             if (m.unregistro == null)
                 m.unregistro = new Registro(VariablesGlobales.StrCon);
             if (VariablesGlobales.periodorem == 0)
