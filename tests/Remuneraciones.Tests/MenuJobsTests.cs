@@ -14,8 +14,18 @@ namespace Remuneraciones.Tests
     // LeerConfiguracion, Application.Run on its own UI thread, Shown → Inicio), through the handlers its buttons and grids
     // are wired to. Modal questions are answered from a timer; unhandled UI exceptions fail the test.
     [Collection("DatosPrograma")]
-    public class MenuJobsTests : IDisposable
+    public class MenuJobsTests : IDisposable, IClassFixture<MenuJobsTests.Ventana>
     {
+        // When the class ends its main window closes, ending its window loop: Mono's X11 driver hangs with two.
+        public sealed class Ventana : IDisposable
+        {
+            public void Dispose()
+            {
+                menu?.Invoke((Action)(() => { VariablesGlobales.modoexit = 1; menu.Close(); }));
+                menu = null;
+            }
+        }
+
         static FrmMenuPrincipal menu;
         static readonly List<string> dialogos = new List<string>();
         static readonly List<Exception> excepciones = new List<Exception>();
@@ -87,7 +97,8 @@ namespace Remuneraciones.Tests
                     Programa.Conectar();
                     var m = My.MyProject.Forms.FrmMenuPrincipal;
                     m.LeerConfiguracion();
-                    m.Shown += (s, e) => { menu = m; listo.Set(); };
+                    // the start's connection sensor is stopped: once the close is logged it would build the closing balloon off the UI thread
+                    m.Shown += (s, e) => { m.BackgroundWorkerSensor.CancelAsync(); menu = m; listo.Set(); };
                     var cierra = new System.Windows.Forms.Timer { Interval = 200 };
                     cierra.Tick += (s, e) =>
                     {

@@ -14,8 +14,18 @@ namespace Remuneraciones.Tests
 {
     // Jobs 24-25: the parameters window as the main window's ribbon opens it, on the seeded company plus this class's own
     // concepts (99024x); every table it writes is put back as it was (the remParametros row column by column).
-    public class ParametrosJobsTests : IDisposable
+    public class ParametrosJobsTests : IDisposable, IClassFixture<ParametrosJobsTests.Fin>
     {
+        // When the class ends its window loop ends too: Mono's X11 driver hangs with two.
+        public sealed class Fin : IDisposable
+        {
+            public void Dispose()
+            {
+                ancla?.Invoke((Action)(() => { ancla.Dispose(); Application.ExitThread(); }));
+                ancla = null;
+            }
+        }
+
         private readonly List<string> dialogos = new List<string>();
         private readonly BD bd;
         private readonly DataTable parametros;
