@@ -3020,8 +3020,8 @@ namespace Remuneraciones
                     SQL = SQL + ", " + Conversions.ToString(_mes);
                     SQL = SQL + ", " + Conversions.ToString(_checkdescuentos);
                     SQL = SQL + ", " + Conversions.ToString(_checkRetenciones);
-                    SQL = SQL + ", " + Conversions.ToString(_retencionJudicial);
-                    SQL = SQL + ", " + Conversions.ToString(_totRetenciones);
+                    SQL = SQL + ", " + _retencionJudicial.ToString().Replace(",", ".");
+                    SQL = SQL + ", " + _totRetenciones.ToString().Replace(",", ".");
                 }
 
                 if (_bd.EjecutarSQL(SQL))

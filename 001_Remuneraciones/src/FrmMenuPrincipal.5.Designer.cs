@@ -13,8 +13,8 @@ namespace Remuneraciones
     {
         private void btnIngFiniquito_Click(object sender, EventArgs e)
         {
-            My.MyProject.Forms.FrmFiniquitos.Show();
-            My.MyProject.Forms.FrmFiniquitos.Activate();
+            My.MyProject.Forms.FrmIngresoFiniquito.Show();
+            My.MyProject.Forms.FrmIngresoFiniquito.Activate();
         }
 
         private void BtnTrabajadores_Click(object sender, EventArgs e)

@@ -273,8 +273,9 @@ namespace Remuneraciones.Tests
             var uf = Convert.ToDouble(Valor("SELECT valor FROM remFactores f, remParametros p WHERE f.periodo = p.periodo AND f.mes = p.mes AND f.codigo = 4"), System.Globalization.CultureInfo.InvariantCulture);
             EnUI(() =>
             {
+                menu.btnIngFiniquito.RaiseClick();
                 var f = My.MyProject.Forms.FrmIngresoFiniquito;
-                f.Show();
+                Assert.True(f.Visible);
                 Assert.Equal(90 * uf, f.txtIndem90UF.Value);
                 f.TxtFicha.Value = 998001;
                 Llamar(f, "TxtFicha_Leave", f.TxtFicha, EventArgs.Empty);

@@ -303,7 +303,7 @@ namespace Remuneraciones.Tests
             Assert.Equal("TERMINO", lf.comentario);
             Assert.Equal(4, lf.Idcausal);
 
-            var n = new ClsFiniquitos { Periodo = par.periodo, Mes = par.mes, Ficha = Clave, Numfiniquito = Clave, Fechaemision = "15/12/2026", fechaIngreso = "02/03/2020", Fechatermino = "31/12/2026", Rut = 12345678, comentario = "NUEVO", sueldobase = 800000.5m, totalpagar = 1500000.75m, Idcausal = 4 };
+            var n = new ClsFiniquitos { Periodo = par.periodo, Mes = par.mes, Ficha = Clave, Numfiniquito = Clave, Fechaemision = "15/12/2026", fechaIngreso = "02/03/2020", Fechatermino = "31/12/2026", Rut = 12345678, comentario = "NUEVO", sueldobase = 800000.5m, totalpagar = 1500000.75m, Idcausal = 4, retencionJudicial = 12500.50m, totRetenciones = 12500.50m };
             Assert.True(n.guardar());
             Assert.True(n.LeerFiniquitoSimple());
             n.ultimoFiniquito();
@@ -313,6 +313,8 @@ namespace Remuneraciones.Tests
             Assert.Equal(800000.5m, ln.sueldobase);
             Assert.Equal(1500000.75m, ln.totalpagar);
             Assert.Equal("ANA ROJAS DIAZ", ln.nombreCompleto);
+            Assert.Equal(12500.50m, ln.retencionJudicial);
+            Assert.True(ln.guardar());
             var d = new ClsFiniquitos { Numfiniquito = Clave, Ficha = Clave, tipo = "D", tipoconcepto = "D", codconcepto = 5, nomconcepto = "PRESTAMO", totalcuotas = 10, cuotasrestantes = 4, montocuota = 25000.5m, totalmontocuotas = 100002m };
             Assert.True(d.guardarDescuentos());
             Assert.True(d.LeerDescuento());
