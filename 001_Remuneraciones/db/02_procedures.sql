@@ -424,7 +424,7 @@ END $$;
 CREATE VIEW v_remGrillaTrabajadores AS
   SELECT t.periodo, t.mes, t.ficha, t.activo, t.rut, t.extranjero,
          (btrim(t.nombres) || ' ' || btrim(t.apepaterno) || ' ' || btrim(t.apematerno))::varchar AS nombrecompleto, t.fechanac,
-         (CASE t.sexo WHEN 0 THEN 'MASCULINO' WHEN 1 THEN 'FEMENINO' ELSE '' END)::varchar AS descripsexo,
+         (CASE t.sexo WHEN 1 THEN 'MASCULINO' WHEN 0 THEN 'FEMENINO' ELSE '' END)::varchar AS descripsexo,
          pr.descripcion AS profesion, t.direccion, co.comuna, t.ciudad, pa.pais, t.telefonopart, t.telefonoemp, t.celularpart,
          t.celularemp, t.correopart, t.correoemp,
          (CASE t.estadocivil WHEN 1 THEN 'SOLTERO(A)' WHEN 2 THEN 'CASADO(A)' WHEN 3 THEN 'VIUDO(A)' WHEN 4 THEN 'DIVORCIADO(A)'

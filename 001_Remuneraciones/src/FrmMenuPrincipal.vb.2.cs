@@ -71,7 +71,7 @@ namespace Remuneraciones {
 							// reinterpreted by the spreadsheet's locale. Null cells fall through
 							// to the plain assignment and stay empty.
 							if ( ! Microsoft.VisualBasic.Information.IsNothing(migrid.Rows[r.Index].Cells[k].Value) && Microsoft.VisualBasic.Information.IsDate(migrid.Rows[r.Index].Cells[k].Value) ) {
-								 xlWorkSheet.Cells[r.Index + 2, pos + 1] = "'" + Microsoft.VisualBasic.Strings.Format(migrid.Rows[r.Index].Cells[ k].Value, "dd/MM/yyyy");
+								 xlWorkSheet.Cells[r.Index + 2, pos + 1] = "'" + Microsoft.VisualBasic.Strings.Format(Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(migrid.Rows[r.Index].Cells[ k].Value), "dd/MM/yyyy");
 							} else {
 								 xlWorkSheet.Cells[r.Index + 2, pos + 1] = migrid.Rows[r.Index].Cells[k].Value;
 							}

@@ -177,6 +177,13 @@ namespace Remuneraciones.Tests
                 Assert.Contains(Directory.GetFiles(VariablesGlobales.dirdellog).Select(File.ReadAllText), t => t.Contains("Cierre de la Aplicación " + VariablesGlobales.mi_Servidor));
             });
             Assert.NotEqual("0", bd.obtenerEscalar("SELECT COUNT(*) FROM PRIXUS.dbo.LogSistema WHERE hostprocess = " + System.Diagnostics.Process.GetCurrentProcess().Id));
+
+            // the forced close: the sensor finds this session's log row marked 1 in the company database
+            Assert.True(VariablesGlobales.ConexionOK(true));
+            bd.EjecutarSQL("UPDATE PRIXUS.dbo.[Log] SET estado = 1 WHERE hostprocess = " + System.Diagnostics.Process.GetCurrentProcess().Id);
+            Assert.True(VariablesGlobales.ConexionOK(false));
+            Assert.True(VariablesGlobales.terminarapp);
+            VariablesGlobales.terminarapp = false;
         }
 
         [Fact]
@@ -198,6 +205,7 @@ namespace Remuneraciones.Tests
                 menu.cmbGenero.SelectedIndex = 2;
                 Llamar("BtnFiltrarFicha_Click", menu, EventArgs.Empty);
                 Assert.Equal(new[] { "997001", "997003" }, Columna(grid, "ficha"));
+                Assert.Equal(new[] { "MASCULINO", "MASCULINO" }, Columna(grid, "descripSexo"));
                 menu.cmbGenero.SelectedIndex = 0;
                 menu.cmbDepartamento.SelectedValue = 997001;
                 Llamar("BtnFiltrarFicha_Click", menu, EventArgs.Empty);
@@ -273,7 +281,7 @@ namespace Remuneraciones.Tests
                 menu.txtFichaDesdeCont.Value = 0;
                 menu.btnFiltrarContratos.PerformClick();
                 menu.BtnexportarContratos.PerformClick();
-                Assert.Contains(UltimoCsv(), l => l.Contains("997001") && l.Contains("ANA MENU UNO"));
+                Assert.Contains(UltimoCsv(), l => l.Contains("997001") && l.Contains("ANA MENU UNO") && l.Contains("01/01/2020"));
                 Doble(grid, "dgvListaContratos_CellDoubleClick", 0, 1);
                 var frm = Application.OpenForms.OfType<FrmContratosFiniquitos>().Single();
                 Assert.Equal(997001, frm.TXTid.Value);
