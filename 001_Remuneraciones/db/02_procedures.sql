@@ -677,7 +677,7 @@ CREATE FUNCTION sp_remCertificado1887(periodo integer) RETURNS SETOF t_remCertif
            sum(v.monto) FILTER (WHERE v.campo = 9) AS m9
       FROM v GROUP BY v.mes, v.ficha)
   SELECT $1::bigint, x.mes::bigint, NULLIF(regexp_replace(t.rut, '\D', '', 'g'), '')::bigint,
-         row_number() OVER (PARTITION BY x.ficha ORDER BY x.mes), COALESCE(NULLIF(x.factor, 0), 1),
+         dense_rank() OVER (ORDER BY NULLIF(regexp_replace(t.rut, '\D', '', 'g'), '')::bigint, x.ficha), COALESCE(NULLIF(x.factor, 0), 1),
          (btrim(t.nombres) || ' ' || btrim(t.apepaterno) || ' ' || btrim(t.apematerno))::varchar, t.dv,
          (btrim(t.rut) || '-' || btrim(t.dv))::varchar,
          COALESCE(x.m1, 0), round(COALESCE(x.m1, 0) * COALESCE(NULLIF(x.factor, 0), 1))::integer,

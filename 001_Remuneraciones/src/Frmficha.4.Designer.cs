@@ -362,8 +362,9 @@ namespace Remuneraciones
             string valor;
             valor = Conversions.ToString(row.Cells[DgvDatosFijosValor.Index].Value);
             codigo = Conversions.ToInteger(row.Cells[DgvDatosFijosCodigo.Index].Value);
+            unconcepto.idConcepto = codigo;
             int targetTab = Conversions.ToInteger(row.Cells[DgvDatosFijosLookup.Index].Tag);
-            int datatype = Conversions.ToInteger(row.Cells[DgvDatosFijosTipoDato.Index].Tag);
+            int datatype = Conversions.ToInteger(row.Cells[DgvDatosFijosTipoDato.Index].Value);
             if (targetTab == 0)
             {
                 if (datatype == 2 | datatype == 3)

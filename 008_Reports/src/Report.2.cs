@@ -23,7 +23,7 @@ namespace Reports {
       this.Text61_SumTime.CalcItem(sp_remInformeCompAsistenciaMensuales.mixtaDN);
       this.Text62_SumTime.CalcItem(sp_remInformeCompAsistenciaMensuales.mixtaND);
       this.Text63_SumTime.CalcItem(sp_remInformeCompAsistenciaMensuales.fiestaDuelo);
-      this.Text64_SumTime.CalcItem(sp_remInformeCompAsistenciaMensuales.fiestaDuelo);
+      this.Text64_SumTime.CalcItem(sp_remInformeCompAsistenciaMensuales.domingoDescanso);
       this.Text65_SumTime.CalcItem(sp_remInformeCompAsistenciaMensuales.exeso3HDiurna);
       this.Text66_SumTime.CalcItem(sp_remInformeCompAsistenciaMensuales.exeso3HNocturna);
       this.Text67_SumTime.CalcItem(sp_remInformeCompAsistenciaMensuales.mixtaDN3H);

@@ -83,8 +83,10 @@ namespace Stimulsoft.Report
         private MemberInfo Member(string name)
         {
             if (GetType() == typeof(StiReport)) return null;
-            const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly | BindingFlags.IgnoreCase;
-            return (MemberInfo)GetType().GetField(name, flags) ?? GetType().GetProperty(name, flags);
+            const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+            // the exact name first: a report may hold a variable and a data source whose names differ only in case
+            return (MemberInfo)GetType().GetField(name, flags) ?? GetType().GetProperty(name, flags)
+                ?? (MemberInfo)GetType().GetField(name, flags | BindingFlags.IgnoreCase) ?? GetType().GetProperty(name, flags | BindingFlags.IgnoreCase);
         }
 
         public void RegData(DataSet dataSet)

@@ -37,7 +37,7 @@ namespace Remuneraciones.Tests
             foreach (var s in new[] {
                 "INSERT INTO remCargos (idCargo, descripcion) VALUES (990121, 'CARGO FICHA 99')",
                 "INSERT INTO remProfesiones (idProfesion, descripcion) VALUES (990121, 'PROFESION FICHA 99')",
-                "INSERT INTO remConceptos (periodo, mes, tipoConcepto, idConcepto, descripcion, tipodato, tablavariable) SELECT periodo, mes, 'F', 990121, 'BONO FIJO 99', 2, 0 FROM remParametros",
+                "INSERT INTO remConceptos (periodo, mes, tipoConcepto, idConcepto, descripcion, tipodato, tablavariable, desde, hasta) SELECT periodo, mes, 'F', 990121, 'BONO FIJO 99', 2, 0, '0', '500000' FROM remParametros",
                 "INSERT INTO remConceptos (periodo, mes, tipoConcepto, idConcepto, descripcion, tipodato, tablavariable) SELECT periodo, mes, 'F', 990122, 'TABLA FIJA 99', 1, 7 FROM remParametros",
                 "INSERT INTO remTramos (periodo, mes, tipo, codigo, descripcion, valor_hasta, factor) SELECT periodo, mes, 2, 990121, 'TRAMO A', 500000, 20000 FROM remParametros",
                 "INSERT INTO remTramos (periodo, mes, tipo, codigo, descripcion, valor_hasta, factor) SELECT periodo, mes, 2, 990122, 'TRAMO B', 900000, 10000 FROM remParametros" })
@@ -255,6 +255,11 @@ namespace Remuneraciones.Tests
                 fila.Cells[3].Value = "25000";
                 grilla.CurrentCell = fila.Cells[3];
                 Llamar(f, "DgvDatosFijos_CellEndEdit", grilla, new DataGridViewCellEventArgs(3, fila.Index));
+                Assert.Equal("25000", bd.obtenerEscalar("SELECT valor FROM remDatosFijosFicha WHERE idconcepto = 990121 AND ficha = " + Ficha));
+                fila.Cells[3].Value = "900000";
+                Llamar(f, "DgvDatosFijos_CellEndEdit", grilla, new DataGridViewCellEventArgs(3, fila.Index));
+                Assert.Contains(dialogos, d => d.StartsWith("Alerta|Valor Fuera de Rango Desde 0 Hasta 500000"));
+                Assert.Equal("25000", fila.Cells[3].Value);
                 Assert.Equal("25000", bd.obtenerEscalar("SELECT valor FROM remDatosFijosFicha WHERE idconcepto = 990121 AND ficha = " + Ficha));
                 var tabla = grilla.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == Copia);
                 grilla.CurrentCell = tabla.Cells[4];
