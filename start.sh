@@ -6,6 +6,6 @@ cd "$(dirname "$0")"
 bash stubs/SqlServer/start.sh
 if [ -f stubs/WebServices/start.sh ]; then bash stubs/WebServices/start.sh; fi
 dotnet build Remuneraciones.sln -nologo -v q
-export MONO_IOMAP=all LANG=es_CL.UTF-8
+export MONO_IOMAP=all LANG=es_CL.UTF-8 tmp="${TMPDIR:-/tmp}"
 exe=001_Remuneraciones/bin/Debug/net48/Remuneraciones.exe
 if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a mono "$exe" "$@"; else exec mono "$exe" "$@"; fi

@@ -386,6 +386,7 @@ namespace Remuneraciones
                     }
                     if (contrato)
                     {
+                        periodocontrato = 0;
                         cmd = new SqlCommand("SELECT TOP 1 * FROM remContratos WHERE ficha=@ficha ORDER BY id DESC", cn);
                         cmd.Parameters.AddWithValue("@ficha", Ficha);
                         using (var rs = cmd.ExecuteReader())

@@ -343,7 +343,7 @@ namespace Remuneraciones
 				Da.SelectCommand.Parameters.Clear();
 				Da.SelectCommand.CommandText = "sp_RemDatosPlantillaDocumentos";
 				Da.SelectCommand.CommandType = CommandType.StoredProcedure;
-				Da.SelectCommand.Parameters.Add(new SqlParameter("@diseño", 0));
+				Da.SelectCommand.Parameters.Add(new SqlParameter("@diseño", (object)0));
 				Da.SelectCommand.Parameters.Add(new SqlParameter("@tipo", tipodocumento));
 				Da.SelectCommand.Parameters.Add(new SqlParameter("@periodo", parametros.periodo));
 				Da.SelectCommand.Parameters.Add(new SqlParameter("@mes", parametros.mes));

@@ -232,6 +232,7 @@ namespace Remuneraciones
             if (uncontrato.LeeContrato(TXTid.Value))
             {
                 TXTid.Value = Conversions.ToInteger(uncontrato.CTid);
+                id_contrato = TXTid.Value;
                 LeeInfo();
                 if (consultainfo)
                     return;
@@ -516,7 +517,7 @@ namespace Remuneraciones
                     cmd.Parameters.Add(new SqlParameter("@tipo", tipo));
                     // A new document record starts with archive id 0, meaning no file has been
                     // attached yet.
-                    cmd.Parameters.Add(new SqlParameter("@id_archivo", 0));
+                    cmd.Parameters.Add(new SqlParameter("@id_archivo", (object)0));
                 }
                 else
                 {

@@ -457,7 +457,7 @@ namespace Remuneraciones
                     da.SelectCommand.Parameters.Clear();
                     da.SelectCommand.CommandText = "sp_RemDatosPlantillaDocumentos";
                     da.SelectCommand.CommandType = CommandType.StoredProcedure;
-                    da.SelectCommand.Parameters.Add(new SqlClient.SqlParameter("@diseño", 0));
+                    da.SelectCommand.Parameters.Add(new SqlClient.SqlParameter("@diseño", (object)0));
                     da.SelectCommand.Parameters.Add(new SqlClient.SqlParameter("@tipo", 1));
                     da.SelectCommand.Parameters.Add(new SqlClient.SqlParameter("@periodo", parametros.periodo));
                     da.SelectCommand.Parameters.Add(new SqlClient.SqlParameter("@mes", parametros.mes));

@@ -865,7 +865,7 @@ namespace Remuneraciones
             _ItemContainer7.Name = "ItemContainer7";
             _ItemContainer8.Name = "ItemContainer8";
             _ButtonItem19.Name = "ButtonItem19";
-            _ButtonItem19.Text = "Salir";
+            _ButtonItem19.Text = "";
             _SuperTabItem8.Name = "SuperTabItem8";
             _SuperTabItem8.Text = "8";
             _SuperTabItem9.Name = "SuperTabItem9";
@@ -888,6 +888,7 @@ namespace Remuneraciones
             BtnEliminar.Text = "Eliminar";
             _BtnImprimir.Name = "BtnImprimir";
             _BtnImprimir.Text = "Imprimir";
+            _BtnImprimir.Click += (sender, e) => Imprimir_Contratos();
             dtpFechaContrato.Name = "dtpFechaContrato";
             _SuperTabItem4.Name = "SuperTabItem4";
             _SuperTabItem4.Text = "4";
@@ -1273,6 +1274,7 @@ namespace Remuneraciones
             _ButtonX1.Name = "ButtonX1";
             _ButtonX1.Text = "Buscar";
             TXTid.Name = "TXTid";
+            TXTid.ButtonCustom.Visible = true;
             _LabelX10.Name = "LabelX10";
             _LabelX10.Text = "";
             ButtonX3.Name = "ButtonX3";

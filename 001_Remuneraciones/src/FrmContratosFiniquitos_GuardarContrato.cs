@@ -383,7 +383,7 @@ namespace Remuneraciones
                         sqlcmd.Parameters.Add(new SqlParameter("@fechaInicio", dtpFecIngreso.Value.ToString("dd/MM/yyyy HH:mm:ss")));
                         sqlcmd.Parameters.Add(new SqlParameter("@fechaTermino", dtpFecTermino.Value.ToString("dd/MM/yyyy HH:mm:ss")));
                         sqlcmd.Parameters.Add(new SqlParameter("@comentario", comentario));
-                        sqlcmd.Parameters.Add(new SqlParameter("@idLicencia", 0));
+                        sqlcmd.Parameters.Add(new SqlParameter("@idLicencia", (object)0));
                         sqlcmd.Parameters.Add(new SqlParameter("@login", VariablesGlobales.login_id));
 
                         sqlcmd.CommandText = sql;
@@ -398,7 +398,7 @@ namespace Remuneraciones
                         sqlcmd.Parameters.Add(new SqlParameter("@fechaInicio", dtpFecIngreso.Value.ToString("dd/MM/yyyy HH:mm:ss")));
                         sqlcmd.Parameters.Add(new SqlParameter("@fechaTermino", dtpFecTermino.Value.ToString("dd/MM/yyyy HH:mm:ss")));
                         sqlcmd.Parameters.Add(new SqlParameter("@comentario", comentario));
-                        sqlcmd.Parameters.Add(new SqlParameter("@idLicencia", 0));
+                        sqlcmd.Parameters.Add(new SqlParameter("@idLicencia", (object)0));
                         sqlcmd.Parameters.Add(new SqlParameter("@login", VariablesGlobales.login_id));
 
                         sqlcmd.CommandText = sql;

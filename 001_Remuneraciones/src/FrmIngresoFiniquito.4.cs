@@ -126,7 +126,7 @@ namespace Remuneraciones
                     // stored. Any other selection stores 1 and keeps only the first month.
                     if (RadioSueldoVariable.Checked)
                         {
-                        ocmdDestino.Parameters.Add(new SqlParameter("@tiposueldo",0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@tiposueldo",(object)0));
                         ocmdDestino.Parameters.Add(new SqlParameter("@numdias_mes1", txtMes1Ndias.Value));
                         ocmdDestino.Parameters.Add(new SqlParameter("@sueldobase_mes1", txtMes1SueldoBase.Value));
                         ocmdDestino.Parameters.Add(new SqlParameter("@tratos_mes1", txtMes1Tratos.Value));
@@ -166,22 +166,22 @@ namespace Remuneraciones
                         ocmdDestino.Parameters.Add(new SqlParameter("@colacion_mes1", txtMes1Colacion.Value));
                         ocmdDestino.Parameters.Add(new SqlParameter("@movilizacion_mes1", txtMes1Movilizacion.Value));
                         ocmdDestino.Parameters.Add(new SqlParameter("@total_mes1", txtMes1Total.Value));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@numdias_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@sueldobase_mes2",0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@tratos_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@bonos_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@gratificacion_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@colacion_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@movilizacion_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@total_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@numdias_mes3",0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@sueldobase_mes3", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@tratos_mes3", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@bonos_mes3", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@gratificacion_mes3", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@colacion_mes3", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@movilizacion_mes3", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@total_mes3",0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@numdias_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@sueldobase_mes2",(object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@tratos_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@bonos_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@gratificacion_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@colacion_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@movilizacion_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@total_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@numdias_mes3",(object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@sueldobase_mes3", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@tratos_mes3", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@bonos_mes3", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@gratificacion_mes3", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@colacion_mes3", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@movilizacion_mes3", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@total_mes3",(object)0));
 
                     }
                     // From here on, the parameters are common to both salary types. The averages
@@ -350,7 +350,7 @@ namespace Remuneraciones
                     // otherwise (1) months 2 and 3 are zeroed.
                     if (RadioSueldoVariable.Checked)
                     {
-                        ocmdDestino.Parameters.Add(new SqlParameter("@tiposueldo", 0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@tiposueldo", (object)0));
                         ocmdDestino.Parameters.Add(new SqlParameter("@numdias_mes1", txtMes1Ndias.Value));
                         ocmdDestino.Parameters.Add(new SqlParameter("@sueldobase_mes1", txtMes1SueldoBase.Value));
                         ocmdDestino.Parameters.Add(new SqlParameter("@tratos_mes1", txtMes1Tratos.Value));
@@ -387,22 +387,22 @@ namespace Remuneraciones
                         ocmdDestino.Parameters.Add(new SqlParameter("@colacion_mes1", txtMes1Colacion.Value));
                         ocmdDestino.Parameters.Add(new SqlParameter("@movilizacion_mes1", txtMes1Movilizacion.Value));
                         ocmdDestino.Parameters.Add(new SqlParameter("@total_mes1", txtMes1Total.Value));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@numdias_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@sueldobase_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@tratos_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@bonos_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@gratificacion_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@colacion_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@movilizacion_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@total_mes2", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@numdias_mes3", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@sueldobase_mes3", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@tratos_mes3", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@bonos_mes3", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@gratificacion_mes3", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@colacion_mes3", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@movilizacion_mes3", 0));
-                        ocmdDestino.Parameters.Add(new SqlParameter("@total_mes3", 0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@numdias_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@sueldobase_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@tratos_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@bonos_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@gratificacion_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@colacion_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@movilizacion_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@total_mes2", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@numdias_mes3", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@sueldobase_mes3", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@tratos_mes3", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@bonos_mes3", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@gratificacion_mes3", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@colacion_mes3", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@movilizacion_mes3", (object)0));
+                        ocmdDestino.Parameters.Add(new SqlParameter("@total_mes3", (object)0));
 
                     }
                     ocmdDestino.Parameters.Add(new SqlParameter("@totalpromdias", txtTotalPromedioDias.Value));

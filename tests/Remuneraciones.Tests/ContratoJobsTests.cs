@@ -28,6 +28,7 @@ namespace Remuneraciones.Tests
                 "INSERT INTO PriSucursales (codsuc, nomsuc) VALUES (998001, 'SUCURSAL 998')",
                 "INSERT INTO remCargos (idcargo, descripcion) VALUES (998001, 'CARGO CONTRATO 998')",
                 "INSERT INTO remTrabajadores (periodo, mes, ficha, rut, dv, nombres, apePaterno, apeMaterno, sexo, activo, unidadNegocios, cargo, tipoContrato, fechaIngreso, sueldoBase, extranjero, regimenPrevisional, regimenSalud, tipoAhorroAFP, monedaSalud, modoApvi1, formaPagoApvi1, modoApvi2, formaPagoApvi2, modoApvi3, formaPagoApvi3, modoApvc1, formaPagoApvc1) SELECT periodo, mes, 998001, '12345678', '5', 'ROSA', 'CONTRATO', 'PRUEBA', 1, 1, 998001, 998001, 2, '2020-03-01', 900000, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 FROM remParametros",
+                "INSERT INTO remTrabajadores (periodo, mes, ficha, rut, dv, nombres, apePaterno, apeMaterno, sexo, activo, unidadNegocios, cargo, tipoContrato, fechaIngreso, sueldoBase, extranjero, regimenPrevisional, regimenSalud, tipoAhorroAFP, monedaSalud, modoApvi1, formaPagoApvi1, modoApvi2, formaPagoApvi2, modoApvi3, formaPagoApvi3, modoApvc1, formaPagoApvc1) SELECT periodo, mes, 998002, '11111111', '1', 'PEDRO', 'SIN', 'CONTRATO', 1, 1, 998001, 998001, 2, '2026-12-01', 700000, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 FROM remParametros",
                 "INSERT INTO remContratos (id, periodo, mes, ficha, uninegocio, sucursal, cargo, fechaingreso, fechacontrato, fechatermino, tipocontrato, sueldobase, lugar, formato, loging, logmod) SELECT 998001, periodo, mes, 998001, 998001, 998001, 998001, '2020-03-01', '2020-03-01', '1900-01-01', 2, 900000, 'SANTIAGO', 1, 'creador998', 'modifica998' FROM remParametros",
                 "INSERT INTO RemFormatos (tipo, id, nombre_archivo, archivo) VALUES (1, 998001, 'CONTRATO 998', @c)",
                 "INSERT INTO RemFormatos (tipo, id, nombre_archivo, archivo) VALUES (2, 998002, 'ANEXO 998', @a)",
@@ -180,6 +181,7 @@ namespace Remuneraciones.Tests
                 var n = My.MyProject.Forms.FrmContratosFiniquitos;
                 Assert.Equal("Ingreso de Contrato - Nuevo", n.Text);
                 Assert.Equal(0, n.TXTid.Value);
+                Assert.True(n.TXTid.ButtonCustom.Visible);
                 n.Close();
             });
         }
@@ -206,7 +208,7 @@ namespace Remuneraciones.Tests
                 Assert.Equal("998001|VALPARAISO|1|998001", Valor("SELECT CAST(ficha AS varchar) + '|' + lugar + '|' + CAST(tipocontrato AS varchar) + '|' + CAST(uninegocio AS varchar) FROM remContratos WHERE id = " + id));
                 Assert.Equal("2027-02-28", Valor("SELECT CONVERT(varchar, fechaTermino, 23) FROM remTrabajadores t, remParametros p WHERE t.periodo = p.periodo AND t.mes = p.mes AND ficha = 998001"));
                 // an employee whose latest contract exists: the movement is an annex (8), linked to the contract
-                Assert.Equal("8|" + id, Valor("SELECT CAST(m.codMovimiento AS varchar) + '|' + CAST(m.numContrato AS varchar) FROM remMovPersonal m JOIN remContratos c ON c.idMovimiento = m.idMovimiento WHERE c.id = " + id));
+                Assert.Equal("8|" + id + "|0", Valor("SELECT CAST(m.codMovimiento AS varchar) + '|' + CAST(m.numContrato AS varchar) + '|' + ISNULL(CAST(m.idLicencia AS varchar), 'NULL') FROM remMovPersonal m JOIN remContratos c ON c.idMovimiento = m.idMovimiento WHERE c.id = " + id));
 
                 f.TxtLugar.Text = "CONCEPCION";
                 f.ButtonX2.PerformClick();
@@ -217,6 +219,15 @@ namespace Remuneraciones.Tests
                 f.BtnEliminar.RaiseClick();
                 Assert.Equal("0", Valor("SELECT COUNT(*) FROM remContratos WHERE id = " + id));
                 Assert.Equal(0, f.TXTid.Value);
+
+                f.BtnNuevo.RaiseClick();
+                f.TxtFictra.Value = 998002;
+                Llamar(f, "TxtFictra_Leave", f.TxtFictra, EventArgs.Empty);
+                f.dtpFechaContrato.Value = f.dtpFecIngreso.Value = new DateTime(2026, 12, 1);
+                f.dtpFecTermino.Value = new DateTime(2027, 2, 28);
+                f.CmbTipContrato.SelectedIndex = 1;
+                f.ButtonX2.PerformClick();
+                Assert.Equal("1", Valor("SELECT CAST(m.codMovimiento AS varchar) FROM remMovPersonal m JOIN remContratos c ON c.idMovimiento = m.idMovimiento WHERE c.ficha = 998002"));
             });
         }
 
@@ -226,16 +237,18 @@ namespace Remuneraciones.Tests
         public void Job22_DocumentsAndFiles()
         {
             var dir = Path.Combine(Path.GetTempPath(), "contratos998");
-            Directory.CreateDirectory(Path.Combine(dir, "abre"));
+            Directory.CreateDirectory(dir);
             var origen = Path.Combine(dir, "escaneo998.txt");
             File.WriteAllText(origen, "CONTRATO FIRMADO 998");
-            var tmp = Environment.GetEnvironmentVariable("tmp");
-            Environment.SetEnvironmentVariable("tmp", Path.Combine(dir, "abre"));
+            var abierto = Path.Combine(Environment.GetEnvironmentVariable("tmp") ?? "", "ANEXO 998.PDF");
             try
             {
                 EnUI(() =>
                 {
-                    var f = AbrirContrato(998001);
+                    menu.BtnIngreso.RaiseClick();
+                    var f = My.MyProject.Forms.FrmContratosFiniquitos;
+                    f.TXTid.Value = 998001;
+                    Llamar(f, "TXTid_Leave", f.TXTid, EventArgs.Empty);
                     f.NuevoToolStripMenuItem.PerformClick();
                     Assert.Equal("4", Valor("SELECT CAST(tipo AS varchar) FROM remContratosDocs WHERE idContrato = 998001"));
 
@@ -244,7 +257,7 @@ namespace Remuneraciones.Tests
                     Assert.Equal(1, grid.Rows.Count);
                     grid.CurrentCell = grid.Rows[0].Cells[2];
                     f.AbrirToolStripMenuItem.PerformClick();
-                    Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(dir, "abre", "ANEXO 998.PDF")));
+                    Assert.StartsWith("%PDF", File.ReadAllText(abierto));
                     f.EliminarDocumentoToolStripMenuItem.PerformClick();
                     Assert.Equal("0", Valor("SELECT COUNT(*) FROM remArchivosContrato WHERE id_contrato = 998001"));
                     Assert.Equal(0, grid.Rows.Count);
@@ -260,8 +273,8 @@ namespace Remuneraciones.Tests
             }
             finally
             {
-                Environment.SetEnvironmentVariable("tmp", tmp);
                 Directory.Delete(dir, true);
+                File.Delete(abierto);
             }
         }
 
@@ -302,7 +315,7 @@ namespace Remuneraciones.Tests
                 var num = int.Parse(Valor("SELECT ISNULL(MAX(numfiniquito), 0) FROM remFiniquito")) + 1;
                 f.botonGrabar.PerformClick();
                 Assert.Equal(num, f.TxtNumFiniquito.Value);
-                Assert.Equal("998001|14|" + (5 * 90 * uf).ToString("0"), Valor("SELECT CAST(ficha AS varchar) + '|' + CAST(idcausal AS varchar) + '|' + CAST(CAST(montoindemannosservicio AS int) AS varchar) FROM remFiniquito WHERE numfiniquito = " + num));
+                Assert.Equal("998001|14|" + (5 * 90 * uf).ToString("0") + "|0", Valor("SELECT CAST(ficha AS varchar) + '|' + CAST(idcausal AS varchar) + '|' + CAST(CAST(montoindemannosservicio AS int) AS varchar) + '|' + ISNULL(CAST(tiposueldo AS varchar), 'NULL') FROM remFiniquito WHERE numfiniquito = " + num));
 
                 f.BtnImpInforme.PerformClick();
                 var texto = Visor();
@@ -378,7 +391,7 @@ namespace Remuneraciones.Tests
                 item.PerformClick();
                 Assert.Equal("2", Valor("SELECT COUNT(*) FROM remArchivosContrato WHERE id_contrato = 998001"));
 
-                Llamar(f, "Imprimir_Contratos");
+                M<DevComponents.DotNetBar.ButtonItem>(f, "_BtnImprimir").RaiseClick();
                 Assert.Contains("TRABAJADOR ROSA CONTRATO RUT 12345678-5", Visor());
             });
         }
