@@ -20,6 +20,7 @@ namespace Remuneraciones.Tests
         const int Ficha = 990121, Copia = 990122;
         static Form ancla;
         static readonly List<string> dialogos = new List<string>();
+        static Action<Frmficha> enFicha;
         static readonly string carpeta = Path.Combine(Path.GetTempPath(), "fichajobs");
         readonly BD bd;
         readonly string zk;
@@ -132,6 +133,13 @@ namespace Remuneraciones.Tests
                     Todos(f).OfType<ComboBox>().First(x => x.DropDownStyle == ComboBoxStyle.DropDown).Text = Path.Combine(carpeta, "adjunto.png");
                     Todos(f).OfType<Button>().First(x => x.Text.Replace("&", "") == "Open").PerformClick();
                 }
+                else if (f is Frmficha nueva)
+                {
+                    // run after this tick, so the timer answers the record's own messages
+                    if (enFicha != null)
+                        nueva.BeginInvoke(enFicha, nueva);
+                    enFicha = null;
+                }
                 else if (f is FrmCalculoSueldo)
                     f.Close();
                 else if (f is FrmTablasVariables v)
@@ -158,6 +166,12 @@ namespace Remuneraciones.Tests
         // new one when another test closed it).
         static Frmficha Abrir(int ficha)
         {
+            Llamar(Principal(), "EditarFicha", (long)ficha, 0L);
+            return Application.OpenForms.OfType<Frmficha>().Last();
+        }
+
+        static FrmMenuPrincipal Principal()
+        {
             var m = My.MyProject.Forms.m_FrmMenuPrincipal;
             if (m == null || m.IsDisposed)
             {
@@ -173,8 +187,7 @@ namespace Remuneraciones.Tests
                 VariablesGlobales.periodorem = p.periodo;
                 VariablesGlobales.mesrem = p.mes;
             }
-            Llamar(m, "EditarFicha", (long)ficha, 0L);
-            return Application.OpenForms.OfType<Frmficha>().Last();
+            return m;
         }
 
         void Trabajador(int ficha, decimal promedio = 0m)
@@ -200,20 +213,29 @@ namespace Remuneraciones.Tests
         {
             EnUI(() =>
             {
-                var f = Abrir(Ficha);
-                Assert.Equal("Nuevo Registro", f.Text);
+                // "Fichas Personal" → the employee lookup in its maintenance mode → Nuevo: the new record's own window
                 var ultimo = Convert.ToInt32(bd.obtenerEscalar("SELECT COALESCE(MAX(ficha), 0) FROM remTrabajadores t JOIN remParametros p ON p.periodo = t.periodo AND p.mes = t.mes"));
-                C<ButtonItem>(f, "BtnNuevo").RaiseClick();
-                Assert.Equal(ultimo + 1, C<IntegerInput>(f, "TxtFictra").Value);
-                Llenar(f);
-                C<PictureBox>(f, "PictureBox1").Image = new Bitmap(8, 8);
-                var fijo = C<DataGridView>(f, "DgvDatosFijos").Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == Ficha);
-                fijo.Cells[3].Value = "15000";
-                C<ButtonItem>(f, "BtnGrabar").RaiseClick();
+                int numero = 0;
+                enFicha = f =>
+                {
+                    Assert.Equal("Nuevo Registro", f.Text);
+                    numero = C<IntegerInput>(f, "TxtFictra").Value;
+                    Llenar(f);
+                    C<PictureBox>(f, "PictureBox1").Image = new Bitmap(8, 8);
+                    var fijo = C<DataGridView>(f, "DgvDatosFijos").Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == Ficha);
+                    fijo.Cells[3].Value = "15000";
+                    C<ButtonItem>(f, "BtnGrabar").RaiseClick();
+                    f.Close();
+                };
+                Llamar(Principal(), "ButtonItem30_Click", null, EventArgs.Empty);
+                var ayuda = My.MyProject.Forms.ayuTrabajadores;
+                ((Button)ayuda.Controls["BtnNuevo"]).PerformClick();
+                Assert.Equal(ultimo + 1, numero);
                 Assert.Contains("Información|Grabación Correcta", dialogos);
+                Assert.Contains(((DataGridView)ayuda.Controls["dgvAyuda"]).Rows.Cast<DataGridViewRow>(), r => Convert.ToInt32(r.Cells["ficha"].Value) == Ficha);
+                ayuda.Close();
                 Assert.Equal("ANA MARIA|12345678|5|CHILE|1", bd.obtenerEscalar("SELECT nombres + '|' + rut + '|' + dv + '|' + pais + '|' + CAST(CASE WHEN imagen IS NULL THEN 0 ELSE 1 END AS varchar) FROM remTrabajadores WHERE ficha = " + Ficha));
                 Assert.Equal("15000", bd.obtenerEscalar("SELECT valor FROM remDatosFijosFicha WHERE idconcepto = 990121 AND ficha = " + Ficha));
-                f.Close();
                 var g = Abrir(Ficha);
                 Assert.Equal("Ficha N° 990121 | 12345678-5 | ANA MARIA FICHA NOVENTA", g.Text);
                 Assert.Equal(Ficha, C<ComboBox>(g, "CmbCargo").SelectedValue);

@@ -58,7 +58,6 @@ namespace Remuneraciones.Tests
                 "INSERT INTO remAsignacionTurnoRotativo (id, idasignacion, ficha, turno, fecinicio, fectermino) VALUES (997001, 997001, 997001, 997001, '2026-11-30', '2026-12-04')",
                 "INSERT INTO remAsistenciasRegistros (id_usuario, fecha, hora, tipo_codigo, autenticacion_codigo) VALUES (997001, '2026-12-01', '08:20:00', 0, 1)",
                 "INSERT INTO remMovimientosHD (periodo, mes, ficha, tipoconcepto, idconcepto, valor) SELECT periodo, mes, 997001, 'H', 1, 1000 FROM remParametros",
-                "INSERT INTO remConceptos (periodo, mes, idConcepto, tipoConcepto, descripcion) SELECT periodo, mes, 997001, 'M', 'CONCEPTO MENU' FROM remParametros",
             })
                 Assert.True(bd.EjecutarSQL(s), s + " " + bd.Mensaje);
             dialogos.Clear();
@@ -83,7 +82,7 @@ namespace Remuneraciones.Tests
             foreach (var t in new[] { "remTrabajadores WHERE ficha BETWEEN 997000 AND 997999", "remContratos WHERE id = 997001", "remFiniquitoNuevo WHERE numfiniquito IN (997001, 997002)",
                 "remVacaciones WHERE idsolicitud IN (997001, 997002)", "remAmonestaciones WHERE id = 997001", "remAsignacionTurnoRotativo WHERE id = 997001",
                 "proTurnos WHERE codturno = 997001", "remAsistenciasRegistros WHERE id_usuario BETWEEN 997000 AND 997999", "remMovimientosHD WHERE ficha = 997001", "conUnidadNegocio WHERE idUniNeg = 997001",
-                "remDepartamentos WHERE idDepartamento = 997001", "remConceptos WHERE idConcepto = 997001" })
+                "remDepartamentos WHERE idDepartamento = 997001" })
                 bd.EjecutarSQL("DELETE FROM " + t);
         }
 

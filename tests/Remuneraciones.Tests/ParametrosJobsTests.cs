@@ -12,8 +12,8 @@ using Xunit;
 
 namespace Remuneraciones.Tests
 {
-    // Jobs 24-25: the parameters window as the main window's ribbon opens it, on the seeded company plus this class's own
-    // concepts (99024x); every table it writes is put back as it was (the remParametros row column by column).
+    // Jobs 24-25: the parameters window as the main window's ribbon opens it, on the seeded company and its monthly concepts,
+    // plus this class's own result and discount concepts (99024x); every table it writes is put back as it was (the remParametros row column by column).
     public class ParametrosJobsTests : IDisposable, IClassFixture<ParametrosJobsTests.Fin>
     {
         // When the class ends its window loop ends too: Mono's X11 driver hangs with two.
@@ -41,7 +41,7 @@ namespace Remuneraciones.Tests
             ini = File.ReadAllText(VariablesGlobales.dirini);
             Environment.SetEnvironmentVariable("AWS_STANDIN_DIR", Path.Combine(dir, "s3"));
             Environment.SetEnvironmentVariable("ZKTECO_STANDIN_DIR", Path.Combine(dir, "zk"));
-            foreach (var c in new[] { "990241, 'M', 'DIAS PARAM 99'", "990242, 'R', 'LIQUIDO PARAM 99'", "990243, 'D', 'DESCUENTO PARAM 99'" })
+            foreach (var c in new[] { "990242, 'R', 'LIQUIDO PARAM 99'", "990243, 'D', 'DESCUENTO PARAM 99'" })
                 Assert.True(bd.EjecutarSQL("INSERT INTO remConceptos (periodo, mes, idConcepto, tipoConcepto, descripcion) SELECT periodo, mes, " + c + " FROM remParametros"), bd.Mensaje);
         }
 
@@ -149,13 +149,13 @@ namespace Remuneraciones.Tests
             Assert.Equal(12, Convert.ToInt32(f.CmbMes.SelectedValue));
             f.CmbCajas.SelectedValue = 2; f.CmbCajas2.SelectedValue = 3; f.CmbMutuales.SelectedValue = 1;
             f.DoubleInput1.Value = 0.93; f.TxtrutMutual.Value = 70360100; f.TxtDvMutual.Text = "6";
-            f.CmbMensuales.SelectedValue = 990241; f.cmbResultado.SelectedValue = 990242; f.cmbDescuento.SelectedValue = 990243;
+            f.CmbMensuales.SelectedValue = 1; f.cmbResultado.SelectedValue = 990242; f.cmbDescuento.SelectedValue = 990243;
             f.txtZktecoIp.Text = "127.0.0.1"; f.txtZktecoPuerto.Value = 4371; f.txtZktecoNumMaquina.Value = 2; f.txtZktecoPassword.Text = "1234"; f.chZktecoHabilitar.Checked = true;
             f.TxbEmailRemiLiq.Text = "rrhh@demo.cl"; f.TxbNombreRemiLiq.Text = "RRHH DEMO";
             f.ChkControlPeriodo.Checked = true; f.ChkAcumulaProgresivas.Checked = true;
             Con(() => f.btnguardar.RaiseClick());
             Assert.Contains(dialogos, d => d.Contains("Parametros Grabados Correctamente"));
-            Assert.Equal("2026|12|2|3|1|0.9300|70360100|6|990241|990242|990243|127.0.0.1|4371|2|1234|1|rrhh@demo.cl|RRHH DEMO|1|1",
+            Assert.Equal("2026|12|2|3|1|0.9300|70360100|6|1|990242|990243|127.0.0.1|4371|2|1234|1|rrhh@demo.cl|RRHH DEMO|1|1",
                 Valor("SELECT CONCAT(periodo,'|',mes,'|',caja,'|',caja2,'|',mutual,'|',primamutual,'|',rutmutual,'|',dvmutual,'|',conceptodiastrabajo,'|',resultado,'|',descuento,'|',zktecoip,'|',zktecopuerto,'|',zkteconummaquina,'|',zktecopassword,'|',zktecohabilitado,'|',emailremiliq,'|',nombreremiliq,'|',controlperiodovac,'|',acumulavacprogresivas) FROM remParametros"));
 
             f.CmbMes.SelectedValue = 11;
@@ -234,9 +234,9 @@ namespace Remuneraciones.Tests
             Pestaña(f, "StiAsistencia");
             var a = Campo<DataGridView>(f, "DgvAsistencia");
             Assert.Equal(new[] { "ATRASOS", "HORA EXTRA 50%", "HORA EXTRA 100%" }, a.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[1].Value)));
-            a.Rows[0].Cells[4].Value = 990241;
+            a.Rows[0].Cells[4].Value = 2;
             GrabarPestaña(f);
-            Assert.Equal("1:8:990241|2:8:0|3:8:0", Valor("SELECT STRING_AGG(CONCAT(idColumna,':',tipo,':',valor), '|' ORDER BY idColumna) FROM remAsistenciaConceptoAHE WHERE periodo = 2026 AND mes = 12"));
+            Assert.Equal("1:8:2|2:8:0|3:8:0", Valor("SELECT STRING_AGG(CONCAT(idColumna,':',tipo,':',valor), '|' ORDER BY idColumna) FROM remAsistenciaConceptoAHE WHERE periodo = 2026 AND mes = 12"));
         });
 
         [Fact]
@@ -253,10 +253,10 @@ namespace Remuneraciones.Tests
             foreach (DataGridViewRow r in g.Rows)
                 if (!r.IsNewRow) r.Cells[3].Value = 7;
             g.Rows[40].Cells[3].Value = 8;
-            g.Rows[40].Cells[4].Value = 990241;
+            g.Rows[40].Cells[4].Value = 2;
             GrabarPestaña(f);
             Assert.Equal("144", Valor("SELECT COUNT(*) FROM remLibroRemuneraciones WHERE periodo = 2026 AND mes = 12"));
-            Assert.Equal("Sueldo(2101)|8|990241", Valor("SELECT CONCAT(concepto,'|',tipo,'|',valor) FROM remLibroRemuneraciones WHERE periodo = 2026 AND mes = 12 AND idColumna = 41"));
+            Assert.Equal("Sueldo(2101)|8|2", Valor("SELECT CONCAT(concepto,'|',tipo,'|',valor) FROM remLibroRemuneraciones WHERE periodo = 2026 AND mes = 12 AND idColumna = 41"));
         });
 
         [Fact]
@@ -290,19 +290,19 @@ namespace Remuneraciones.Tests
             t.Rows.Clear();
             t.Rows.Add(0, "TRAMO PA 1", 0, 11000, 0);
             t.Rows.Add(0, "TRAMO PA 2", 11000.01, 50000, 15);
-            Campo<ComboBox>(f, "CmbConceptoAtrasosQ1").SelectedValue = 990241;
+            Campo<ComboBox>(f, "CmbConceptoAtrasosQ1").SelectedValue = 2;
             GrabarPestaña(f);
             Assert.Equal("8-123-456|2026-12-15", Valor("SELECT CONCAT(identificadorUnicoPer,'|',CONVERT(varchar(10),fecPago1,23)) FROM priParametros"));
             Assert.Equal("TRAMO PA 1:11000.00|TRAMO PA 2:50000.00", Valor("SELECT STRING_AGG(CONCAT(tramo,':',tramoHasta), '|' ORDER BY codigo) FROM remTramosInternacionales WHERE periodo = 2026 AND mes = 12"));
-            Assert.Equal("990241", Valor("SELECT valor FROM remAsistenciaConceptos WHERE periodo = 2026 AND mes = 12 AND idColumna = 201 AND periodoPago = 1"));
+            Assert.Equal("2", Valor("SELECT valor FROM remAsistenciaConceptos WHERE periodo = 2026 AND mes = 12 AND idColumna = 201 AND periodoPago = 1"));
 
             Campo<SuperTabControl>(f, "StcPanama").SelectedTab = Campo<SuperTabItem>(f, "StiHorasExtrasPanama");
             Application.DoEvents();
             var h = Campo<DataGridView>(f, "DgvCalculoPanama");
             Assert.Equal(20, h.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
-            h.Rows[0].Cells[5].Value = 990241;
+            h.Rows[0].Cells[5].Value = 2;
             GrabarPestaña(f);
-            Assert.Equal("990241", Valor("SELECT valor FROM remAsistenciaConceptos WHERE periodo = 2026 AND mes = 12 AND idColumna = 1 AND periodoPago = 1"));
+            Assert.Equal("2", Valor("SELECT valor FROM remAsistenciaConceptos WHERE periodo = 2026 AND mes = 12 AND idColumna = 1 AND periodoPago = 1"));
         });
 
         [Fact]
