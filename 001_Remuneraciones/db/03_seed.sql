@@ -1,5 +1,5 @@
 -- Seed: one company (Chile, pais 56), its record and parameters (period 2026, month 12), the session the start passes,
--- one user with every permission, the monthly concepts, and the fixed lists the combos show.
+-- one user with every permission, the monthly concepts, a position and a profession, and the fixed lists the combos show.
 
 INSERT INTO Empresas(rut, id_contrato, id_empresa, pais, empresa, email) VALUES ('76123456', 1, 1, 56, 'EMPRESA DEMOSTRACION SPA', '');
 INSERT INTO UsrSesion(ID, rutempresa, login, valor) VALUES ('SESION1', '76123456', 'admin', '');
@@ -13,6 +13,9 @@ INSERT INTO remCierrePeriodo(periodo, loging, logmod) VALUES (2026, 'admin', 'ad
 -- the monthly concepts the parameters screen lists (days worked, late hours); it needs one to open
 INSERT INTO remConceptos(periodo, mes, tipoConcepto, idConcepto, descripcion, loging, logmod) VALUES
   (2026, 12, 'M', 1, 'DIAS TRABAJADOS', 'admin', 'admin'), (2026, 12, 'M', 2, 'HORAS DE ATRASO', 'admin', 'admin');
+-- one position and one profession: a record needs both, and their entry screens are outside the first commit
+INSERT INTO remCargos(idCargo, descripcion, loging, logmod) VALUES (1, 'ADMINISTRATIVO', 'admin', 'admin');
+INSERT INTO remProfesiones(IdProfesion, descripcion, loging, logmod) VALUES (1, 'SIN PROFESION', 'admin', 'admin');
 
 INSERT INTO Meses(mes, descripcion) VALUES (1, 'ENERO'), (2, 'FEBRERO'), (3, 'MARZO'), (4, 'ABRIL'), (5, 'MAYO'), (6, 'JUNIO'),
   (7, 'JULIO'), (8, 'AGOSTO'), (9, 'SEPTIEMBRE'), (10, 'OCTUBRE'), (11, 'NOVIEMBRE'), (12, 'DICIEMBRE');
