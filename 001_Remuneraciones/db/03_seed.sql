@@ -10,9 +10,13 @@ INSERT INTO Usuarios(login, nombre, codunineg, perfil, loging, logmod) VALUES ('
 INSERT INTO remPermisos(login, nombre) VALUES ('admin', 'ADMINISTRADOR');
 INSERT INTO remParametros(periodo, mes, loging, logmod) VALUES (2026, 12, 'admin', 'admin');
 INSERT INTO remCierrePeriodo(periodo, loging, logmod) VALUES (2026, 'admin', 'admin');
--- the monthly concepts the parameters screen lists (days worked, late hours); it needs one to open
+-- the monthly concepts the parameters screen lists (days worked, late hours; it needs one to open) and a result
+-- concept its reference grids offer, with the payroll-data row the settlement reads (23) to map onto it: the concepts'
+-- own entry screen is outside the first commit
 INSERT INTO remConceptos(periodo, mes, tipoConcepto, idConcepto, descripcion, loging, logmod) VALUES
-  (2026, 12, 'M', 1, 'DIAS TRABAJADOS', 'admin', 'admin'), (2026, 12, 'M', 2, 'HORAS DE ATRASO', 'admin', 'admin');
+  (2026, 12, 'M', 1, 'DIAS TRABAJADOS', 'admin', 'admin'), (2026, 12, 'M', 2, 'HORAS DE ATRASO', 'admin', 'admin'),
+  (2026, 12, 'R', 1, 'SUELDO BASE', 'admin', 'admin');
+INSERT INTO remDatosPlanilla(periodo, mes, codigo, descripcion, resultado, loging, logmod) VALUES (2026, 12, 23, 'SUELDO BASE', 0, 'admin', 'admin');
 -- one position and one profession: a record needs both, and their entry screens are outside the first commit
 INSERT INTO remCargos(idCargo, descripcion, loging, logmod) VALUES (1, 'ADMINISTRATIVO', 'admin', 'admin');
 INSERT INTO remProfesiones(IdProfesion, descripcion, loging, logmod) VALUES (1, 'SIN PROFESION', 'admin', 'admin');

@@ -46,20 +46,138 @@ namespace DevComponents.DotNetBar.Controls
     {
         public override bool AutoSize { get => base.AutoSize; set { if (Dock != DockStyle.Fill) base.AutoSize = value; } }
 
-        // row.Cells[i] = cell replaces the cell (Mono's collection inserts it and keeps the old one after it).
+        // row.Cells[i] = cell replaces the cell (Mono's collection inserts it and keeps the old one after it, and the grid
+        // goes on with the old one where it held it: as its current cell, or as the cell a move goes to, under the column
+        // number the insertion shifted). Rows the user adds do not pass through OnRowsAdded: their cells are watched once a
+        // value of theirs changes or is edited.
+        private const System.Reflection.BindingFlags Privado = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+        private static readonly System.Reflection.FieldInfo celdaActual = typeof(DataGridView).GetField("currentCell", Privado);
+        private static readonly System.Reflection.FieldInfo columnaCelda = typeof(DataGridViewCell).GetField("columnIndex", Privado);
+        private readonly System.Collections.Generic.HashSet<DataGridViewCellCollection> vigiladas = new System.Collections.Generic.HashSet<DataGridViewCellCollection>();
+
         protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
         {
             base.OnRowsAdded(e);
             for (int i = e.RowIndex; i < e.RowIndex + e.RowCount && i < Rows.Count; i++)
+                Vigilar(i);
+        }
+
+        private void Vigilar(int fila)
+        {
+            var cells = Rows[fila].Cells;
+            if (!vigiladas.Add(cells))
+                return;
+            cells.CollectionChanged += (s, a) =>
             {
-                var cells = Rows[i].Cells;
-                cells.CollectionChanged += (s, a) =>
+                int k = cells.IndexOf(a.Element as DataGridViewCell);
+                if (a.Action == System.ComponentModel.CollectionChangeAction.Add && k >= 0 && cells.Count > ColumnCount && k + 1 < cells.Count)
                 {
-                    int k = cells.IndexOf(a.Element as DataGridViewCell);
-                    if (a.Action == System.ComponentModel.CollectionChangeAction.Add && k >= 0 && cells.Count > ColumnCount && k + 1 < cells.Count)
-                        cells.RemoveAt(k + 1);
-                };
+                    var viejo = cells[k + 1];
+                    cells.RemoveAt(k + 1);
+                    columnaCelda?.SetValue(viejo, k);
+                    if (celdaActual?.GetValue(this) == viejo)
+                        celdaActual.SetValue(this, cells[k]);
+                }
+            };
+        }
+
+        // Mono's list cells neither show the display member nor store the value member, and no click or key opens
+        // their list: list columns get a cell that does.
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (e.Column is DataGridViewComboBoxColumn c && c.CellTemplate.GetType() == typeof(DataGridViewComboBoxCell))
+                c.CellTemplate = new DataGridViewListCell();
+            base.OnColumnAdded(e);
+        }
+
+        // F4 or Alt+Down opens the current list cell's list.
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (CurrentCell is DataGridViewListCell c && (e.KeyCode == Keys.F4 || e.Alt && (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)) && c.Abrir())
+                return true;
+            return base.ProcessDataGridViewKey(e);
+        }
+
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e) => Tras(e, () => base.OnCellEndEdit(e));
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e) => Tras(e, () => base.OnCellValueChanged(e));
+
+        // Mono raises these for the first edit of the new row before the row holds the value: then they are raised once it
+        // does. The row's cells are watched first (its handlers may replace a cell).
+        private void Tras(DataGridViewCellEventArgs e, Action evento)
+        {
+            Action raise = () => { if (e.RowIndex >= 0 && e.RowIndex < Rows.Count) Vigilar(e.RowIndex); evento(); };
+            if (IsHandleCreated && e.RowIndex >= 0 && e.RowIndex < Rows.Count && Rows[e.RowIndex].IsNewRow) BeginInvoke(raise); else raise();
+        }
+
+        // A move's commit may replace the cell it moves to: the grid then holds the cell now at its address.
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            var movido = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            var p = CurrentCellAddress;
+            if (celdaActual?.GetValue(this) is DataGridViewCell c && p.Y >= 0 && p.Y < Rows.Count && p.X >= 0 && p.X < Rows[p.Y].Cells.Count && Rows[p.Y].Cells[p.X] != c)
+                celdaActual.SetValue(this, Rows[p.Y].Cells[p.X]);
+            return movido;
+        }
+    }
+
+    // A list cell bound to a data source shows the item's DisplayMember, stores its ValueMember, and opens its list on a click.
+    // Without a source of its own it takes its column's (Mono's column gives its source to the cells made after it only).
+    public class DataGridViewListCell : DataGridViewComboBoxCell
+    {
+        private DataGridViewComboBoxCell Columna => OwningColumn is DataGridViewComboBoxColumn c && c.CellTemplate != this ? (DataGridViewComboBoxCell)c.CellTemplate : null;
+        public override object DataSource { get => base.DataSource ?? Columna?.DataSource; set => base.DataSource = value; }
+        public override string DisplayMember { get => string.IsNullOrEmpty(base.DisplayMember) ? Columna?.DisplayMember : base.DisplayMember; set => base.DisplayMember = value; }
+        public override string ValueMember { get => string.IsNullOrEmpty(base.ValueMember) ? Columna?.ValueMember : base.ValueMember; set => base.ValueMember = value; }
+
+        // Member `a` of the item whose member `de` is the value; null when there is none.
+        private object Buscar(object valor, string de, string a)
+        {
+            if (DataSource == null || string.IsNullOrEmpty(ValueMember) || string.IsNullOrEmpty(DisplayMember) || valor == null)
+                return null;
+            foreach (var item in Items)
+            {
+                var miembros = TypeDescriptor.GetProperties(item);
+                if (Convert.ToString(miembros[de]?.GetValue(item)) == Convert.ToString(valor))
+                    return miembros[a]?.GetValue(item);
             }
+            return null;
+        }
+
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter,
+            TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+        {
+            var texto = Buscar(value, ValueMember, DisplayMember);
+            return texto != null ? Convert.ToString(texto) : base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+        }
+
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) =>
+            Buscar(formattedValue, DisplayMember, ValueMember) ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+
+        // The list opens on the cell's own item.
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            if (DataSource != null && DataGridView.EditingControl is ComboBox lista)
+            {
+                if (GetValue(rowIndex) == null) lista.SelectedItem = null; else lista.SelectedValue = GetValue(rowIndex);
+            }
+        }
+
+        protected override void OnMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            if (e.Button == MouseButtons.Left)
+                Abrir();
+        }
+
+        internal bool Abrir()
+        {
+            if (ReadOnly || DataGridView?.CurrentCell != this || !IsInEditMode && !DataGridView.BeginEdit(false))
+                return false;
+            if (DataGridView.EditingControl is ComboBox lista)
+                lista.DroppedDown = true;
+            return true;
         }
     }
 
@@ -255,12 +373,22 @@ namespace DevComponents.Editors
 
 namespace DevComponents.Editors.DateTimeAdv
 {
-    // A date below the picker's range (the code's empty date, new DateTime(1,1,1)) is kept and shown blank.
+    // A date below the picker's range (the code's empty date, new DateTime(1,1,1)) is kept and shown blank until the
+    // user picks or types one.
     public class DateTimeInput : DateTimePicker
     {
         private DateTime? empty;
         private DateTimePickerFormat format;
         private string customFormat;
+
+        // Mono's drop-down calendar draws no days in the default 8.25 pt font. Opening the calendar on an empty date takes
+        // the date it shows (a pick of that same date changes nothing, and Mono raises no CloseUp).
+        public DateTimeInput()
+        {
+            CalendarFont = new Font(Font.FontFamily, 8f);
+            DropDown += (sender, e) => { if (empty != null) { Llenar(); OnValueChanged(e); } };
+        }
+
         public new DateTime Value
         {
             get => empty ?? base.Value;
@@ -272,9 +400,27 @@ namespace DevComponents.Editors.DateTimeAdv
                     empty = value; Format = DateTimePickerFormat.Custom; CustomFormat = " ";
                     return;
                 }
-                if (empty != null) { empty = null; Format = format; CustomFormat = customFormat; }
+                Llenar();
                 base.Value = value;
             }
+        }
+
+        protected override void OnValueChanged(EventArgs e)
+        {
+            Llenar();
+            base.OnValueChanged(e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9 || e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9 || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)
+                Llenar();
+            base.OnKeyDown(e);
+        }
+
+        private void Llenar()
+        {
+            if (empty != null) { empty = null; Format = format; CustomFormat = customFormat; }
         }
     }
 }

@@ -174,6 +174,7 @@ namespace Remuneraciones.Tests
             Assert.Equal("15", Valor("SELECT valor FROM remValoresAnuales WHERE periodo = 2026 AND codigo = 1"));
 
             Pestaña(f, "SuperTabItem1");
+            Assert.True(f.TxtDirectorio1.ButtonCustom.Visible);
             f.TxtDirectorio1.Text = Path.Combine(dir, "previred");
             GrabarPestaña(f);
             Assert.Contains("DIRECTORIO=" + Path.Combine(dir, "previred"), File.ReadAllText(VariablesGlobales.dirini));
@@ -259,14 +260,49 @@ namespace Remuneraciones.Tests
             Assert.Equal("Sueldo(2101)|8|2", Valor("SELECT CONCAT(concepto,'|',tipo,'|',valor) FROM remLibroRemuneraciones WHERE periodo = 2026 AND mes = 12 AND idColumna = 41"));
         });
 
+        // The grids as a user works them: the first code typed in the factors' new row is checked, a factor's data type is
+        // picked from its list (the grid keeps the number, shows the text), a 1887 result is opened with F4 and picked.
+        [Fact]
+        public void Rules_GridListsAndTheNewRowAsTyped() => EnUI(() =>
+        {
+            var f = Abrir();
+            Pestaña(f, "SuperTabItem2");
+            var g = f.DgvFactores;
+            g.CurrentCell = g.Rows[g.NewRowIndex].Cells[0];
+            g.BeginEdit(true);
+            g.EditingControl.Text = "50";
+            g.NotifyCurrentCellDirty(true);
+            Con(() => { g.CurrentCell = g.Rows[g.CurrentCell.RowIndex].Cells[1]; Application.DoEvents(); });
+            Assert.Contains(dialogos, d => d.Contains("Codigo Reservado"));
+
+            int i = g.Rows.Add(990244, "FACTOR LISTA 99", null, null);
+            g.CurrentCell = g.Rows[i].Cells[2];
+            g.BeginEdit(false);
+            ((ComboBox)g.EditingControl).SelectedIndex = 1;
+            g.EndEdit();
+            Assert.Equal(2, g.Rows[i].Cells[2].Value);
+            Assert.Equal("CADENA", g.Rows[i].Cells[2].FormattedValue);
+
+            Pestaña(f, "SuperTabItem9");
+            var r = Campo<DataGridView>(f, "Dgv1887");
+            r.CurrentCell = r.Rows[0].Cells[1];
+            Assert.True((bool)Llamar(r, "ProcessDataGridViewKey", new KeyEventArgs(Keys.F4)));
+            var lista = (ComboBox)r.EditingControl;
+            lista.SelectedIndex = lista.FindStringExact("LIQUIDO PARAM 99");
+            r.EndEdit();
+            GrabarPestaña(f);
+            Assert.Equal("990242", Valor("SELECT CAST(resultado AS varchar) FROM RemReferencia1887 WHERE campo = 1"));
+        });
+
         [Fact]
         public void Job25_CalculationPeriods() => EnUI(() =>
         {
             var f = Abrir();
             Pestaña(f, "StiPeriodoProceso");
             Con(() => Campo<ButtonX>(f, "BtnNuevoPC").PerformClick());
-            Campo<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "DtiFechaInicio").Value = new DateTime(2026, 12, 1);
-            Campo<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "DtiFechaTermino").Value = new DateTime(2026, 12, 20);
+            // the dates as the calendar sets them on the empty pickers
+            ((DateTimePicker)Campo<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "DtiFechaInicio")).Value = new DateTime(2026, 12, 1);
+            ((DateTimePicker)Campo<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "DtiFechaTermino")).Value = new DateTime(2026, 12, 20);
             Con(() => f.btnguardar.RaiseClick());
             Assert.Equal("1|2026-12-01|2026-12-20|18|2", Valor("SELECT CONCAT(id,'|',CONVERT(varchar(10),fechaInicio,23),'|',CONVERT(varchar(10),fechaTermino,23),'|',diasHabiles,'|',periodoPago) FROM RemPeriodoCalculo"));
             Assert.Equal("1", Valor("SELECT idPeriodoCalculo FROM remParametros"));
