@@ -16,6 +16,9 @@ INSERT INTO remCierrePeriodo(periodo, loging, logmod) VALUES (2026, 'admin', 'ad
 INSERT INTO remConceptos(periodo, mes, tipoConcepto, idConcepto, descripcion, loging, logmod) VALUES
   (2026, 12, 'M', 1, 'DIAS TRABAJADOS', 'admin', 'admin'), (2026, 12, 'M', 2, 'HORAS DE ATRASO', 'admin', 'admin'),
   (2026, 12, 'R', 1, 'SUELDO BASE', 'admin', 'admin');
+-- a fixed-data concept (numbers from 0 to 500000) for the employee record's fixed data
+INSERT INTO remConceptos(periodo, mes, tipoConcepto, idConcepto, descripcion, tipodato, desde, hasta, loging, logmod) VALUES
+  (2026, 12, 'F', 1, 'BONO FIJO', 2, '0', '500000', 'admin', 'admin');
 INSERT INTO remDatosPlanilla(periodo, mes, codigo, descripcion, resultado, loging, logmod) VALUES (2026, 12, 23, 'SUELDO BASE', 0, 'admin', 'admin');
 -- one position and one profession: a record needs both, and their entry screens are outside the first commit
 INSERT INTO remCargos(idCargo, descripcion, loging, logmod) VALUES (1, 'ADMINISTRATIVO', 'admin', 'admin');

@@ -19,6 +19,18 @@ namespace Remuneraciones
             Text = "Cierre del Sistema";
             Size = new System.Drawing.Size(300, 110);
             Load += BalloonCierre_Load;
+            FormClosed += BalloonCierre_FormClosed;
+        }
+
+        // The connection sensor shows this balloon once the session is marked to close (terminarapp): when it goes, the
+        // program ends, as the user sensor ends it after its own balloon.
+        private void BalloonCierre_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (VariablesGlobales.terminarapp)
+            {
+                VariablesGlobales.modoexit = 1;
+                Application.Exit();
+            }
         }
 
         // Mensaje_Balloom leaves both lines in msjballoon1/msjballoon2 before showing the balloon.

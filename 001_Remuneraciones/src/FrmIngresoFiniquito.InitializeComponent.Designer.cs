@@ -236,7 +236,7 @@ namespace Remuneraciones
             BtnImprimir.Text = "Imprimir";
             ItemContainer8.Name = "ItemContainer8";
             ButtonItem19.Name = "ButtonItem19";
-            ButtonItem19.Text = "Salir";
+            ButtonItem19.Text = "";
             TxtNumFiniquito.Name = "TxtNumFiniquito";
             LabelX10.Name = "LabelX10";
             LabelX10.Text = "Ruttra";
