@@ -158,9 +158,10 @@ namespace DevComponents.DotNetBar.Controls
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
             base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            var valor = GetValue(rowIndex);
             if (DataSource != null && DataGridView.EditingControl is ComboBox lista)
             {
-                if (GetValue(rowIndex) == null) lista.SelectedItem = null; else lista.SelectedValue = GetValue(rowIndex);
+                if (valor == null) lista.SelectedItem = null; else lista.SelectedValue = valor;
             }
         }
 
@@ -386,7 +387,7 @@ namespace DevComponents.Editors.DateTimeAdv
         public DateTimeInput()
         {
             CalendarFont = new Font(Font.FontFamily, 8f);
-            DropDown += (sender, e) => { if (empty != null) { Llenar(); OnValueChanged(e); } };
+            DropDown += (sender, e) => { if (empty != null) OnValueChanged(e); };
         }
 
         public new DateTime Value
