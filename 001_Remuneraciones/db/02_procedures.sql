@@ -429,7 +429,7 @@ CREATE VIEW v_remGrillaTrabajadores AS
          t.celularemp, t.correopart, t.correoemp,
          (CASE t.estadocivil WHEN 1 THEN 'SOLTERO(A)' WHEN 2 THEN 'CASADO(A)' WHEN 3 THEN 'VIUDO(A)' WHEN 4 THEN 'DIVORCIADO(A)'
             WHEN 5 THEN 'CONVIVIENTE CIVIL' ELSE '' END)::varchar AS estadocivil,
-         se.descripcion AS seccion, de.descripcion AS departamento, t.fechaingreso, na.nacionalidad,
+         se.descripcion AS seccion, t.departamento, t.fechaingreso, na.nacionalidad,
          un.descripcion AS descripunidadnegocio, ca.descripcion AS cargo, t.fechacontrato, t.tipocontrato, t.fechatermino,
          t.fechaterminoext, t.fechafiniquito, ts.descripcion AS tiposueldo, jo.descripcion AS tipojornada, t.cantidadhoras,
          t.tipomovilizacion, t.montomovilizacion, t.tipocolacion, t.montocolacion, t.rentapromedio, fp.descripcion AS desformapago,
@@ -444,7 +444,7 @@ CREATE VIEW v_remGrillaTrabajadores AS
          t.coment1, t.coment2, t.coment3, t.coment4, t.carganormal, t.cargainvalida, t.cargamaternal, t.previsioncuenta2,
          t.fechaultproceso, t.fechainicioperiodo, t.fechainivacprog, t.instcesantia, t.diasprogresivostomados,
          t.loging, t.fecing, t.logmod, t.fecmod, to_char(t.fecmod, 'DD/MM/YYYY HH24:MI')::varchar AS fecmod2, t.sueldobase,
-         t.departamento AS depto, t.enrolado
+         de.descripcion AS depto, t.enrolado
     FROM remTrabajadores t
     LEFT JOIN remProfesiones pr ON pr.idprofesion = t.profesion
     LEFT JOIN remComunas co ON co.idcomuna = t.comuna

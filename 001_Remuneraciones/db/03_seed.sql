@@ -20,8 +20,10 @@ INSERT INTO remConceptos(periodo, mes, tipoConcepto, idConcepto, descripcion, lo
 INSERT INTO remConceptos(periodo, mes, tipoConcepto, idConcepto, descripcion, tipodato, desde, hasta, loging, logmod) VALUES
   (2026, 12, 'F', 1, 'BONO FIJO', 2, '0', '500000', 'admin', 'admin');
 INSERT INTO remDatosPlanilla(periodo, mes, codigo, descripcion, resultado, loging, logmod) VALUES (2026, 12, 23, 'SUELDO BASE', 0, 'admin', 'admin');
--- one position and one profession: a record needs both, and their entry screens are outside the first commit
+-- one position and one profession (a record needs both) and two departments (the grid's filter and column show them): their entry screens are outside the first commit
 INSERT INTO remCargos(idCargo, descripcion, loging, logmod) VALUES (1, 'ADMINISTRATIVO', 'admin', 'admin');
+INSERT INTO remDepartamentos(idDepartamento, descripcion, loging, logmod) VALUES (1, 'ADMINISTRACION', 'admin', 'admin'),
+  (2, 'OPERACIONES', 'admin', 'admin');
 INSERT INTO remProfesiones(IdProfesion, descripcion, loging, logmod) VALUES (1, 'SIN PROFESION', 'admin', 'admin');
 
 INSERT INTO Meses(mes, descripcion) VALUES (1, 'ENERO'), (2, 'FEBRERO'), (3, 'MARZO'), (4, 'ABRIL'), (5, 'MAYO'), (6, 'JUNIO'),
@@ -79,3 +81,6 @@ INSERT INTO remPrevisiones(periodo, mes, idPrevision, idRegimen, codPrevired, de
   (2026, 12, 5, 1, 29, 'PLANVITAL', 11.16, 'admin', 'admin'), (2026, 12, 6, 1, 8, 'PROVIDA', 11.45, 'admin', 'admin'),
   (2026, 12, 7, 1, 35, 'UNO', 10.69, 'admin', 'admin'), (2026, 12, 1, 2, 0, 'IPS (EX-INP)', 18.84, 'admin', 'admin'),
   (2026, 12, 1, 3, 0, 'JUBILADO', 0, 'admin', 'admin');
+INSERT INTO remTramos(periodo, mes, tipo, codigo, descripcion, valor_hasta, factor, loging, logmod) VALUES
+  (2026, 12, 2, 1, 'TRAMO A', 620251, 22007, 'admin', 'admin'), (2026, 12, 2, 2, 'TRAMO B', 905941, 13505, 'admin', 'admin'),
+  (2026, 12, 2, 3, 'TRAMO C', 1412957, 4267, 'admin', 'admin'), (2026, 12, 2, 4, 'TRAMO D', 999999999, 0, 'admin', 'admin');

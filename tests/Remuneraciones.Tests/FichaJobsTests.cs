@@ -39,9 +39,7 @@ namespace Remuneraciones.Tests
                 "INSERT INTO remCargos (idCargo, descripcion) VALUES (990121, 'CARGO FICHA 99')",
                 "INSERT INTO remProfesiones (idProfesion, descripcion) VALUES (990121, 'PROFESION FICHA 99')",
                 "INSERT INTO remConceptos (periodo, mes, tipoConcepto, idConcepto, descripcion, tipodato, tablavariable, desde, hasta) SELECT periodo, mes, 'F', 990121, 'BONO FIJO 99', 2, 0, '0', '500000' FROM remParametros",
-                "INSERT INTO remConceptos (periodo, mes, tipoConcepto, idConcepto, descripcion, tipodato, tablavariable) SELECT periodo, mes, 'F', 990122, 'TABLA FIJA 99', 1, 7 FROM remParametros",
-                "INSERT INTO remTramos (periodo, mes, tipo, codigo, descripcion, valor_hasta, factor) SELECT periodo, mes, 2, 990121, 'TRAMO A', 500000, 20000 FROM remParametros",
-                "INSERT INTO remTramos (periodo, mes, tipo, codigo, descripcion, valor_hasta, factor) SELECT periodo, mes, 2, 990122, 'TRAMO B', 900000, 10000 FROM remParametros" })
+                "INSERT INTO remConceptos (periodo, mes, tipoConcepto, idConcepto, descripcion, tipodato, tablavariable) SELECT periodo, mes, 'F', 990122, 'TABLA FIJA 99', 1, 7 FROM remParametros" })
                 Assert.True(bd.EjecutarSQL(s), s + " " + bd.Mensaje);
             dialogos.Clear();
         }
@@ -60,7 +58,7 @@ namespace Remuneraciones.Tests
         void Limpiar()
         {
             foreach (var t in new[] { "remTrabajadores WHERE ficha IN (990121, 990122)", "remDatosFijosFicha WHERE ficha IN (990121, 990122)",
-                "remArchivosFicha WHERE ficha IN (990121, 990122)", "remConceptos WHERE idConcepto IN (990121, 990122)", "remTramos WHERE codigo IN (990121, 990122)",
+                "remArchivosFicha WHERE ficha IN (990121, 990122)", "remConceptos WHERE idConcepto IN (990121, 990122)",
                 "remCargos WHERE idCargo = 990121", "remProfesiones WHERE idProfesion = 990121", "conComprobantes WHERE numero = 990121",
                 "remAsistenciasRegistros WHERE id_usuario = 990121" })
                 bd.EjecutarSQL("DELETE FROM " + t);
@@ -266,11 +264,11 @@ namespace Remuneraciones.Tests
         [Fact]
         public void Job14_DatosFijosYTramoDesdeElPromedio()
         {
-            Trabajador(Ficha, 600000m);
+            Trabajador(Ficha, 700000m);
             EnUI(() =>
             {
                 var f = Abrir(Ficha);
-                Assert.Equal(990122, C<ComboBox>(f, "cmbtramoasignacion").SelectedValue);
+                Assert.Equal(2, C<ComboBox>(f, "cmbtramoasignacion").SelectedValue);
                 var grilla = C<DataGridView>(f, "DgvDatosFijos");
                 var fila = grilla.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == Ficha);
                 Assert.Equal("BONO FIJO 99", fila.Cells[1].Value);

@@ -209,6 +209,7 @@ namespace Remuneraciones.Tests
                 menu.cmbDepartamento.SelectedValue = 997001;
                 Llamar("BtnFiltrarFicha_Click", menu, EventArgs.Empty);
                 Assert.Equal(new[] { "997001", "997002" }, Columna(grid, "ficha"));
+                Assert.Equal(new[] { "DEPTO MENU 997", "DEPTO MENU 997" }, Columna(grid, "depto"));
                 menu.cmbDepartamento.SelectedValue = 0;
                 menu.txtNumFichasDesde.Value = 997002; menu.txtNumFichasHasta.Value = 997003;
                 Llamar("BtnFiltrarFicha_Click", menu, EventArgs.Empty);

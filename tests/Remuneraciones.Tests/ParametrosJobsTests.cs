@@ -13,7 +13,7 @@ using Xunit;
 namespace Remuneraciones.Tests
 {
     // Jobs 24-25: the parameters window as the main window's ribbon opens it, on the seeded company and its monthly concepts,
-    // plus this class's own result and discount concepts (99024x); every table it writes is put back as it was (the remParametros row column by column).
+    // plus this class's own result and discount concepts (99024x); every table it writes is put back as it was (the remParametros row column by column, the period's brackets row by row).
     public class ParametrosJobsTests : IDisposable, IClassFixture<ParametrosJobsTests.Fin>
     {
         // When the class ends its window loop ends too: Mono's X11 driver hangs with two.
@@ -28,7 +28,7 @@ namespace Remuneraciones.Tests
 
         private readonly List<string> dialogos = new List<string>();
         private readonly BD bd;
-        private readonly DataTable parametros;
+        private readonly DataTable parametros, tramos;
         private readonly string ini;
         private static readonly string dir = Path.Combine(Path.GetTempPath(), "parametrosjobs");
 
@@ -36,6 +36,7 @@ namespace Remuneraciones.Tests
         {
             Programa.Conectar().ConfigurarRegionalCompleta(false);
             bd = new BD(VariablesGlobales.StrCon);
+            tramos = bd.ObtenerDataset("SELECT * FROM remTramos WHERE periodo = 2026 AND mes = 12").Tables[0];
             Limpiar();
             parametros = bd.ObtenerDataset("SELECT * FROM remParametros").Tables[0];
             ini = File.ReadAllText(VariablesGlobales.dirini);
@@ -58,6 +59,13 @@ namespace Remuneraciones.Tests
                 foreach (DataColumn c in parametros.Columns)
                     cmd.Parameters.AddWithValue("@" + c.ColumnName, parametros.Rows[0][c]);
                 cmd.ExecuteNonQuery();
+                foreach (DataRow r in tramos.Rows)
+                {
+                    cmd = new SqlCommand("INSERT INTO remTramos (" + string.Join(", ", tramos.Columns.Cast<DataColumn>().Select(c => c.ColumnName)) + ") VALUES (" + string.Join(", ", tramos.Columns.Cast<DataColumn>().Select(c => "@" + c.ColumnName)) + ")", cn);
+                    foreach (DataColumn c in tramos.Columns)
+                        cmd.Parameters.AddWithValue("@" + c.ColumnName, r[c]);
+                    cmd.ExecuteNonQuery();
+                }
             }
         }
 
