@@ -151,10 +151,10 @@ namespace Remuneraciones
                 // unchanged.
                 if (c >= 32 & c <= 126 || c == 8)
                 {
-                    TextBoxX o = new TextBoxX();
-                    // The filter box is chosen by the grid column index, so this assumes the id,
-                    // ficha and nombreCompleto columns sit at indexes 0, 1 and 2. For any other
-                    // column, o stays a new TextBoxX that is not on the form.
+                    TextBoxX o = null;
+                    // The filter box is chosen by the grid column index: FILTRAR's query puts the
+                    // id, ficha and nombreCompleto columns at indexes 0, 3 and 8. For any other
+                    // column, o stays null and the key is dropped.
                     switch (i_col)
                     {
                         case 0:
@@ -163,13 +163,13 @@ namespace Remuneraciones
                                 break;
                             }
 
-                        case 1:
+                        case 3:
                             {
                                 o = txtfichacontrato;
                                 break;
                             }
 
-                        case 2:
+                        case 8:
                             {
                                 o = txtnombrescontrato;
                                 break;

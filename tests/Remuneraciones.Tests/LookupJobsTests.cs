@@ -259,6 +259,9 @@ namespace Remuneraciones.Tests
                 Tecla(m, "txtidcontrato_KeyPress", "txtfichacontrato", "993501");
                 Assert.Equal(new[] { "993601" }, Col(m, 0));
                 C<Control>(m, "txtfichacontrato").Text = "";
+                Grid(m).CurrentCell = Grid(m).Rows[0].Cells["nombreCompleto"];
+                Llamar(m, "dgvAyuda_KeyPress", Grid(m), new KeyPressEventArgs('A'));
+                Assert.Equal(1, C<Control>(m, "txtnombrescontrato").Tag);
                 Tecla(m, "txtnombrescontrato_KeyPress", "txtnombrescontrato", "ANA LJ");
                 Assert.Equal(new[] { "993601" }, Col(m, 0));
                 Llamar(m, "dgvAyuda_KeyPress", Grid(m), new KeyPressEventArgs('\r'));
