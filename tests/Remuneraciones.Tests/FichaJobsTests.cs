@@ -20,6 +20,7 @@ namespace Remuneraciones.Tests
         const int Ficha = 990121, Copia = 990122;
         static Form ancla;
         static readonly List<string> dialogos = new List<string>();
+        static int esperas;
         static Action<Frmficha> enFicha;
         static readonly string carpeta = Path.Combine(Path.GetTempPath(), "fichajobs");
         readonly BD bd;
@@ -128,6 +129,10 @@ namespace Remuneraciones.Tests
                 }
                 else if (f.GetType().Name == "DialogForm")
                 {
+                    // Mono's file dialog makes its thumbnails on a thread of its own that calls back into this one; closing
+                    // it before they are done deadlocks, so it is answered after ten ticks
+                    if (++esperas % 10 != 0)
+                        continue;
                     Todos(f).OfType<ComboBox>().First(x => x.DropDownStyle == ComboBoxStyle.DropDown).Text = Path.Combine(carpeta, "adjunto.png");
                     Todos(f).OfType<Button>().First(x => x.Text.Replace("&", "") == "Open").PerformClick();
                 }
@@ -288,7 +293,7 @@ namespace Remuneraciones.Tests
             });
         }
 
-        [Fact(Skip = "Mono's file dialog can deadlock when the test's timer answers it; job 15 was run by hand")]
+        [Fact]
         public void Job15_FotoYArchivosAdjuntos()
         {
             Trabajador(Ficha);
