@@ -53,6 +53,7 @@ namespace DevComponents.DotNetBar.Controls
         private const System.Reflection.BindingFlags Privado = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
         private static readonly System.Reflection.FieldInfo celdaActual = typeof(DataGridView).GetField("currentCell", Privado);
         private static readonly System.Reflection.FieldInfo columnaCelda = typeof(DataGridViewCell).GetField("columnIndex", Privado);
+        private static readonly System.Reflection.FieldInfo valorCelda = typeof(DataGridViewCell).GetField("valuex", Privado);
         private readonly System.Collections.Generic.HashSet<DataGridViewCellCollection> vigiladas = new System.Collections.Generic.HashSet<DataGridViewCellCollection>();
 
         protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
@@ -96,6 +97,17 @@ namespace DevComponents.DotNetBar.Controls
             if (CurrentCell is DataGridViewListCell c && (e.KeyCode == Keys.F4 || e.Alt && (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)) && c.Abrir())
                 return true;
             return base.ProcessDataGridViewKey(e);
+        }
+
+        // Mono parses an edit with the converter of the value the cell holds, WinForms with that of the cell's value type: a
+        // text cell of no set type that the code gave a number (0) would refuse "2,25" and stay in edit. It holds the number
+        // as its text once an edit begins.
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            var c = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? Rows[e.RowIndex].Cells[e.ColumnIndex] : null;
+            if (c is DataGridViewTextBoxCell && c.ValueType == typeof(object) && c.Value != null && !(c.Value is string))
+                valorCelda?.SetValue(c, Convert.ToString(c.Value));
+            base.OnCellBeginEdit(e);
         }
 
         protected override void OnCellEndEdit(DataGridViewCellEventArgs e) => Tras(e, () => base.OnCellEndEdit(e));

@@ -217,17 +217,37 @@ namespace Remuneraciones.Tests
             var f = Abrir();
             Pestaña(f, "SuperTabItem2");
             var g = f.DgvFactores;
-            int i = g.Rows.Add(990241, "FACTOR PARAM 99", 1, "1,5");
+            g.CurrentCell = g.Rows[g.NewRowIndex].Cells[0];
+            int i = g.CurrentCell.RowIndex;
+            Teclear(g, "990241");
+            Teclear(g, "FACTOR PARAM 99");
+            Assert.Equal("FACTOR PARAM 99", Valor("SELECT descripcion FROM remFactores WHERE codigo = 990241"));
+            Assert.True((bool)Llamar(g, "ProcessDataGridViewKey", new KeyEventArgs(Keys.F4)));
+            ((ComboBox)g.EditingControl).SelectedIndex = 0;
+            Application.DoEvents();
+            Llamar(g, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Tab));
+            Application.DoEvents();
+            Teclear(g, "2,25");
+            Assert.Equal("FACTOR PARAM 99|1|2,25", Valor("SELECT CONCAT(descripcion,'|',tipodato,'|',valor) FROM remFactores WHERE codigo = 990241"));
             g.CurrentCell = g.Rows[i].Cells[3];
-            Con(() => Llamar(f, "DgvDetalle_CellEndEdit", g, new DataGridViewCellEventArgs(3, i)));
-            Assert.Equal("FACTOR PARAM 99|1|1,5", Valor("SELECT CONCAT(descripcion,'|',tipodato,'|',valor) FROM remFactores WHERE codigo = 990241"));
-            g.Rows[i].Cells[3].Value = "2,25";
-            Con(() => Llamar(f, "DgvDetalle_CellEndEdit", g, new DataGridViewCellEventArgs(3, i)));
-            Assert.Equal("2,25", Valor("SELECT valor FROM remFactores WHERE codigo = 990241"));
+            Teclear(g, "3,5");
+            Assert.False(g.IsCurrentCellInEditMode);
+            Assert.Equal("3,5", Valor("SELECT valor FROM remFactores WHERE codigo = 990241"));
+            g.CurrentCell = g.Rows[i].Cells[0];
             Con(() => f.EliminarToolStripMenuItem.PerformClick());
             Assert.Equal("0", Valor("SELECT COUNT(*) FROM remFactores WHERE codigo = 990241"));
             Assert.DoesNotContain(g.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells[0].Value) == "990241");
         });
+
+        // As a user types into the current cell's editor, then presses Tab.
+        static void Teclear(DataGridView g, string texto)
+        {
+            g.BeginEdit(true);
+            g.EditingControl.Text = texto;
+            Application.DoEvents();
+            Llamar(g, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Tab));
+            Application.DoEvents();
+        }
 
         [Fact]
         public void Job25_References1887AndAttendanceConcepts() => EnUI(() =>
