@@ -224,9 +224,7 @@ namespace Remuneraciones.Tests
             Assert.Equal("FACTOR PARAM 99", Valor("SELECT descripcion FROM remFactores WHERE codigo = 990241"));
             Assert.True((bool)Llamar(g, "ProcessDataGridViewKey", new KeyEventArgs(Keys.F4)));
             ((ComboBox)g.EditingControl).SelectedIndex = 0;
-            Application.DoEvents();
-            Llamar(g, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Tab));
-            Application.DoEvents();
+            Tab(g);
             Teclear(g, "2,25");
             Assert.Equal("FACTOR PARAM 99|1|2,25", Valor("SELECT CONCAT(descripcion,'|',tipodato,'|',valor) FROM remFactores WHERE codigo = 990241"));
             g.CurrentCell = g.Rows[i].Cells[3];
@@ -244,6 +242,12 @@ namespace Remuneraciones.Tests
         {
             g.BeginEdit(true);
             g.EditingControl.Text = texto;
+            Tab(g);
+        }
+
+        // Tab once the grid has handled what came before it, as between a user's keys.
+        static void Tab(DataGridView g)
+        {
             Application.DoEvents();
             Llamar(g, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Tab));
             Application.DoEvents();
