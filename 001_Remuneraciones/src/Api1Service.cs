@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using System.Text; // Necesario para Encoding
 using Newtonsoft.Json; // Necesario para Newtonsoft.Json.JsonConvert.SerializeObject y JsonConvert.DeserializeObject
 using System.Net; // Necesario para HttpStatusCode
+using System.Security.Cryptography; // Necesario para RandomNumberGenerator
 
 namespace Remuneraciones
 {
@@ -40,7 +41,7 @@ namespace Remuneraciones
         {
             try
             {
-                // Generar clave automáticamente: inicial nombre + inicial apellido + "123"
+                // Generar clave aleatoria automáticamente
                 string claveUsuario = GenerarClaveAutomatica(nombreUsuario, apellidoUsuario);
 
                 var request = new CrearUsuarioRequest()
@@ -131,17 +132,27 @@ namespace Remuneraciones
         }
 
         /// <summary>
-        /// Genera una clave automática: inicial del nombre + inicial del apellido + "123"
+        /// Genera una clave automática aleatoria
         /// </summary>
         /// <param name="nombres">Nombre del usuario</param>
         /// <param name="apellidos">Apellido del usuario</param>
         /// <returns>Clave generada automáticamente</returns>
         private string GenerarClaveAutomatica(string nombres, string apellidos)
         {
-            string inicialNombre = string.IsNullOrWhiteSpace(nombres) ? "u" : nombres.Trim()[0].ToString().ToLower();
-            string inicialApellido = string.IsNullOrWhiteSpace(apellidos) ? "s" : apellidos.Trim()[0].ToString().ToLower();
+            const string caracteres = "abcdefghijkmnpqrstuvwxyzABCDEFGHJKLMNPQRSTUVWXYZ23456789";
+            var clave = new StringBuilder();
+            using (var rng = RandomNumberGenerator.Create())
+            {
+                byte[] buffer = new byte[1];
+                while (clave.Length < 12)
+                {
+                    rng.GetBytes(buffer);
+                    if (buffer[0] < 256 - (256 % caracteres.Length))
+                        clave.Append(caracteres[buffer[0] % caracteres.Length]);
+                }
+            }
 
-            return inicialNombre + inicialApellido + "123";
+            return clave.ToString();
         }
     }
 
