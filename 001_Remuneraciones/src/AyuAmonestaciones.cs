@@ -261,8 +261,8 @@ namespace Remuneraciones
 
         private void dgvAyuda_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Enter is caught in KeyPress and marked handled so that the grid does not also act on
-            // it.
+            // Enter is caught in the form's KeyDown, before the grid moves rows; any Enter that
+            // still reaches KeyPress is marked handled so that the grid does not also act on it.
             if (e.KeyChar == (char)Keys.Enter)
             {
                 Aceptar();
@@ -273,6 +273,12 @@ namespace Remuneraciones
         private void AyuAmonestaciones_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) Close();
+            if (e.KeyCode == Keys.Enter)
+            {
+                e.Handled = true;
+                e.SuppressKeyPress = true;
+                Aceptar();
+            }
         }
     }
 }
