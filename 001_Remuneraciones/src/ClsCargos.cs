@@ -240,9 +240,9 @@ namespace Remuneraciones
             strSQL = strSQL + ",'" + TextoSQL(Descripcion) + "'";
             strSQL = strSQL + "," + Conversions.ToString(CodINE);
             strSQL = strSQL + ",'" + TextoSQL(Loging) + "'";
-            strSQL = strSQL + ", '" + Conversions.ToString(DateAndTime.Now.Date) + "'";
+            strSQL = strSQL + ", '" + DateAndTime.Now.Date.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "'";
             strSQL = strSQL + ",'" + TextoSQL(Loging) + "'";
-            strSQL = strSQL + ", '" + Conversions.ToString(DateAndTime.Now.Date) + "'";
+            strSQL = strSQL + ", '" + DateAndTime.Now.Date.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "'";
 			return _bd.EjecutarSQL(strSQL);
 		}
 
