@@ -301,8 +301,9 @@ namespace Remuneraciones
             {
                 sql = " UPDATE conContactos ";
                 // codsuc is also part of the WHERE clause, so this SET writes back the same value
-                // and cannot move a contact to another branch. dircon is not updated.
+                // and cannot move a contact to another branch.
                 sql = sql + " SET    codsuc = '" + Sql(_codsuc) + "'";
+                sql = sql + "       ,dircon = '" + Sql(_dircon) + "'";
                 sql = sql + "       ,nomcon = '" + Sql(_nomcon) + "'";
                 sql = sql + "       ,carcon = '" + Sql(_carcon) + "'";
                 sql = sql + "       ,emacon = '" + Sql(_emacon) + "'";
