@@ -199,9 +199,9 @@ namespace Remuneraciones
             }
 
             grabar = _bd.EjecutarSQL(sql);
-            // The flag becomes true even when the execution failed. A retry will then run an
-            // UPDATE against a row that may not exist.
-            _isondatabase = true;
+            // The flag becomes true only when the execution succeeded, so a retry after a
+            // failed INSERT inserts again.
+            _isondatabase = _isondatabase || grabar;
             return grabar;
         }
 
@@ -269,7 +269,7 @@ namespace Remuneraciones
             }
 
             grabar = _bd.EjecutarSQL(sql);
-            _isondatabase = true;
+            _isondatabase = _isondatabase || grabar;
             return grabar;
         }
 
