@@ -273,7 +273,7 @@ namespace Remuneraciones
             if (this._isondatabase)
             {
                 consulta = " UPDATE   remTablaVarEnc";
-                consulta = consulta + " SET     descripcion = '" + this._descripcion.ToString().Replace("'", "''") + "'";
+                consulta = consulta + " SET     descripcion = '" + (this._descripcion ?? "").Replace("'", "''") + "'";
                 consulta = consulta + " ,tipodatos = " + valTipodatos;
                 consulta = consulta + " WHERE periodo=" + Conversions.ToString(this._periodo);
                 consulta = consulta + " AND mes=" + Conversions.ToString(this._mes);
