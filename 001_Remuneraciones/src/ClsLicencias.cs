@@ -211,6 +211,7 @@ namespace Remuneraciones
 							_idDepartamento = Conversions.ToString(rs["idDepartamento"]);
 						if (!Information.IsDBNull(rs["descripcion"]))
 							_descripcion = Conversions.ToString(rs["descripcion"]);
+						Leer = true;
 					}
 				}
 			}
