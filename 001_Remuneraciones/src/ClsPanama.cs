@@ -238,9 +238,9 @@ namespace Remuneraciones
                 if (!Information.IsDBNull(dr["sueldoPrimera"])) _sueldoPrimera = Conversions.ToInteger(dr["sueldoPrimera"]);
                 if (!Information.IsDBNull(dr["sueldoSegunda"])) _sueldoSegunda = Conversions.ToInteger(dr["sueldoSegunda"]);
                 if (!Information.IsDBNull(dr["concepSegSocial"])) _concepSegSocial = Conversions.ToInteger(dr["concepSegSocial"]);
-                if (!Information.IsDBNull(dr["descSegSocial"])) _descSegSocial = Conversions.ToDouble(dr["descSegSocial"].ToString().Replace(".", ","));
+                if (!Information.IsDBNull(dr["descSegSocial"])) _descSegSocial = Convert.ToDouble(dr["descSegSocial"], System.Globalization.CultureInfo.InvariantCulture);
                 if (!Information.IsDBNull(dr["concepImpRenta"])) _concepImpRenta = Conversions.ToInteger(dr["concepImpRenta"]);
-                if (!Information.IsDBNull(dr["descImpRenta"])) _descImpRenta = Conversions.ToDouble(dr["descImpRenta"].ToString().Replace(".", ","));
+                if (!Information.IsDBNull(dr["descImpRenta"])) _descImpRenta = Convert.ToDouble(dr["descImpRenta"], System.Globalization.CultureInfo.InvariantCulture);
                 if (!Information.IsDBNull(dr["conceptoDecimo"])) _conceptoDecimo = Conversions.ToInteger(dr["conceptoDecimo"]);
                 if (!Information.IsDBNull(dr["baseImpuestoQ1"])) _baseImpuestoQ1 = Conversions.ToInteger(dr["baseImpuestoQ1"]);
                 if (!Information.IsDBNull(dr["descImpQ1"])) _descImpQ1 = Conversions.ToInteger(dr["descImpQ1"]);
