@@ -363,11 +363,8 @@ namespace Remuneraciones
                 SqlStr = SqlStr + "  ,[loging] = 'admin'";
                 SqlStr = SqlStr + "  ,[logmod] = 'admin'";
                 SqlStr = SqlStr + "  ,[fecmod] =getdate()";
-                // The WHERE key here is the account parsed as a Double and printed back, unlike
-                // the SET clause above it, so an account code that is not numeric throws here, and
-                // one with leading zeros or a decimal form matches a different string than the one
-                // stored.
-                SqlStr = SqlStr + "    WHERE cuenta = '" + Conversions.ToString(Conversions.ToDouble(_cuenta)) + "'";
+                // The WHERE key here is the account text as given, like the SET clause above it.
+                SqlStr = SqlStr + "    WHERE cuenta = '" + Texto(_cuenta) + "'";
                 SqlStr = SqlStr + "    AND periodo= " + Conversions.ToString(_periodo);
             }
             else
@@ -420,17 +417,17 @@ namespace Remuneraciones
                 SqlStr = SqlStr + ")";
             }
 
-            // Any result of EjecutarSQL is ignored; the method always reports true and marks the
-            // row as stored.
-            _bd.EjecutarSQL(SqlStr);
-            _isondatabase = true;
-            return true;
+            // The row is marked as stored only when EjecutarSQL reports success, and that result
+            // is returned.
+            bool retorno = _bd.EjecutarSQL(SqlStr);
+            if (retorno)
+                _isondatabase = true;
+            return retorno;
         }
 
         /// <summary>
-        /// Saves to conPlanCuentas. Unlike Grabar_IFRS it also writes marcaFlujo, and its WHERE
-        /// uses the account text as given. marcaAnalisis is read by Leer but written by neither
-        /// save.
+        /// Saves to conPlanCuentas. Unlike Grabar_IFRS it also writes marcaFlujo and
+        /// marcaAnalisis, and its WHERE uses the account text as given.
         /// </summary>
         public bool Grabar()
         {
@@ -449,6 +446,7 @@ namespace Remuneraciones
                 SqlStr = SqlStr + "  ,[marcaMoneda] =" + _marcaMoneda;
                 SqlStr = SqlStr + "  ,[marcaNegocio] = " + _marcaNegocio;
                 SqlStr = SqlStr + "  ,[marcaFlujo] = " + _marcaFlujo;
+                SqlStr = SqlStr + "  ,[marcaAnalisis] = " + _marcaAnalisis;
                 SqlStr = SqlStr + "  ,[tipoAnalisis] = " + _tipoAnalisis;
                 SqlStr = SqlStr + "  ,[Ifrs] = '" + Texto(_ifrs) + "'";
                 SqlStr = SqlStr + "  ,[ClasForm1847] = '" + Texto(_clasForm1847) + "'";
@@ -478,6 +476,7 @@ namespace Remuneraciones
                 SqlStr = SqlStr + " ,[marcaMoneda]";
                 SqlStr = SqlStr + " ,[marcaNegocio]";
                 SqlStr = SqlStr + " ,[marcaFlujo]";
+                SqlStr = SqlStr + " ,[marcaAnalisis]";
                 SqlStr = SqlStr + " ,[tipoAnalisis]";
                 SqlStr = SqlStr + " ,[Ifrs]";
                 SqlStr = SqlStr + " ,[ClasForm1847]";
@@ -500,6 +499,7 @@ namespace Remuneraciones
                 SqlStr = SqlStr + " ," + _marcaMoneda;
                 SqlStr = SqlStr + " ," + _marcaNegocio;
                 SqlStr = SqlStr + " ," + _marcaFlujo;
+                SqlStr = SqlStr + " ," + _marcaAnalisis;
                 SqlStr = SqlStr + " ," + _tipoAnalisis;
                 SqlStr = SqlStr + " ,'" + Texto(_ifrs) + "'";
                 SqlStr = SqlStr + " ,'" + Texto(_clasForm1847) + "'";
@@ -515,9 +515,10 @@ namespace Remuneraciones
                 SqlStr = SqlStr + ")";
             }
 
-            _bd.EjecutarSQL(SqlStr);
-            _isondatabase = true;
-            return true;
+            bool retorno = _bd.EjecutarSQL(SqlStr);
+            if (retorno)
+                _isondatabase = true;
+            return retorno;
         }
 
         /// <summary>
