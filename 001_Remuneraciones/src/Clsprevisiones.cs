@@ -236,7 +236,7 @@ namespace Remuneraciones
                 // given, so a value such as "12.345.678" makes the save return false.
                 if (!Numero((this._cotizacion ?? "").Replace(".", "").Replace(",", "."), out valCotizacion)
                     || !Numero(this._rut, out valRut)
-                    || !Numero(this._desahucio, out valDesahucio)
+                    || !Numero((this._desahucio ?? "").Replace(".", "").Replace(",", "."), out valDesahucio)
                     || !Numero((this._montoDesahucio ?? "").Replace(".", "").Replace(",", "."), out valMontoDesahucio))
                     return false;
                 consulta = " UPDATE    remPrevisiones";
@@ -291,10 +291,10 @@ namespace Remuneraciones
                 consulta = consulta + ",GETDATE()";
                 consulta = consulta + " )";
             }
-            // The flag is set to true even when EjecutarSQL reports failure, so a second Grabar on
-            // this object will always try an UPDATE.
+            // The flag is set to true only when EjecutarSQL reports success, so a second Grabar
+            // after a failed INSERT tries the INSERT again.
             a = _bd.EjecutarSQL(consulta);
-            this._isondatabase = true;
+            if (a) this._isondatabase = true;
             return a;
         }
 
