@@ -224,13 +224,15 @@ namespace Remuneraciones
 				Conexion = new ClsConexion();
 				strSql = "";
 				Ds = new DataSet();
-				cnn = new SqlConnection(VariablesGlobales.StrCon);
-				cnn.Open();
-				strSql += " SELECT tipo, id,nombre_archivo,loging, fecing, logmod, fecmod FROM RemFormatos";
-				strSql += " WHERE  tipo=2";
-				strSql += " ORDER BY tipo,id";
-				Da = new SqlDataAdapter(strSql, cnn);
-				Da.Fill(Ds);
+				using (cnn = new SqlConnection(VariablesGlobales.StrCon))
+				{
+					cnn.Open();
+					strSql += " SELECT tipo, id,nombre_archivo,loging, fecing, logmod, fecmod FROM RemFormatos";
+					strSql += " WHERE  tipo=2";
+					strSql += " ORDER BY tipo,id";
+					Da = new SqlDataAdapter(strSql, cnn);
+					Da.Fill(Ds);
+				}
 
 				AgregarAnexoContratoToolStripMenuItem.DropDownItems.Clear();
 				foreach (DataRow _Registro in Ds.Tables[0].Rows)
@@ -263,11 +265,13 @@ namespace Remuneraciones
 				SqlConnection cnn;
 				SqlDataAdapter Da;
 				DataSet Ds = new DataSet();
-				cnn = new SqlConnection(VariablesGlobales.StrCon);
-				cnn.Open();
-				strSql = " SELECT 0 AS codsuc, 'SIN SUCURSAL' AS nomsuc UNION SELECT codsuc,nomsuc FROM PriSucursales";
-				Da = new SqlDataAdapter(strSql, cnn);
-				Da.Fill(Ds);
+				using (cnn = new SqlConnection(VariablesGlobales.StrCon))
+				{
+					cnn.Open();
+					strSql = " SELECT 0 AS codsuc, 'SIN SUCURSAL' AS nomsuc UNION SELECT codsuc,nomsuc FROM PriSucursales";
+					Da = new SqlDataAdapter(strSql, cnn);
+					Da.Fill(Ds);
+				}
 
 				var _with38 = CmbSucursal;
 				_with38.DataSource = Ds.Tables[0];
@@ -289,13 +293,15 @@ namespace Remuneraciones
 				SqlConnection cnn;
 				SqlDataAdapter Da;
 				DataSet Ds = new DataSet();
-				cnn = new SqlConnection(VariablesGlobales.StrCon);
-				cnn.Open();
-				strSql = " SELECT 0 AS idUniNeg, 'TODAS' AS descripcion, 'TODAS' AS idDescripcion ";
-				strSql += " UNION ";
-				strSql += " SELECT idUniNeg, descripcion, RTRIM(idUniNeg) +' - '+RTRIM(descripcion) AS idDescripcion FROM conUnidadNegocio";
-				Da = new SqlDataAdapter(strSql, cnn);
-				Da.Fill(Ds);
+				using (cnn = new SqlConnection(VariablesGlobales.StrCon))
+				{
+					cnn.Open();
+					strSql = " SELECT 0 AS idUniNeg, 'TODAS' AS descripcion, 'TODAS' AS idDescripcion ";
+					strSql += " UNION ";
+					strSql += " SELECT idUniNeg, descripcion, RTRIM(idUniNeg) +' - '+RTRIM(descripcion) AS idDescripcion FROM conUnidadNegocio";
+					Da = new SqlDataAdapter(strSql, cnn);
+					Da.Fill(Ds);
+				}
 
 				//* Unidad Negocio 
 				var _with38 = cmbUniNegContrato;
