@@ -279,7 +279,7 @@ namespace Remuneraciones
                 }
                 else
                 {
-                    uncontrato.CTfechaIngreso = DateAndTime.DateSerial(1900, 1, 1);
+                    dtpFecIngreso.Value = DateAndTime.DateSerial(1900, 1, 1);
                 }
                 // Stored codes are 1-based and combo indices 0-based, so code 1 selects the first
                 // item. A code of 0 gives index -1, which clears the selection.
@@ -605,6 +605,7 @@ namespace Remuneraciones
         private object Agregar_Archivo(bool anexo, MemoryStream datos, string narchivoanexo)
         {
             object result = default;
+            SqlConnection conn = null;
 
             try
             {
@@ -666,7 +667,7 @@ namespace Remuneraciones
                 // Attachments go to a separate database named after the company database with the
                 // suffix "_ARCHIVOS". They do not use the main connection string in StrCon.
                 string connectionString = "Data Source=" + VariablesGlobales.mi_Servidor + ";Initial Catalog=" + VariablesGlobales.bdempresa + "_ARCHIVOS;Persist Security Info=False;User ID=" + VariablesGlobales.usuario + ";Password=" + VariablesGlobales.pass + ";Connect Timeout=40";
-                var conn = new SqlConnection(connectionString);
+                conn = new SqlConnection(connectionString);
                 string strsql;
                 strsql = "";
                 conn.Open();
@@ -685,6 +686,18 @@ namespace Remuneraciones
                 // The INSERT is followed by Scope_Identity, so ExecuteScalar returns the new
                 // archive row id.
                 id1 = Conversions.ToLong(cmd.ExecuteScalar());
+                // Only a document row just added (no file yet) is linked to the stored file.
+                if (Row != null && Conversions.ToLong(Row.Cells["ColumnidArchivo"].Value) == 0L)
+                {
+                    using (var connDoc = new SqlConnection(VariablesGlobales.StrCon))
+                    {
+                        var cmdDoc = new SqlCommand("UPDATE remContratosDocs SET id_archivo = @id_archivo WHERE id = @id", connDoc);
+                        cmdDoc.Parameters.Add(new SqlParameter("@id_archivo", id1));
+                        cmdDoc.Parameters.Add(new SqlParameter("@id", Conversions.ToLong(Row.Cells["ColumnId"].Value)));
+                        connDoc.Open();
+                        cmdDoc.ExecuteNonQuery();
+                    }
+                }
                 lblInfo.Text = "Archivo Guardado Correctamente!";
                 Thread.Sleep(10);
                 // gridok becomes true only after the file is stored. The grid is then reloaded so
@@ -695,11 +708,14 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
+                MessageBox.Show(ex.ToString());
                 ProjectData.ClearProjectError();
             }
             finally
             {
                 lblInfo.Text = "";
+                if (conn != null)
+                    conn.Dispose();
             }
 
             return result;
@@ -720,12 +736,14 @@ namespace Remuneraciones
             byte[] bData = null;
             var oInfo = new FileInfo(sPath);
             long file_len = oInfo.Length;
-            var fStream = new FileStream(sPath, FileMode.Open, FileAccess.Read);
-            var br = new BinaryReader(fStream);
-            // The whole file is read in one call using its length. The checked cast throws
-            // OverflowException for files of 2 GB or more, although the 10 MB check normally stops
-            // those earlier.
-            bData = br.ReadBytes(checked((int)file_len));
+            using (var fStream = new FileStream(sPath, FileMode.Open, FileAccess.Read))
+            using (var br = new BinaryReader(fStream))
+            {
+                // The whole file is read in one call using its length. The checked cast throws
+                // OverflowException for files of 2 GB or more, although the 10 MB check normally stops
+                // those earlier.
+                bData = br.ReadBytes(checked((int)file_len));
+            }
             return bData;
         }
 
