@@ -39,7 +39,14 @@ namespace Remuneraciones
                 // joined into the SQL.
                 x.SelectCommand.CommandText = vSql;
                 x.SelectCommand.Parameters.AddWithValue("@id_contrato", this.TXTid.Value);
-                x.Fill(TablaContratos, "Tablas");
+                try
+                {
+                    x.Fill(TablaContratos, "Tablas");
+                }
+                finally
+                {
+                    conexionSql.Dispose();
+                }
 
                 var tipo_texto = "";
                 DgvDocumentos.PrimaryGrid.Rows.Clear();
@@ -93,9 +100,7 @@ namespace Remuneraciones
 
 
                     this.DgvDocumentos.PrimaryGrid.Rows.Add(row);
-                    // The new row is fetched back as the last row on screen so its cells can be
-                    // set after adding.
-                    row = (GridRow)this.DgvDocumentos.PrimaryGrid.LastOnScreenRow;
+                    // The new row is used directly so its cells can be set after adding.
                     // Contract (1) and settlement (3) rows keep their document date read-only;
                     // other types can edit it.
                     row.Cells["ColumnFecDoc"].ReadOnly = Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(item["tipo"], 1, false), Operators.CompareObjectEqual(item["tipo"], 3, false)));
