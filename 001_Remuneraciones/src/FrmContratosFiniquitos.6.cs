@@ -365,7 +365,8 @@ namespace Remuneraciones
                 response = (int)Interaction.MsgBox("¿Desea eliminar el archivo adjunto?.", MsgBoxStyle.YesNo | MsgBoxStyle.Critical | MsgBoxStyle.Question | MsgBoxStyle.DefaultButton2, "Ingreso de Contrato");
                 if (response == (int)MsgBoxResult.Yes)
                 {
-                    SqlConnection myConexion = new SqlConnection(VariablesGlobales.StrCon);
+                    using (SqlConnection myConexion = new SqlConnection(VariablesGlobales.StrCon))
+                    {
                     string strPath = "";
                     SqlCommand myCommand = new SqlCommand(strPath, myConexion);
 
@@ -397,6 +398,7 @@ namespace Remuneraciones
                     myCommand.ExecuteScalar();
                     
                     Interaction.MsgBox("Archivo Eliminado.", MsgBoxStyle.Information, "Ingreso de Contrato");
+                    }
                 }
             }
             catch (Exception ex1)
