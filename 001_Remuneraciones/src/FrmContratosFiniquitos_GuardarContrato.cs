@@ -43,7 +43,8 @@ namespace Remuneraciones
                         // highest id is 41 offers 42. The user can overwrite it in the dialog
                         // before it is checked.
                         Remuneraciones.My.MyProject.Forms.FrmNumeroContrato.TxtNumDocto.Text = Conversions.ToString((id_contrato + 1));
-                        Remuneraciones.My.MyProject.Forms.FrmNumeroContrato.ShowDialog();
+                        if (Remuneraciones.My.MyProject.Forms.FrmNumeroContrato.ShowDialog() != DialogResult.OK)
+                            return;
 
                         cadena = "SELECT MAX(iD) AS ID from remContratos where id=@numdocto";
                         cmdupdate.CommandText = cadena;

@@ -134,7 +134,7 @@ namespace Remuneraciones.Tests
         {
             foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !f.InvokeRequired).ToList())
             {
-                if (f is FrmNumeroContrato || f is FrmNumeroFiniquito) { f.Close(); continue; }
+                if (f is FrmNumeroContrato || f is FrmNumeroFiniquito) { ((Button)f.AcceptButton).PerformClick(); continue; }
                 f.DialogResult = DialogResult.Yes;
             }
         }
