@@ -181,12 +181,14 @@ namespace Remuneraciones
 		{
 			try
 			{
-				var con = new global::System.Data.SqlClient.SqlConnection(VariablesGlobales.StrCon);
+				using (var con = new global::System.Data.SqlClient.SqlConnection(VariablesGlobales.StrCon))
+				{
 				// The record number goes in as a parameter rather than being joined into the SQL
 				// text.
 				string sql = string.Format("SELECT COUNT(*) FROM remTrabajadores WHERE ficha = @numFicha");
 				con.Open();
-				var cmd = new global::System.Data.SqlClient.SqlCommand(sql, con);
+				using (var cmd = new global::System.Data.SqlClient.SqlCommand(sql, con))
+				{
 				cmd.Parameters.AddWithValue("@numFicha", ID);
 				// Any count above zero means the record exists; duplicates still return true.
 				int results = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(cmd.ExecuteScalar());
@@ -194,6 +196,8 @@ namespace Remuneraciones
 					return true;
 				else
 					return false;
+				}
+				}
 			}
 			catch (global::System.Exception ex)
 			{
