@@ -400,6 +400,7 @@ namespace Remuneraciones
         {
             string num2text;
 
+            value = Math.Truncate(value);
             double numero = value;
             if (numero == 0)
             {
@@ -708,9 +709,8 @@ namespace Remuneraciones
         }
 
         /// <summary>
-        /// Saving needs an existing file number first. Then a format must be chosen. The cause is
-        /// checked only inside that branch, so its message appears only when the format is also
-        /// missing. The tabs are disabled whenever either is missing.
+        /// Saving needs an existing file number first. Then a format must be chosen, and then a
+        /// cause. The tabs are disabled whenever either is missing.
         /// </summary>
         private void botonGrabar_Click(object sender, EventArgs e)
         {
@@ -723,11 +723,11 @@ namespace Remuneraciones
                     {
                         SuperTabControl1.Enabled = false;
                         Interaction.MsgBox("Seleccione un Formato", MsgBoxStyle.Exclamation, "Finiquitos");
-                        if (Operators.ConditionalCompareObjectEqual(CmbCausal.SelectedValue, 0, true))
-                        {
-                            SuperTabControl1.Enabled = false;
-                            Interaction.MsgBox("Seleccione una Causal", MsgBoxStyle.Exclamation, "Finiquitos");
-                        }
+                    }
+                    else if (Operators.ConditionalCompareObjectEqual(CmbCausal.SelectedValue, 0, true))
+                    {
+                        SuperTabControl1.Enabled = false;
+                        Interaction.MsgBox("Seleccione una Causal", MsgBoxStyle.Exclamation, "Finiquitos");
                     }
                     else if (ValidaFiniquito(TxtNumFiniquito.Value))
                     {
