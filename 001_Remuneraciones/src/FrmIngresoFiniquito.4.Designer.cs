@@ -134,7 +134,7 @@ namespace Remuneraciones
                 var cmdT = new System.Data.SqlClient.SqlCommand(query, cnn);
                 cmdT.Parameters.AddWithValue("@numficha", mificha);
                 int count = Conversions.ToInteger(cmdT.ExecuteScalar());
-                if (count >= 0)
+                if (count > 0)
                 {
                     ValidaFicha = true;
                 }
