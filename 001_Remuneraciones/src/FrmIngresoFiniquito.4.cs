@@ -101,8 +101,8 @@ namespace Remuneraciones
                     ocmdDestino.Parameters.Add(new SqlParameter("@mes", parametros.mes));
                     ocmdDestino.Parameters.Add(new SqlParameter("@ficha", TxtFicha.Value));
                     ocmdDestino.Parameters.Add(new SqlParameter("@numfiniquito", TxtNumFiniquito.Value));
-                    ocmdDestino.Parameters.Add(new SqlParameter("@fechaemision", dtpFechaEmision.Text));                                      
-                    ocmdDestino.Parameters.Add(new SqlParameter("@fechatermino", dtpFechaFiniquito.Text));
+                    ocmdDestino.Parameters.Add(new SqlParameter("@fechaemision", dtpFechaEmision.Value));                                      
+                    ocmdDestino.Parameters.Add(new SqlParameter("@fechatermino", dtpFechaFiniquito.Value));
                     ocmdDestino.Parameters.Add(new SqlParameter("@cargo", CmbCargos.SelectedValue));
                     ocmdDestino.Parameters.Add(new SqlParameter("@idcausal", CmbCausal.SelectedValue));
                     ocmdDestino.Parameters.Add(new SqlParameter("@formato", cmbFiniquito.SelectedValue));
@@ -219,19 +219,20 @@ namespace Remuneraciones
                     RibbonControl1.TitleText = "FINIQUITO N° " + Conversions.ToString(TxtNumFiniquito.Value) + " GENERADO CORRECTAMENTE";
 
                     // se actualizan las tablas
-                    sql = "UPDATE remFiniquito SET fechaemision='" + Conversions.ToString(dtpFechaEmision.Value) +"'";
-                    // The dates are embedded as text from DateTimePicker.Value, so their format
-                    // follows the current culture settings. The dates in the insert above came
-                    // from the controls' Text instead.
-                    sql = sql + ",fechatermino='" + Conversions.ToString(dtpFechaFiniquito.Value) + "'";
-                    // This filter is by period, month and file only, not by settlement number. It
-                    // rewrites both dates on every settlement row of this file in the current
-                    // period and month.
+                    sql = "UPDATE remFiniquito SET fechaemision=@emisionfecha";
+                    // The dates are passed as DateTime parameters from DateTimePicker.Value, as in
+                    // the insert above.
+                    sql = sql + ",fechatermino=@terminofecha";
+                    // This filter is by period, month, file and settlement number, so it rewrites
+                    // both dates only on the settlement just inserted.
                     sql = sql + " WHERE periodo=" + Conversions.ToString(parametros.periodo);
                     sql = sql + " AND mes= " + Conversions.ToString(parametros.mes);
                     sql = sql + " AND ficha= " + Conversions.ToString(TxtFicha.Value);
-                    // The command still holds the insert's parameters. They are sent again but are
-                    // not referenced by this text.
+                    sql = sql + " AND numfiniquito= @numfiniquito";
+                    ocmdDestino.Parameters.Add(new SqlParameter("@emisionfecha", dtpFechaEmision.Value));
+                    ocmdDestino.Parameters.Add(new SqlParameter("@terminofecha", dtpFechaFiniquito.Value));
+                    // The command still holds the insert's parameters. They are sent again; only
+                    // @numfiniquito is referenced by this text.
                     ocmdDestino.CommandText = sql;                  
                     ocmdDestino.ExecuteScalar();
 
@@ -325,8 +326,8 @@ namespace Remuneraciones
                     ocmdDestino.Parameters.Add(new SqlParameter("@mes", parametros.mes));
                     ocmdDestino.Parameters.Add(new SqlParameter("@ficha", TxtFicha.Value));
                     ocmdDestino.Parameters.Add(new SqlParameter("@numfiniquito", TxtNumFiniquito.Value));
-                    ocmdDestino.Parameters.Add(new SqlParameter("@fechaemision", dtpFechaEmision.Text));                   
-                    ocmdDestino.Parameters.Add(new SqlParameter("@fechatermino", dtpFechaFiniquito.Text));
+                    ocmdDestino.Parameters.Add(new SqlParameter("@fechaemision", dtpFechaEmision.Value));                   
+                    ocmdDestino.Parameters.Add(new SqlParameter("@fechatermino", dtpFechaFiniquito.Value));
                     ocmdDestino.Parameters.Add(new SqlParameter("@cargo", CmbCargos.SelectedValue));
                     ocmdDestino.Parameters.Add(new SqlParameter("@idcausal", CmbCausal.SelectedValue));
                     ocmdDestino.Parameters.Add(new SqlParameter("@formato", cmbFiniquito.SelectedValue));
