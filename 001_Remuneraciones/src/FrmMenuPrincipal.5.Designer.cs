@@ -83,7 +83,8 @@ namespace Remuneraciones
                     string rut = fila.Cells["rut"].Value.ToString().Replace("-", "").Replace(".", "");
                     int largo = rut.Length;
                     string provincia, tomo, asiento;
-                    if (Conversions.ToInteger(rut.Substring(0, 2)) > 9 & Conversions.ToInteger(rut.Substring(0, 2)) < 13)
+                    int dosDigitos;
+                    if (int.TryParse(rut.Substring(0, 2), out dosDigitos) && dosDigitos > 9 && dosDigitos < 13)
                     {
                         provincia = rut.Substring(0, 2); tomo = rut.Substring(2, 3); asiento = rut.Substring(5, checked(largo - 5));
                         fila.Cells["rut"].Value = provincia + "-" + tomo + "-" + asiento;
