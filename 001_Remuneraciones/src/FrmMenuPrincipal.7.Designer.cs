@@ -375,6 +375,16 @@ namespace Remuneraciones
 			SuperTabControl1.SelectedTab = SuperTabItemAsistencias;
 
 			dgvAsistencias.AutoGenerateColumns = false;
+			btnAsistenciasFiltrar.Click -= FiltrarAsistencia;
+			rbAsistenciasHoy.CheckedChanged -= FiltrarAsistencia;
+			rbAsistenciasAyer.CheckedChanged -= FiltrarAsistencia;
+			rbAsistenciaMesActual.CheckedChanged -= FiltrarAsistencia;
+			rbAsistenciasMesAnterior.CheckedChanged -= FiltrarAsistencia;
+			dtpAsistenciaDesde.ValueChanged -= FiltrarAsistencia;
+			dtpAsistenciaHasta.ValueChanged -= FiltrarAsistencia;
+			cmbAsistenciasAutenticacion.SelectedValueChanged -= FiltrarAsistencia;
+			cmbAsistenciasTipo.SelectedValueChanged -= FiltrarAsistencia;
+			txtAsistenciasFicha.ValueChanged -= FiltrarAsistencia;
 			dgvAsistencias.DataSource = null;
 
 			CargarComboAsistenciasTipo();
@@ -537,14 +547,15 @@ namespace Remuneraciones
 							string pasaporte = r.Cells[dgvAsistenciasRut.Index].Value.ToString().Replace("-","").Replace(".","");
 							int largo = pasaporte.Length;
 							string numero, provincia, otro;
-							if (Conversions.ToInteger(pasaporte.Substring(0, 2)) > 9 & Conversions.ToInteger(pasaporte.Substring(0, 2)) < 13)
+							int prefijo;
+							if (largo >= 5 && int.TryParse(pasaporte.Substring(0, 2), out prefijo) && prefijo > 9 && prefijo < 13)
 							{
 								numero = pasaporte.Substring(0, 2);
 								provincia = pasaporte.Substring(2, 3);
 								otro = pasaporte.Substring(5, largo - 5);
 								r.Cells[dgvAsistenciasRut.Index].Value = numero + "-" + provincia + "-" + otro;
 							}
-							else
+							else if (largo >= 4)
 							{
 								numero = pasaporte.Substring(0, 1);
 								provincia = pasaporte.Substring(1, 3);
