@@ -257,7 +257,7 @@ namespace Remuneraciones
                 codigoFicha = 0;
             else
                 codigoFicha = TxbFichaDA.Value;
-            dt = xBD.ObtenerDataset(string.Format("sp_RemCargarDiferenciaAsistencia '{0}', '{1}', {2}", fechaInicio.ToString("dd-MM-yyyy"), fechaFin.ToString("dd-MM-yyyy"), codigoFicha)).Tables[0];
+            dt = xBD.ObtenerDataset(string.Format("sp_RemCargarDiferenciaAsistencia '{0}', '{1}', {2}", fechaInicio.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), fechaFin.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), codigoFicha)).Tables[0];
             DgvDiferenciaAsistencia.DataSource = dt;
             if (DgvDiferenciaAsistencia.Rows.Count > 0)
                 FormatGridDA();
