@@ -203,11 +203,9 @@ namespace Remuneraciones
             sql += @" FROM            remFiniquitoNuevo INNER JOIN";
             sql += @" remTrabajadores ON remFiniquitoNuevo.periodo = remTrabajadores.periodo AND remFiniquitoNuevo.mes = remTrabajadores.mes AND remFiniquitoNuevo.ficha = remTrabajadores.ficha LEFT OUTER JOIN";
             sql += @" remCausales ON remFiniquitoNuevo.causal = remCausales.CausalLRE";
-            // Year and month are filtered separately, not as one combined date. A range from Mar
-            // 2023 to May 2024 therefore matches months 3 to 5 of both 2023 and 2024. A range
-            // whose end month is lower than its start month matches no month.
-            sql += @" WHERE remfiniquitonuevo.periodo between " + DateAndTime.Year(fechaInicio) + " and " + DateAndTime.Year(fechaFin);
-            sql += @" AND remfiniquitonuevo.mes between " + DateAndTime.Month(fechaInicio) + " and " + DateAndTime.Month(fechaFin);
+            // Year and month are combined into one yyyymm value, so a range from Mar 2023 to May
+            // 2024 matches every month from 3/2023 through 5/2024.
+            sql += @" WHERE (remfiniquitonuevo.periodo * 100 + remfiniquitonuevo.mes) between " + (DateAndTime.Year(fechaInicio) * 100 + DateAndTime.Month(fechaInicio)) + " and " + (DateAndTime.Year(fechaFin) * 100 + DateAndTime.Month(fechaFin));
 
             bool op2 = true;
             // If neither Activas nor Inactivas is checked, no activo condition is added, so both
