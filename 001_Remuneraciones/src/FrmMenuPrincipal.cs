@@ -98,10 +98,13 @@ namespace Remuneraciones
                 {
                     // Estructura RUT Panama
                     string valor = l.Cells["rut"].Value.ToString().Replace("-","").Replace(".", "");
+                    int prefijo;
+                    if (valor.Length < 5 || !int.TryParse(valor.Substring(0, 2), out prefijo))
+                        continue;
                     // Only the first two digits decide the layout: a value from 10 to 12 makes a
                     // two-digit first group, anything else a one-digit first group. A value
-                    // shorter than five characters, or a first pair that is not numeric, throws
-                    // here, and nothing in this loop catches it.
+                    // shorter than five characters, or a first pair that is not numeric, is
+                    // left as it is.
                     int totalDigitos = valor.Length;
                     string r1;
                     string r2;
