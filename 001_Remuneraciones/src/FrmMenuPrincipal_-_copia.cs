@@ -59,17 +59,13 @@ namespace Remuneraciones
 							}
 							else
 							{
-								// Round-trips through text: the value is parsed with the current
-								// culture, printed back, and every "." becomes "," before parsing
-								// again. This only keeps the number intact when "," is the decimal
-								// separator, as ConfigurarRegionalCompleta sets for Chile; under
-								// the Panama settings "," is the group separator.
-								decimal valorFormateado = Conversions.ToDecimal(Conversions.ToDecimal(val).ToString().Replace(".", ","));
-								// The parameter is typed Decimal but receives a string, so
-								// SqlClient converts it when the command runs. A conversion
-								// failure throws, the catch reports it, and the rows already
+								// The value is parsed with the current culture, as
+								// ConfigurarRegionalCompleta sets it for Chile or Panama.
+								decimal valorFormateado = Conversions.ToDecimal(val);
+								// The parameter is typed Decimal and receives the decimal value.
+								// A conversion failure throws, the catch reports it, and the rows already
 								// updated stay committed because no transaction wraps the loop.
-								cmd.Parameters["@valor"].Value = valorFormateado.ToString().Replace(".", ",");
+								cmd.Parameters["@valor"].Value = valorFormateado;
 							}
 							
 							// Manejo del campo factor
@@ -80,8 +76,8 @@ namespace Remuneraciones
 							}
 							else
 							{
-								decimal factorFormateado = Conversions.ToDecimal(Conversions.ToDecimal(fact).ToString().Replace(".", ","));
-								cmd.Parameters["@factor"].Value = factorFormateado.ToString().Replace(".", ",");
+								decimal factorFormateado = Conversions.ToDecimal(fact);
+								cmd.Parameters["@factor"].Value = factorFormateado;
 							}
 							
 							cmd.ExecuteNonQuery();
@@ -148,11 +144,10 @@ namespace Remuneraciones
 							string val, fact;
 							if (VariablesGlobales.panama)
 							{
-								// Both branches do the same replacement. With Panama formats
-								// active, "," is read as a group separator, so "1.5" becomes "1,5"
-								// and parses as 15.
-								val = row["valor_hasta"].ToString().Replace(".", ",");
-								fact = row["factor"].ToString().Replace(".", ",");
+								// With Panama formats active, "." is the decimal separator and
+								// "," the group separator, so the text is parsed as it is.
+								val = row["valor_hasta"].ToString();
+								fact = row["factor"].ToString();
 							}
 							else
 							{
@@ -428,10 +423,10 @@ namespace Remuneraciones
 							}
 							else
 							{
-								// Same text round-trip as in GuardaTramos; @valor is VarChar here,
+								// Parsed with the current culture as in GuardaTramos; @valor is VarChar here,
 								// so the stored text carries "," as its decimal mark whatever
 								// culture is active.
-								decimal valorFormateado = Conversions.ToDecimal(Conversions.ToDecimal(val).ToString().Replace(".", ","));
+								decimal valorFormateado = Conversions.ToDecimal(val);
 								cmd.Parameters["@valor"].Value = valorFormateado.ToString().Replace(".", ",");
 							}
 							
