@@ -13,9 +13,9 @@ namespace Remuneraciones
 		/// </summary>
 		private void GuardaTramos()
 		{
+			System.Data.SqlClient.SqlConnection cn = null;
 			try
 			{
-				System.Data.SqlClient.SqlConnection cn;
 				string sql;
 				System.Data.SqlClient.SqlCommand dbCommand;
 				long Id;
@@ -89,8 +89,8 @@ namespace Remuneraciones
 
 				// Rows were saved with codigo = row.Index + 1, so any stored bracket whose codigo
 				// exceeds the grid row count belongs to rows the user removed. Rows.Count includes
-				// the new-row placeholder when the grid allows adding rows, so one stale codigo
-				// just above the saved ones can survive this delete.
+				// the new-row placeholder when the grid allows adding rows, so that row is left
+				// out of the count.
 				sql = "  DELETE [dbo].[remTramos]";
 				sql += " WHERE periodo=@periodo";
 				sql += " AND mes=@mes";
@@ -100,7 +100,7 @@ namespace Remuneraciones
 				dbCommand.Parameters.Clear();
 				dbCommand.Parameters.AddWithValue("@periodo", parametro.periodo);
 				dbCommand.Parameters.AddWithValue("@mes", parametro.mes);
-				dbCommand.Parameters.AddWithValue("@cantidad", DgvTramos.Rows.Count);
+				dbCommand.Parameters.AddWithValue("@cantidad", DgvTramos.Rows.Count - (DgvTramos.AllowUserToAddRows ? 1 : 0));
 				dbCommand.ExecuteScalar();
 				VariablesGlobales.Info_Msgbox("Tramos Grabados Correctamente", "Información");
 				Genera_GridTramos();
@@ -112,6 +112,10 @@ namespace Remuneraciones
 				VariablesGlobales.Alerta_Msgbox(exmsg.Message, "Alerta");
 				ProjectData.ClearProjectError();
 			}
+			finally
+			{
+				cn?.Dispose();
+			}
 		}
 
 		/// <summary>
@@ -119,9 +123,9 @@ namespace Remuneraciones
 		/// </summary>
 		private void GuardaTramosAsigFamiliar()
 		{
+			System.Data.SqlClient.SqlConnection cn = null;
 			try
 			{
-				System.Data.SqlClient.SqlConnection cn;
 				string sql;
 				System.Data.SqlClient.SqlCommand dbCommand;
 				long Id;
@@ -131,6 +135,7 @@ namespace Remuneraciones
 				dbCommand = cn.CreateCommand();
 				dbCommand.Connection = cn;
 				Id = 0L;
+				dbCommand.Transaction = cn.BeginTransaction();
 				// eliminamos todos los registros
 				sql = "  DELETE [dbo].[remTramos]";
 				sql += " WHERE periodo=@periodo";
@@ -205,6 +210,7 @@ namespace Remuneraciones
 				dbCommand.Parameters.AddWithValue("@mes", parametro.mes);
 				dbCommand.Parameters.AddWithValue("@cantidad", DgvTramosAsigFamiliar.Rows.Count);
 				dbCommand.ExecuteScalar();
+				dbCommand.Transaction.Commit();
 				VariablesGlobales.Info_Msgbox("Tramos Grabados Correctamente", "Información");
 				Genera_GridTramos();
 			}
@@ -214,6 +220,10 @@ namespace Remuneraciones
 				var exmsg = ex;
 				VariablesGlobales.Alerta_Msgbox(exmsg.Message, "Alerta");
 				ProjectData.ClearProjectError();
+			}
+			finally
+			{
+				cn?.Dispose();
 			}
 		}
 
