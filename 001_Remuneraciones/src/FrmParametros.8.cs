@@ -354,6 +354,7 @@ namespace Remuneraciones
         /// </summary>
         private void GuardarConceptosPanama()
         {
+            SqlConnection _with52 = null;
             try
             {
                 // The check returns true when data is missing. nomConceptoFalta names the field
@@ -364,7 +365,7 @@ namespace Remuneraciones
                     return;
                 }
 
-                var _with52 = new SqlConnection(VariablesGlobales.StrCon);
+                _with52 = new SqlConnection(VariablesGlobales.StrCon);
                 string strSQL = "";
                 strSQL = "";
                 _with52.Open();
@@ -420,7 +421,7 @@ namespace Remuneraciones
             }
             finally
             {
-
+                if (_with52 != null) _with52.Dispose();
             }
         }
 
@@ -432,6 +433,7 @@ namespace Remuneraciones
         /// </summary>
         private void GuardarConceptosAsistencia()
         {
+            SqlConnection _with58 = null;
             try
             {
                 if (validaDatosObligatoriosAsistencia())
@@ -440,7 +442,7 @@ namespace Remuneraciones
                     return;
                 }
 
-                var _with58 = new SqlConnection(VariablesGlobales.StrCon);
+                _with58 = new SqlConnection(VariablesGlobales.StrCon);
                 string strSQL = "";
                 strSQL = "";
                 _with58.Open();
@@ -508,13 +510,14 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 VariablesGlobales.Alerta_Msgbox(ex.Message, "Alerta");
+                return;
             }
             finally
             {
-
+                if (_with58 != null) _with58.Dispose();
             }
-            // Runs after the loop finishes and also after an exception has been reported, but not
-            // after the early return for missing data.
+            // Runs after the loop finishes, not after a reported exception or the early return
+            // for missing data.
             Interaction.MsgBox("Registro Grabado", MsgBoxStyle.Information, null);
 
 
