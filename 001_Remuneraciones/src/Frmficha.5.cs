@@ -484,7 +484,9 @@ public partial class Frmficha : DevComponents.DotNetBar.Office2007RibbonForm
             while (c.MoveNext())
             {
                 Control c1 = (Control)c.Current;
-                if (c1 is CheckBox | c1 is DevComponents.DotNetBar.Controls.CheckBoxX)
+                if (c1 is CheckBox)
+                    ((CheckBox)c1).CheckedChanged += (s, e) => Control_Changed();
+                else if (c1 is DevComponents.DotNetBar.Controls.CheckBoxX)
                     ((DevComponents.DotNetBar.Controls.CheckBoxX)c1).CheckedChanged += (s, e) => Control_Changed();
                 else if (c1 is TextBox | c1 is DevComponents.DotNetBar.Controls.TextBoxX)
                     c1.TextChanged += (s, e) => Control_Changed();
