@@ -142,8 +142,8 @@ namespace Remuneraciones
                 _bd.EjecutarSQL(strSql);
                 retorno = true;
             }
-            // The flag is set true even after a delete.
-            _isondatabase = true;
+            // The flag is cleared after a delete so a later Grabar inserts.
+            _isondatabase = false;
             return retorno;
         }
 
@@ -287,7 +287,6 @@ namespace Remuneraciones
 
             SqlDataReader myDataReader;
             myDataReader = _bd.ObtenerDatos(cSQLString);
-            myDataReader = _bd.ObtenerDatos(cSQLString);
             if (myDataReader.Read())
             {
                 _descripcion = Convert.ToString(myDataReader["descripcion"]);
@@ -406,7 +405,7 @@ namespace Remuneraciones
                 _bd.CerrarBD();
             }
 
-            return _bd.ObtenerDataset(cSQLString);
+            return null;
         }
     }
 }
