@@ -633,8 +633,8 @@ internal static class VariablesGlobales
         DatosFichaBDCondicion[7] = "nacionalidad";
         DatosFichaCondicion[8] = "NOMBRES";
         DatosFichaBDCondicion[8] = "nombres";
-        DatosFichaCondicion[139] = "APELLIDOS";
-        DatosFichaBDCondicion[139] = "apellidos";
+        DatosFichaCondicion[147] = "APELLIDOS";
+        DatosFichaBDCondicion[147] = "apellidos";
         DatosFichaCondicion[9] = "APEPATERNO";
         DatosFichaBDCondicion[9] = "apePaterno";
         DatosFichaCondicion[10] = "APEMATERNO";
@@ -751,8 +751,8 @@ internal static class VariablesGlobales
         DatosFichaBDCondicion[61] = "modoSindicato";
         DatosFichaCondicion[62] = "MONTOSINDICATO";
         DatosFichaBDCondicion[62] = "montoSindicato";
-        DatosFichaCondicion[140]= "RETENCIONJUDICIAL";
-        DatosFichaBDCondicion[140] = "montoretencionJudicial";
+        DatosFichaCondicion[148]= "RETENCIONJUDICIAL";
+        DatosFichaBDCondicion[148] = "montoretencionJudicial";
         DatosFichaCondicion[63] = "SERVMEDICO";
         DatosFichaBDCondicion[63] = "servMedico";
         DatosFichaCondicion[64] = "SMEDICONORMAL";
