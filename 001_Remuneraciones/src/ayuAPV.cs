@@ -640,6 +640,8 @@ namespace Remuneraciones
             // ColumnIndex is the position in the bound table (idcargo, codIne, descripcion from
             // the query), not the display order set in FormatGrid, so 1 maps to the statistics
             // code box and 2 to the description box.
+            if (dgvAyuda.CurrentCell == null)
+                return;
             int columnIndex = dgvAyuda.CurrentCell.ColumnIndex;
             colum = Conversions.ToString(columnIndex);
             char keyChar = e.KeyChar;
@@ -676,7 +678,10 @@ namespace Remuneraciones
                         }
                     }
                     else
-                        SendKeys.Send(Conversions.ToString(e.KeyChar));
+                        if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
+                            textBoxX.AppendText(Conversions.ToString(e.KeyChar));
+                        else
+                            SendKeys.Send(Conversions.ToString(e.KeyChar));
                     e.Handled = true;
                 }
             }
@@ -695,7 +700,7 @@ namespace Remuneraciones
                 dgvAyuda.DataSource = null;
                 string selectCommand = "";
                 var dataSet = new DataSet();
-                var sqlConnection = new System.Data.SqlClient.SqlConnection(VariablesGlobales.StrCon);
+                using var sqlConnection = new System.Data.SqlClient.SqlConnection(VariablesGlobales.StrCon);
                 // The adapter is built with empty SQL; parameters are added to its SelectCommand
                 // first and the final text is assigned just before Fill, so each added clause must
                 // come with its matching parameter.
@@ -917,7 +922,7 @@ namespace Remuneraciones
             {
                 FILTRAR();
                 dgvAyuda.Focus();
-                if (dgvAyuda.RowCount >= 1)
+                if (dgvAyuda.RowCount > index)
                 {
                     dgvAyuda.CurrentCell = dgvAyuda.Rows[index].Cells[columnIndex];
                     dgvAyuda.Rows[index].Selected = true;
