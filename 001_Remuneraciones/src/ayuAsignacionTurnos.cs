@@ -167,7 +167,7 @@ namespace Remuneraciones
                 cnn.Open();
                 if (Operators.CompareString(Strings.Trim(txtBuscar.Text), "", true) == 0)
                 {
-                    Str = "SELECT DISTINCT idAsignacion, fecInicio, fecTermino, numeroSemana FROM remAsignacionTurnoRotativo ORDER BY idAsignacion DESC";
+                    Str = "SELECT DISTINCT idAsignacion, CASE WHEN turno > 0 THEN (SELECT descripcion FROM proTurnos WHERE codTurno = remAsignacionTurnoRotativo.turno) END AS turno, fecInicio, fecTermino, numeroSemana FROM remAsignacionTurnoRotativo ORDER BY idAsignacion DESC";
                 }
                 else
                 {
@@ -175,34 +175,43 @@ namespace Remuneraciones
                     {
                         case var @case when @case == 0.ToString():
                             {
-                                Str = "SELECT DISTINCT idAsignacion, fecInicio, fecTermino, numeroSemana";
+                                Str = "SELECT DISTINCT idAsignacion, CASE WHEN turno > 0 THEN (SELECT descripcion FROM proTurnos WHERE codTurno = remAsignacionTurnoRotativo.turno) END AS turno, fecInicio, fecTermino, numeroSemana";
                                 Str += " FROM remAsignacionTurnoRotativo";
                                 Str = Str + " WHERE idAsignacion LIKE '%' + @buscar + '%'";
                                 Str += " ORDER BY idAsignacion DESC";
                                 break;
                             }
 
-                        case var case1 when case1 == 1.ToString():
+                        case var case4 when case4 == 1.ToString():
                             {
-                                Str = "SELECT DISTINCT idAsignacion, fecInicio, fecTermino, numeroSemana";
+                                Str = "SELECT DISTINCT idAsignacion, CASE WHEN turno > 0 THEN (SELECT descripcion FROM proTurnos WHERE codTurno = remAsignacionTurnoRotativo.turno) END AS turno, fecInicio, fecTermino, numeroSemana";
+                                Str += " FROM remAsignacionTurnoRotativo";
+                                Str = Str + " WHERE (SELECT descripcion FROM proTurnos WHERE codTurno = remAsignacionTurnoRotativo.turno) LIKE '%' + @buscar + '%'";
+                                Str += " ORDER BY idAsignacion DESC";
+                                break;
+                            }
+
+                        case var case1 when case1 == 2.ToString():
+                            {
+                                Str = "SELECT DISTINCT idAsignacion, CASE WHEN turno > 0 THEN (SELECT descripcion FROM proTurnos WHERE codTurno = remAsignacionTurnoRotativo.turno) END AS turno, fecInicio, fecTermino, numeroSemana";
                                 Str += " FROM remAsignacionTurnoRotativo";
                                 Str = Str + " WHERE fecInicio LIKE '%' + @buscar + '%'";
                                 Str += " ORDER BY idAsignacion  DESC";
                                 break;
                             }
 
-                        case var case2 when case2 == 2.ToString():
+                        case var case2 when case2 == 3.ToString():
                             {
-                                Str = "SELECT DISTINCT idAsignacion, fecInicio, fecTermino, numeroSemana";
+                                Str = "SELECT DISTINCT idAsignacion, CASE WHEN turno > 0 THEN (SELECT descripcion FROM proTurnos WHERE codTurno = remAsignacionTurnoRotativo.turno) END AS turno, fecInicio, fecTermino, numeroSemana";
                                 Str += " FROM remAsignacionTurnoRotativo";
                                 Str = Str + " WHERE fecTermino LIKE '%' + @buscar + '%'";
                                 Str += " ORDER BY idAsignacion DESC";
                                 break;
                             }
 
-                        case var case3 when case3 == 3.ToString():
+                        case var case3 when case3 == 4.ToString():
                             {
-                                Str = "SELECT DISTINCT idAsignacion, fecInicio, fecTermino, numeroSemana";
+                                Str = "SELECT DISTINCT idAsignacion, CASE WHEN turno > 0 THEN (SELECT descripcion FROM proTurnos WHERE codTurno = remAsignacionTurnoRotativo.turno) END AS turno, fecInicio, fecTermino, numeroSemana";
                                 Str += " FROM remAsignacionTurnoRotativo";
                                 Str = Str + " WHERE numeroSemana LIKE '%' + @buscar + '%'";
                                 Str += " ORDER BY idAsignacion DESC";
