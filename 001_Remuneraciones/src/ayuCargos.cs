@@ -113,6 +113,8 @@ namespace Remuneraciones
         private void dgvAyuda_KeyPress(object sender, KeyPressEventArgs e)
         {
             var oRow = dgvAyuda.CurrentRow;
+            if (Information.IsNothing(dgvAyuda.CurrentCell))
+                return;
             int Coluser = dgvAyuda.CurrentCell.ColumnIndex;
             colum = Conversions.ToString(Coluser);
             char keyAscii = e.KeyChar;
@@ -170,7 +172,10 @@ namespace Remuneraciones
                             // The box must have focus before SendKeys replays the typed character,
                             // or the character goes back to the grid. The keystroke is marked
                             // handled below so it is not typed twice.
-                            SendKeys.Send(Conversions.ToString(e.KeyChar));
+                            if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
+                                oCajaTxt.AppendText(Conversions.ToString(e.KeyChar));
+                            else
+                                SendKeys.Send(Conversions.ToString(e.KeyChar));
                         }
 
                         e.Handled = true;
@@ -222,6 +227,7 @@ namespace Remuneraciones
 
                 SqlDataAdapter1.SelectCommand.CommandText = sSQL;
                 SqlDataAdapter1.Fill(dsConsulta, "Tabla");
+                SqlConnectionclass.Dispose();
                 dgvAyuda.DataSource = dsConsulta.Tables[0];
                 FormatGrid();
                 // The first row's cell under the search box that has focus becomes current, so
@@ -393,7 +399,7 @@ namespace Remuneraciones
                 {
                     FILTRAR();
                     dgvAyuda.Focus();
-                    if (dgvAyuda.RowCount >= 1)
+                    if (dgvAyuda.RowCount > i)
                     {
                         // retomo el registro
                         dgvAyuda.CurrentCell = dgvAyuda.Rows[i].Cells[colum];
