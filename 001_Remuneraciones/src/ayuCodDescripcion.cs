@@ -118,6 +118,8 @@ namespace Remuneraciones
         {
             var _with1 = dgvAyuda;
             var fila = _with1.CurrentRow;
+            if (_with1.CurrentCell == null)
+                return;
             var indcol = _with1.CurrentCell.ColumnIndex;
             // The current column index is kept as a string, for example "1".
             colum = Conversions.ToString(indcol);
@@ -162,7 +164,10 @@ namespace Remuneraciones
                     {
                         // The box already has focus, so SendKeys delivers the character to it and
                         // typing carries on there.
-                        SendKeys.Send(Conversions.ToString(e.KeyChar));
+                        if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
+                            tbx.AppendText(Conversions.ToString(e.KeyChar));
+                        else
+                            SendKeys.Send(Conversions.ToString(e.KeyChar));
                     }
 
                     // Marking the key handled stops the grid from also acting on it.
@@ -173,6 +178,7 @@ namespace Remuneraciones
 
         public void FILTRAR()
         {
+            SqlConnection Sqlcon = null;
             try
             {
                 LblInfo.Text = "Cargando...";
@@ -182,7 +188,7 @@ namespace Remuneraciones
                 dgvAyuda.DataSource = null;
                 string VC = "";
                 DataSet dts = new DataSet();
-                SqlConnection Sqlcon = new SqlConnection(StrCon);
+                Sqlcon = new SqlConnection(StrCon);
                 // The adapter starts with empty SQL. Parameters are added to its SelectCommand
                 // while the WHERE clause is built, and CommandText is set just before Fill. Each
                 // clause and its parameter must be added together.
@@ -243,6 +249,11 @@ namespace Remuneraciones
                 // Any failure in the load is logged and the lookup window is closed.
                 Log(dirdellog, string.Format("ERROR – ‘{0}’", "Problemas al Obtener Datos " + ex.Message), ex.StackTrace, true, MessageBoxIcon.Exclamation, "Error", true);
                 Close();
+            }
+            finally
+            {
+                if (Sqlcon != null)
+                    Sqlcon.Dispose();
             }
         }
 
