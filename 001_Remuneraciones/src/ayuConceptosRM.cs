@@ -115,6 +115,8 @@ namespace Remuneraciones
         private void dgvAyuda_KeyPress(object sender, KeyPressEventArgs e)
         {
             DataGridViewRow fila = dgvAyuda.CurrentRow;
+            if (Information.IsNothing(dgvAyuda.CurrentCell))
+                return;
             int columna = dgvAyuda.CurrentCell.ColumnIndex;
             // The current column index is kept as text.
             colum = Conversions.ToString(columna);
@@ -161,7 +163,10 @@ namespace Remuneraciones
                     }
                     else
                     {
-                        SendKeys.Send(Conversions.ToString(e.KeyChar));
+                        if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
+                            control.AppendText(Conversions.ToString(e.KeyChar));
+                        else
+                            SendKeys.Send(Conversions.ToString(e.KeyChar));
                     }
 
                     // This stops the grid from handling the key as well.
@@ -172,6 +177,7 @@ namespace Remuneraciones
 
         public void FILTRAR()
         {
+            System.Data.SqlClient.SqlConnection Conectar = null;
             try
             {
                 LblInfo.Text = "Cargando...";
@@ -179,7 +185,7 @@ namespace Remuneraciones
                 dgvAyuda.DataSource = null;
                 string cadenasql = "";
                 var Ds = new DataSet();
-                var Conectar = new System.Data.SqlClient.SqlConnection(VariablesGlobales.StrCon);
+                Conectar = new System.Data.SqlClient.SqlConnection(VariablesGlobales.StrCon);
                 // The adapter is built with empty SQL. Parameters are added to its SelectCommand
                 // as the text grows, and the full text is set just before Fill. Each parameter
                 // name must match a placeholder in the final string.
@@ -244,6 +250,11 @@ namespace Remuneraciones
                     // selection.
                     Close();
                 }
+            }
+            finally
+            {
+                if (Conectar != null)
+                    Conectar.Dispose();
             }
         }
 
@@ -387,6 +398,7 @@ namespace Remuneraciones
                 {
                     // The position is restored by row and column index, not by code. Whatever row
                     // sits at that index after the reload becomes current.
+                    numFila = Math.Min(numFila, dgvAyuda.RowCount - 1);
                     dgvAyuda.CurrentCell = dgvAyuda.Rows[numFila].Cells[columna];
                     dgvAyuda.Rows[numFila].Selected = true;
                 }
@@ -535,7 +547,7 @@ namespace Remuneraciones
             // current row's code and close; the description is not set here.
             if (Operators.ConditionalCompareObjectEqual(Tag, 2, true))
             {
-                if (e.KeyCode == Keys.Enter | e.KeyCode == Keys.Escape)
+                if ((e.KeyCode == Keys.Enter | e.KeyCode == Keys.Escape) && dgvAyuda.CurrentRow != null)
                 {
                     var numFila = dgvAyuda.Rows[dgvAyuda.CurrentRow.Index];
                     VariablesGlobales.retornointeger = Conversions.ToLong(numFila.Cells[0].Value);
