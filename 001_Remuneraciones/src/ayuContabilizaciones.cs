@@ -374,6 +374,7 @@ namespace Remuneraciones
 			if (Information.IsNothing(dgvAyuda.CurrentRow))
 			{
 				Close();
+				return;
 			}
 			if (e.KeyCode == Keys.Return)
 			{
