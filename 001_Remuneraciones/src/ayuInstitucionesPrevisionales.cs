@@ -141,6 +141,8 @@ namespace Remuneraciones
 			_gRow = dgvAyuda.CurrentRow;
 			int _gColumn;
 			// This needs a current cell, so the grid must have at least one row.
+			if (dgvAyuda.CurrentCell == null)
+				return;
 			_gColumn = dgvAyuda.CurrentCell.ColumnIndex;
 			colum = Conversions.ToString(_gColumn);
 
@@ -152,18 +154,18 @@ namespace Remuneraciones
 			}
 			else if ((_Key >= 32 && _Key <= 126) || _Key == 8)
 			{
-				var _valor = new DevComponents.DotNetBar.Controls.TextBoxX();
+				DevComponents.DotNetBar.Controls.TextBoxX _valor = null;
 
-				// Column 1 sends keys to the code box and column 2 to the description box. This
-				// lets typing on the grid start a search.
+				// The code column sends keys to the code box and the description column to the
+				// description box. This lets typing on the grid start a search.
 				switch (_gColumn)
 				{
-					case 0:
+					case 5:
 						break;
-					case 1:
+					case 0:
 						_valor = TxtbusId;
 						break;
-					case 2:
+					case 3:
 						_valor = TxtbusDescripcion;
 						break;
 				}
@@ -185,7 +187,10 @@ namespace Remuneraciones
 					{
 						// Printable characters are replayed into the focused box with SendKeys,
 						// which runs after this handler returns.
-						SendKeys.Send(Conversions.ToString(e.KeyChar));
+						if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
+							_valor.AppendText(Conversions.ToString(e.KeyChar));
+						else
+							SendKeys.Send(Conversions.ToString(e.KeyChar));
 					}
 					e.Handled = true;
 				}
@@ -197,6 +202,7 @@ namespace Remuneraciones
 		/// </summary>
 		public void FILTRAR()
 		{
+			SqlConnection _Conn = null;
 			try
 			{
 				LblInfo.Text = "Cargando...";
@@ -204,7 +210,7 @@ namespace Remuneraciones
 				dgvAyuda.DataSource = null;
 				string _SQL = "";
 				var _DataSet = new DataSet();
-				var _Conn = new SqlConnection(VariablesGlobales.StrCon);
+				_Conn = new SqlConnection(VariablesGlobales.StrCon);
 				// The adapter starts with an empty command so parameters can be added while the
 				// WHERE clause is built. CommandText is assigned just before Fill.
 				var _Adaptador = new SqlDataAdapter(_SQL, _Conn);
@@ -274,6 +280,10 @@ namespace Remuneraciones
 				// an empty list.
 				Close();
 			}
+			finally
+			{
+				_Conn?.Dispose();
+			}
 		}
 
 		private void Button1_Click(object sender, EventArgs e)
@@ -306,7 +316,7 @@ namespace Remuneraciones
 				FILTRAR();
 				if (dgvAyuda.RowCount >= 1)
 				{
-					dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells[2];
+					dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells["descripcion"];
 					dgvAyuda.Rows[0].Selected = true;
 				}
 				e.Handled = true;
@@ -321,7 +331,7 @@ namespace Remuneraciones
 				{
 					if (dgvAyuda.RowCount >= 1)
 					{
-						dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells[2];
+						dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells["descripcion"];
 						dgvAyuda.Rows[0].Selected = true;
 					}
 				}
@@ -411,7 +421,7 @@ namespace Remuneraciones
 				{
 					FILTRAR();
 					dgvAyuda.Focus();
-					if ((dgvAyuda.RowCount >= 1))
+					if ((dgvAyuda.RowCount > _gRow))
 					{
 						// The same row and column indexes are restored after reloading the list,
 						// not the same record.
@@ -514,7 +524,7 @@ namespace Remuneraciones
 			{
 				if (dgvAyuda.RowCount >= 1)
 				{
-					dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells[1];
+					dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells["IdPrevision"];
 					dgvAyuda.Rows[0].Selected = true;
 				}
 				e.Handled = true;
