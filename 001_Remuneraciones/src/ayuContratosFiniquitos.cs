@@ -195,7 +195,10 @@ namespace Remuneraciones
                         }
                         else
                         {
-                            SendKeys.Send(Conversions.ToString(e.KeyChar));
+                            if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
+                                o.AppendText(Conversions.ToString(e.KeyChar));
+                            else
+                                SendKeys.Send(Conversions.ToString(e.KeyChar));
                         }
 
                         e.Handled = true;

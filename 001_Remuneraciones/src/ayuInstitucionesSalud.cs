@@ -677,7 +677,8 @@ namespace Remuneraciones
         private void dgvAyuda_KeyPress(object sender, KeyPressEventArgs e)
         {
             var fila = dgvAyuda.CurrentRow;
-            // CurrentCell is assumed to be non-null here; an empty grid has no current cell.
+            // An empty grid has no current cell, so the keystroke is ignored then.
+            if (Information.IsNothing(dgvAyuda.CurrentCell)) return;
             int columna = dgvAyuda.CurrentCell.ColumnIndex;
             colum = Conversions.ToString(columna);
             char unTecla = e.KeyChar;
@@ -722,7 +723,10 @@ namespace Remuneraciones
                         }
                     }
                     else
-                        SendKeys.Send(Conversions.ToString(e.KeyChar));
+                        if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
+                            unTxt.AppendText(Conversions.ToString(e.KeyChar));
+                        else
+                            SendKeys.Send(Conversions.ToString(e.KeyChar));
                     e.Handled = true;
                 }
             }
@@ -769,7 +773,14 @@ namespace Remuneraciones
                     sqladap.SelectCommand.Parameters.AddWithValue("@descripcion", TxtbusDescripcion.Text);
                 }
                 sqladap.SelectCommand.CommandText = sql;
-                sqladap.Fill(ds, "Tabla");
+                try
+                {
+                    sqladap.Fill(ds, "Tabla");
+                }
+                finally
+                {
+                    Conn.Dispose();
+                }
                 dgvAyuda.DataSource = ds.Tables[0];
                 FormatGrid();
                 // The first row's cell is selected in the column that matches the focused filter
@@ -951,8 +962,8 @@ namespace Remuneraciones
                 dgvAyuda.Focus();
                 if (!(dgvAyuda.RowCount < 1))
                 {
-                    // If the refreshed list has fewer rows than before, unIndex may be past the
-                    // end, because only RowCount >= 1 is checked.
+                    // If the refreshed list has fewer rows than before, the last row is used.
+                    if (unIndex >= dgvAyuda.RowCount) unIndex = dgvAyuda.RowCount - 1;
                     dgvAyuda.CurrentCell = dgvAyuda.Rows[unIndex].Cells[unacol];
                     dgvAyuda.Rows[unIndex].Selected = true;
                 }
