@@ -460,6 +460,8 @@ namespace Remuneraciones
         private void dgvAyuda_KeyPress(object sender, KeyPressEventArgs e)
         {
             var fila = dgvAyuda.CurrentRow;
+            if (dgvAyuda.CurrentCell == null)
+                return;
             int index = dgvAyuda.CurrentCell.ColumnIndex;
             colum = Conversions.ToString(index);
             char ch = e.KeyChar;
@@ -469,7 +471,7 @@ namespace Remuneraciones
             }
             else if (ch >= ' ' & ch <= '~' | ch == 8)
             {
-                DevComponents.DotNetBar.Controls.TextBoxX obj = new DevComponents.DotNetBar.Controls.TextBoxX();
+                DevComponents.DotNetBar.Controls.TextBoxX obj = null;
                 switch (index)
                 {
                     case 0:
@@ -510,7 +512,10 @@ namespace Remuneraciones
                     }
                     else
                     {
-                        System.Windows.Forms.SendKeys.Send(Conversions.ToString(e.KeyChar));
+                        if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
+                            obj.AppendText(Conversions.ToString(e.KeyChar));
+                        else
+                            System.Windows.Forms.SendKeys.Send(Conversions.ToString(e.KeyChar));
                     }
                     // Marking the key handled stops the grid from acting on it too.
                     e.Handled = true;
@@ -540,6 +545,8 @@ namespace Remuneraciones
                 SqlConnection cnn = new SqlConnection(VariablesGlobales.StrCon);
                 var da = new SqlDataAdapter(sql, cnn);
                 cnn.Open();
+                try
+                {
                 // Rows are limited to workers of the current period and month from parametros and
                 // to the request type in tipovaciones. estado 0 is shown as PENDIENTE and 1 as
                 // APROBADA; any other value gives NULL.
@@ -556,6 +563,11 @@ namespace Remuneraciones
                 da.SelectCommand.Parameters.AddWithValue("@mes", parametros.mes);
                 da.SelectCommand.Parameters.AddWithValue("@tipo", tipovaciones);
                 da.Fill(ds, "Tabla");
+                }
+                finally
+                {
+                    cnn.Close();
+                }
                 // The data source has to be bound before FormatGrid, because FormatGrid finds the
                 // columns by the names this query returns.
                 dgvAyuda.DataSource = ds.Tables[0];
@@ -805,11 +817,11 @@ namespace Remuneraciones
         }
 
         /// <summary>
-        /// datos here is the dictionary made in the constructor or the last one set by Editar. A
-        /// form opened earlier with the same instance sees these new values as well.
+        /// A fresh datos dictionary is made here, so a form opened earlier keeps its own values.
         /// </summary>
         private void Nuevo()
         {
+            datos = new Dictionary<string, string>();
             datos["Nuevo"] = Conversions.ToString(true);
             datos["Edicion"] = Conversions.ToString(false);
             datos["Descripcion"] = "";
