@@ -235,7 +235,7 @@ namespace Remuneraciones
 
 		private void dgvAyuda_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			int columnIndex = dgvAyuda.CurrentCell.ColumnIndex;
+			int columnIndex = dgvAyuda.CurrentCell != null ? dgvAyuda.CurrentCell.ColumnIndex : Conversions.ToInteger(colum);
 			char keyChar = e.KeyChar;
 			// The same printable-ASCII range as the other lookup opens the search box seeded with
 			// the typed key. The column under the cursor decides which field is searched.
@@ -323,8 +323,11 @@ namespace Remuneraciones
 			// Both Enter and Escape return the current row's code and close the dialog.
 			if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape)
 			{
-				DataGridViewRow dataGridViewRow = dgvAyuda.Rows[dgvAyuda.CurrentRow.Index];
-				VariablesGlobales.retornointeger = Conversions.ToLong(dataGridViewRow.Cells[0].Value);
+				if (dgvAyuda.CurrentRow != null)
+				{
+					DataGridViewRow dataGridViewRow = dgvAyuda.Rows[dgvAyuda.CurrentRow.Index];
+					VariablesGlobales.retornointeger = Conversions.ToLong(dataGridViewRow.Cells[0].Value);
+				}
 				Close();
 			}
 		}
