@@ -27,7 +27,7 @@ public partial class FrmParametros : Office2007RibbonForm
 			// never saved.
 			if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectGreater(fila.Cells[idFactor.Index].Value, 0, TextCompare: true), Operators.CompareString(fila.Cells[idFactor.Index].ErrorText, "", TextCompare: true) == 0)))
 			{
-				SqlConnection sqlConnection = new SqlConnection(VariablesGlobales.StrCon);
+				using SqlConnection sqlConnection = new SqlConnection(VariablesGlobales.StrCon);
 				sqlConnection.Open();
 				string text = "";
 				SqlCommand sqlCommand = sqlConnection.CreateCommand();
@@ -72,6 +72,7 @@ public partial class FrmParametros : Office2007RibbonForm
 						}
 					}
 				}
+				unfactor.Valor = Conversions.ToString(fila.Cells[DgvColumnValor.Index].Value);
 				if (Information.IsNothing(RuntimeHelpers.GetObjectValue(fila.Cells[DgvColumnDescripcion.Index].Value)))
 				{
 					unfactor.Descripcion = "";
@@ -122,7 +123,7 @@ public partial class FrmParametros : Office2007RibbonForm
 	{
 		if (!Information.IsNothing(RuntimeHelpers.GetObjectValue(fila.Cells[idFactor.Index].Value)))
 		{
-			SqlConnection sqlConnection = new SqlConnection(VariablesGlobales.StrCon);
+			using SqlConnection sqlConnection = new SqlConnection(VariablesGlobales.StrCon);
 			sqlConnection.Open();
 			string text = "";
 			SqlCommand sqlCommand = sqlConnection.CreateCommand();
@@ -148,7 +149,7 @@ public partial class FrmParametros : Office2007RibbonForm
 	{
 		DgvFactores.Rows.Clear();
 		DataSet dataSet = new DataSet();
-		SqlConnection sqlConnection = new SqlConnection(VariablesGlobales.StrCon);
+		using SqlConnection sqlConnection = new SqlConnection(VariablesGlobales.StrCon);
 		SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("", sqlConnection);
 		sqlConnection.Open();
 		string text = "";
@@ -229,7 +230,7 @@ public partial class FrmParametros : Office2007RibbonForm
 		DgvTramosAsigFamiliar.BackgroundColor = Color.White;
 		DgvTramosAsigFamiliar.Rows.Clear();
 		DataSet dataSet = new DataSet();
-		SqlConnection sqlConnection = new SqlConnection(VariablesGlobales.StrCon);
+		using SqlConnection sqlConnection = new SqlConnection(VariablesGlobales.StrCon);
 		SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("", sqlConnection);
 		sqlConnection.Open();
 		string text = "";
@@ -460,7 +461,7 @@ public partial class FrmParametros : Office2007RibbonForm
 	{
 		if (DgvFactores.Visible)
 		{
-			EliminaLinea(DgvFactores.CurrentRow);
+			DgvDetalle_KeyDown(DgvFactores, new KeyEventArgs(Keys.Delete));
 		}
 		else
 		{
