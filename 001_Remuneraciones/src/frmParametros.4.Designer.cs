@@ -11,7 +11,7 @@ namespace Remuneraciones
 	{
 		private void GuardarConceptosLibro()
 		{
-			SqlConnection con;
+			SqlConnection con = null;
 			string sql;
 			SqlCommand command;
 			try
@@ -78,6 +78,12 @@ namespace Remuneraciones
 				var ex2 = ex;
 				VariablesGlobales.Alerta_Msgbox(ex2.Message, "Alerta");
 				ProjectData.ClearProjectError();
+				return;
+			}
+			finally
+			{
+				if (con != null)
+					con.Dispose();
 			}
 			Interaction.MsgBox("Registro Grabado", MsgBoxStyle.Information);
 		}
