@@ -692,7 +692,7 @@ namespace Remuneraciones
 				}
 				else
 				{
-					TxbDiasHabiles.Value = checked(dias - 1);
+					TxbDiasHabiles.Value = checked(dias + 1);
 				}
 			}
 		}

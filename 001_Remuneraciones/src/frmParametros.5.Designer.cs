@@ -18,7 +18,7 @@ namespace Remuneraciones
 				}
 				else
 				{
-					TxbDiasHabiles.Value = checked(num - 1);
+					TxbDiasHabiles.Value = checked(num + 1);
 				}
 			}
 		}
@@ -37,6 +37,7 @@ namespace Remuneraciones
 				{
 					intercambiandoCajas = true;
 					CmbCajas.SelectedValue = Conversions.ToInteger(CmbCajas2.Tag);
+					CmbCajas.Tag = RuntimeHelpers.GetObjectValue(CmbCajas.SelectedValue);
 					intercambiandoCajas = false;
 				}
 				CmbCajas2.Tag = RuntimeHelpers.GetObjectValue(CmbCajas2.SelectedValue);
@@ -57,6 +58,7 @@ namespace Remuneraciones
 				{
 					intercambiandoCajas = true;
 					CmbCajas2.SelectedValue = Conversions.ToInteger(CmbCajas.Tag);
+					CmbCajas2.Tag = RuntimeHelpers.GetObjectValue(CmbCajas2.SelectedValue);
 					intercambiandoCajas = false;
 				}
 				CmbCajas.Tag = RuntimeHelpers.GetObjectValue(CmbCajas.SelectedValue);

@@ -336,7 +336,7 @@ namespace Remuneraciones.Tests
             ((DateTimePicker)Campo<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "DtiFechaInicio")).Value = new DateTime(2026, 12, 1);
             ((DateTimePicker)Campo<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "DtiFechaTermino")).Value = new DateTime(2026, 12, 20);
             Con(() => f.btnguardar.RaiseClick());
-            Assert.Equal("1|2026-12-01|2026-12-20|18|2", Valor("SELECT CONCAT(id,'|',CONVERT(varchar(10),fechaInicio,23),'|',CONVERT(varchar(10),fechaTermino,23),'|',diasHabiles,'|',periodoPago) FROM RemPeriodoCalculo"));
+            Assert.Equal("1|2026-12-01|2026-12-20|20|2", Valor("SELECT CONCAT(id,'|',CONVERT(varchar(10),fechaInicio,23),'|',CONVERT(varchar(10),fechaTermino,23),'|',diasHabiles,'|',periodoPago) FROM RemPeriodoCalculo"));
             Assert.Equal("1", Valor("SELECT idPeriodoCalculo FROM remParametros"));
             var g = Campo<DataGridView>(f, "DgvPeriodoCalculo");
             Assert.Equal(1, g.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
