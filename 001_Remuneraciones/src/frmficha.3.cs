@@ -565,6 +565,7 @@ namespace Remuneraciones
             strsql = strsql + " AND Mes= " + Conversions.ToString(parametros.mes);
             adapter.SelectCommand.CommandText = strsql;
             adapter.Fill(dataset, "Previsiones");
+            conn.Close();
             {
                 var withBlock = CmbPrevisiones;
                 withBlock.DataSource = dataset.Tables["Previsiones"];
@@ -588,6 +589,7 @@ namespace Remuneraciones
             strsql += "SELECT codTurno, descripcion FROM proTurnos ORDER BY codTurno";
             adapter.SelectCommand.CommandText = strsql;
             adapter.Fill(dataset, "Turnos");
+            conn.Close();
             // Turnos
             {
                 var withBlock1 = CmbTurno;
@@ -613,6 +615,7 @@ namespace Remuneraciones
             strsql += "SELECT 1 AS codTurno, 'ROTATIVO' AS descripcion ORDER BY codTurno";
             adapter.SelectCommand.CommandText = strsql;
             adapter.Fill(dataset, "TipoTurnos");
+            conn.Close();
             // Tipo de Turnos.
             {
                 var withBlock2 = CmbTipoTurno;
