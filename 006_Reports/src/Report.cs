@@ -81,7 +81,7 @@ namespace Reports
                         new Stimulsoft.Report.Dictionary.StiDataColumn("logmod", "logmod", "logmod", typeof(string)),
                         new Stimulsoft.Report.Dictionary.StiDataColumn("mineduc", "mineduc", "mineduc", typeof(long))});
             this.DataSources.Add(this.conUnidadNegocio);
-            this.conUnidadNegocio.Type = Stimulsoft.Report.Dictionary.StiSqlSourceType.StoredProcedure;
+            this.conUnidadNegocio.Type = Stimulsoft.Report.Dictionary.StiSqlSourceType.Table;
             // 
             // remDepartamentos
             // 
