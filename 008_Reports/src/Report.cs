@@ -572,7 +572,7 @@ namespace Reports
         
         public void Text64__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = "#%#{SumTime(Data_1,sp_remInformeCompAsistenciaMensuales.fiestaDuelo)}";
+            e.Value = "#%#{SumTime(Data_1,sp_remInformeCompAsistenciaMensuales.domingoDescanso)}";
             e.StoreToPrinted = true;
         }
         
