@@ -40,7 +40,8 @@ namespace Remuneraciones.Tests
                 "DELETE FROM remFactores WHERE codigo = " + Clave, "DELETE FROM remVacaciones WHERE ficha = " + Clave,
                 "DELETE FROM remTrabajadores WHERE ficha = " + Clave, "DELETE FROM remFiniquito WHERE numfiniquito = " + Clave,
                 "DELETE FROM remFiniquitoNuevo WHERE numfiniquito = " + Clave, "DELETE FROM remFiniquitoDescuentos WHERE numfiniquito = " + Clave,
-                "DELETE FROM remMovimientosRM WHERE ficha = " + Clave, "DELETE FROM remDatosPlanilla WHERE periodo = 1999", "DELETE FROM remMovimientosHD WHERE ficha = " + Clave })
+                "DELETE FROM remMovimientosRM WHERE ficha = " + Clave, "DELETE FROM remDatosPlanilla WHERE periodo = 1999", "DELETE FROM remMovimientosHD WHERE ficha = " + Clave,
+                "DELETE FROM remPrevisiones WHERE idPrevision = " + Clave })
                 bd.EjecutarSQL(sql);
             CultureInfo.CurrentCulture = cultura;
             CultureInfo.CurrentUICulture = cultura;
@@ -83,13 +84,13 @@ namespace Remuneraciones.Tests
             Assert.False(c.LeerUno());
             c.nomcon = "ANA O'HARA"; c.emacon = "ana@x.cl"; c.dircon = "CALLE 1";
             Assert.True(c.Grabar());
-            c.nomcon = "ANA MARIA";
+            c.nomcon = "ANA MARIA"; c.dircon = "CALLE 2";
             Assert.True(c.Grabar());
             var l = new ClsContactos(VariablesGlobales.StrCon) { rutcte = Clave.ToString(), codsuc = "1" };
             Assert.True(l.Leer());
             Assert.Equal("2", l.codcon);
             Assert.Equal("ANA MARIA", l.nomcon);
-            Assert.Equal("CALLE 1", l.dircon);
+            Assert.Equal("CALLE 2", l.dircon);
             Assert.Equal("", l.Uso(2));
             Sql("INSERT INTO conVentas(rutcte, codsuc, codcon, idunineg, numero) VALUES ('" + Clave + "', '01', '02', 0, 1)");
             Assert.Equal("* Sistema de Ventas\r\n", l.Uso(2));
@@ -121,8 +122,9 @@ namespace Remuneraciones.Tests
             Assert.Equal("CAJA", l.Descripcion);
             Assert.Equal(1, l.MarcaCtacte);
             Assert.Equal("CAJA", l.TraeNombre(cuenta, par.periodo));
-            l.Descripcion = "CAJA CHICA";
+            l.Descripcion = "CAJA CHICA"; l.MarcaAnalisis = 1;
             Assert.True(l.Grabar());
+            Assert.Equal("1", bd.obtenerEscalar("SELECT marcaAnalisis FROM conPlanCuentas WHERE cuenta = '" + cuenta + "'"));
             Assert.Equal("CAJA CHICA", l.TraeNombre(cuenta, par.periodo));
             Assert.False(l.Uso(1));
             Sql("INSERT INTO conComprobantes(periodo, tipo, numero, cuenta, fecha, debe) VALUES (" + par.periodo + ", 1, " + Clave + ", '" + cuenta + "', '" + par.periodo + "-06-30', 1000)");
@@ -148,6 +150,16 @@ namespace Remuneraciones.Tests
             Assert.True(l.Leer());
             Assert.True(l.Eliminar_Subclase(1));
             Assert.Equal("0", bd.obtenerEscalar("SELECT COUNT(*) FROM conPlanCuentas WHERE naturaleza = 99"));
+        }
+
+        [Fact]
+        public void Previsiones_LeerYGrabarFilaExistente()
+        {
+            Sql("INSERT INTO remPrevisiones(periodo, mes, idPrevision, idRegimen, descripcion, cotizacion, desahucio) VALUES (" + par.periodo + ", " + par.mes + ", " + Clave + ", 1, 'AFP PRUEBA', 10.5, 1.5)");
+            var p = new Clsprevisiones { periodo = par.periodo, mes = par.mes, IdPrevision = Clave, IdRegimen = 1 };
+            Assert.True(p.Leer());
+            Assert.True(p.Grabar());
+            Assert.Equal("1,5000", bd.obtenerEscalar("SELECT desahucio FROM remPrevisiones WHERE idPrevision = " + Clave));
         }
 
         [Fact]
@@ -238,6 +250,9 @@ namespace Remuneraciones.Tests
             Assert.Contains(n.Dataset().Tables[0].Rows.Cast<System.Data.DataRow>(), r => (string)r["descripcion"] == "SUCURSAL SUR");
             Assert.True(u.Borrar());
             Assert.False(n.Leer());
+            // saved again after the delete, it is stored anew
+            Assert.True(u.Grabar());
+            Assert.True(n.Leer());
         }
 
         [Fact]
