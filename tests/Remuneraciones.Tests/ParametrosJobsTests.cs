@@ -156,6 +156,8 @@ namespace Remuneraciones.Tests
             Assert.Equal(2026, f.TxtAño.Value);
             Assert.Equal(12, Convert.ToInt32(f.CmbMes.SelectedValue));
             f.CmbCajas.SelectedValue = 2; f.CmbCajas2.SelectedValue = 3; f.CmbMutuales.SelectedValue = 1;
+            // picking the other box's value swaps the two, and picking it back swaps them back
+            f.CmbCajas2.SelectedValue = 2; f.CmbCajas.SelectedValue = 2;
             f.DoubleInput1.Value = 0.93; f.TxtrutMutual.Value = 70360100; f.TxtDvMutual.Text = "6";
             f.CmbMensuales.SelectedValue = 1; f.cmbResultado.SelectedValue = 990242; f.cmbDescuento.SelectedValue = 990243;
             f.txtZktecoIp.Text = "127.0.0.1"; f.txtZktecoPuerto.Value = 4371; f.txtZktecoNumMaquina.Value = 2; f.txtZktecoPassword.Text = "1234"; f.chZktecoHabilitar.Checked = true;
@@ -200,12 +202,20 @@ namespace Remuneraciones.Tests
             Assert.Equal("1:900000.0000:0.0000|2:2000000.0000:0.0400", Valor("SELECT STRING_AGG(CONCAT(codigo,':',valor_hasta,':',factor), '|') FROM remTramos WHERE periodo = 2026 AND mes = 12 AND tipo = 1"));
             Assert.Equal(2, f.DgvTramos.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
             Assert.Equal(900000.01m, Convert.ToDecimal(f.DgvTramos.Rows[1].Cells[2].Value));
+            // the last bracket removed from the grid is removed from the table
+            f.DgvTramos.Rows.RemoveAt(1);
+            GrabarPestaña(f);
+            Assert.Equal("1", Valor("SELECT COUNT(*) FROM remTramos WHERE periodo = 2026 AND mes = 12 AND tipo = 1"));
 
             Pestaña(f, "SuperTabItem5");
             f.DgvTramosAsigFamiliar.Rows.Add(null, "TRAMO A", 0, 500000, 20000);
             f.DgvTramosAsigFamiliar.Rows.Add(null, "TRAMO B", 0, 800000, 12000);
             GrabarPestaña(f);
             Assert.Equal("1:500000.0000:20000.0000|2:800000.0000:12000.0000", Valor("SELECT STRING_AGG(CONCAT(codigo,':',valor_hasta,':',factor), '|') FROM remTramos WHERE periodo = 2026 AND mes = 12 AND tipo = 2"));
+            // a save that fails on a cell keeps the stored brackets
+            f.DgvTramosAsigFamiliar.Rows[0].Cells[3].Value = "abc";
+            GrabarPestaña(f);
+            Assert.Equal("2", Valor("SELECT COUNT(*) FROM remTramos WHERE periodo = 2026 AND mes = 12 AND tipo = 2"));
             f.DgvTramosAsigFamiliar.CurrentCell = f.DgvTramosAsigFamiliar.Rows[1].Cells[1];
             Con(() => f.EliminarToolStripMenuItem.PerformClick());
             Assert.Equal("1", Valor("SELECT COUNT(*) FROM remTramos WHERE periodo = 2026 AND mes = 12 AND tipo = 2"));
@@ -231,6 +241,9 @@ namespace Remuneraciones.Tests
             Teclear(g, "3,5");
             Assert.False(g.IsCurrentCellInEditMode);
             Assert.Equal("3,5", Valor("SELECT valor FROM remFactores WHERE codigo = 990241"));
+            g.CurrentCell = g.Rows[i].Cells[3];
+            Teclear(g, "4.5");
+            Assert.Equal("4,5", Valor("SELECT valor FROM remFactores WHERE codigo = 990241"));
             g.CurrentCell = g.Rows[i].Cells[0];
             Con(() => f.EliminarToolStripMenuItem.PerformClick());
             Assert.Equal("0", Valor("SELECT COUNT(*) FROM remFactores WHERE codigo = 990241"));
