@@ -305,11 +305,19 @@ namespace Remuneraciones.Tests
             var f = Abierta<ayuInstitucionesSalud>();
             Tecla(f, "busCodbus_KeyPress", "TxtbusId", "993302");
             Assert.Equal(new[] { "993302" }, Col(f, 0));
+            // a parenthesis typed on the grid lands in the column's filter box as typed
+            Fila(f, "idIsapre", 993302);
+            Llamar(f, "dgvAyuda_KeyPress", Grid(f), new KeyPressEventArgs('('));
+            Assert.Equal("993302(", C<Control>(f, "TxtbusId").Text);
+            C<Control>(f, "TxtbusId").Text = "993302";
             Fila(f, "idIsapre", 993302);
             Con(() => f.BtnEditar.PerformClick(), m => { Assert.IsType<FrmInstitucionesSalud>(m); m.Close(); });
             f.BtnEliminar.PerformClick();
             Assert.Equal("0", bd.obtenerEscalar("SELECT COUNT(*) FROM remIsapre WHERE idIsapre = 993302"));
             Assert.Equal("1", bd.obtenerEscalar("SELECT COUNT(*) FROM remIsapre WHERE idIsapre = 993301"));
+            // the filtered list is now empty: a key typed on the grid is ignored
+            Assert.Equal(0, Grid(f).RowCount);
+            Llamar(f, "dgvAyuda_KeyPress", Grid(f), new KeyPressEventArgs('A'));
         }
 
         [Fact]
@@ -337,7 +345,11 @@ namespace Remuneraciones.Tests
             Assert.Equal(new[] { "993511", "993512" }, Col(f, 0).Where(x => x.StartsWith("9935")).OrderBy(x => x));
             Fila(f, "idsolicitud", 993512);
             Llamar(f, "BtnEditar_Click", null, EventArgs.Empty);
-            Assert.Equal("993512", ((Dictionary<string, string>)Abierta<FrmSolicitudVacaciones>().Tag)["Id"]);
+            var edicion = Abierta<FrmSolicitudVacaciones>();
+            Assert.Equal("993512", ((Dictionary<string, string>)edicion.Tag)["Id"]);
+            // a new request opened beside it leaves the open edit as it is
+            Llamar(f, "BtnNuevo_Click", null, EventArgs.Empty);
+            Assert.Equal("993512", ((Dictionary<string, string>)edicion.Tag)["Id"]);
             Fila(f, "idsolicitud", 993512);
             Llamar(f, "BtnEliminar_Click", null, EventArgs.Empty);
             Assert.Equal("0", bd.obtenerEscalar("SELECT COUNT(*) FROM remVacaciones WHERE idsolicitud = 993512"));
@@ -378,6 +390,13 @@ namespace Remuneraciones.Tests
             {
                 var r = Fila(m, "idAsignacion", 993961);
                 Assert.Equal("TURNO LJ", Convert.ToString(r.Cells["turno"].Value));
+                // a search typed from the shift column filters by the shift's name and keeps the column
+                Fila(m, "turno", "TURNO LJ");
+                Llamar(m, "dgvAyuda_KeyPress", Grid(m), new KeyPressEventArgs('T'));
+                Tecla(m, "txtBuscar_KeyPress", "txtBuscar", "TURNO LJ");
+                Assert.Equal(new[] { "993961" }, Col(m, 0));
+                Assert.True(Grid(m).Columns.Contains("turno"));
+                r = Fila(m, "idAsignacion", 993961);
                 Llamar(m, "dgvAyuda_KeyPress", Grid(m), new KeyPressEventArgs('9'));
                 Tecla(m, "txtBuscar_KeyPress", "txtBuscar", "99396");
                 Assert.Equal(new[] { "993961" }, Col(m, 0));
@@ -396,7 +415,8 @@ namespace Remuneraciones.Tests
                 var r = Fila(m, "id", 993971);
                 Assert.Equal("993981 - UNIDAD LJ", Convert.ToString(r.Cells["unineg"].Value));
                 Assert.Equal("ATRASO LJ", Convert.ToString(r.Cells["motivo"].Value));
-                Llamar(m, "dgvAyuda_KeyPress", Grid(m), new KeyPressEventArgs('\r'));
+                // Enter reaches the form (KeyPreview) before the grid moves to the next row
+                Llamar(m, "AyuAmonestaciones_KeyDown", m, new KeyEventArgs(Keys.Enter));
             });
             Assert.Equal(993971L, VariablesGlobales.retornointeger);
         }
