@@ -312,6 +312,11 @@ namespace Remuneraciones.Tests
                 Assert.True(f.TxtTotalPagar.Value > 6 * 90 * uf);
                 Assert.Equal(f.Num2Text(f.TxtTotalPagar.Value), M<Control>(f, "LblNumeroLetra").Text);
 
+                // with no cause picked nothing is saved
+                f.CmbCausal.SelectedValue = 0;
+                f.botonGrabar.PerformClick();
+                Assert.Equal("0", Valor("SELECT COUNT(*) FROM remFiniquito WHERE ficha = 998001"));
+                f.CmbCausal.SelectedValue = 14;
                 var num = int.Parse(Valor("SELECT ISNULL(MAX(numfiniquito), 0) FROM remFiniquito")) + 1;
                 f.botonGrabar.PerformClick();
                 Assert.Equal(num, f.TxtNumFiniquito.Value);
@@ -357,6 +362,7 @@ namespace Remuneraciones.Tests
 
                 Assert.Equal("UN MILLON DOSCIENTOS TREINTA Y CUATRO MIL QUINIENTOS SESENTA Y SIETE", f.Num2Text(1234567));
                 Assert.Equal("VEINTIUN MIL CIENTO QUINCE", f.Num2Text(21115));
+                Assert.Equal("QUINCE", f.Num2Text(15.5));
             });
         }
 
@@ -386,6 +392,7 @@ namespace Remuneraciones.Tests
                 Assert.Contains("ANEXO DE CONTRATO", Visor());
                 Assert.Equal("2", Valor("SELECT CAST(tipo AS varchar) FROM remContratosDocs WHERE idContrato = 998001"));
                 Assert.Equal("\\x25504446", Valor("SELECT CAST(archivo AS varchar(10)) FROM remArchivosContrato WHERE id_contrato = 998001 AND nombre_archivo = 'ANEXO 998.PDF'"));
+                Assert.Equal(Valor("SELECT CAST(id AS varchar) FROM remArchivosContrato WHERE id_contrato = 998001"), Valor("SELECT CAST(id_archivo AS varchar) FROM remContratosDocs WHERE idContrato = 998001"));
 
                 var item = f.AgregarAnexoContratoToolStripMenuItem.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "ANEXO 998");
                 item.PerformClick();
