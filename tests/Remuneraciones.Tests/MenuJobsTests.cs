@@ -234,6 +234,10 @@ namespace Remuneraciones.Tests
                 menu.cmbDepartamento.SelectedValue = 997001;
                 Llamar("Filtrar_Trabajadores");
                 Assert.Equal(new[] { "10-123-4567", "8-123-4567" }, Columna(grid, "rut"));
+                // an identity number that begins with letters is listed too
+                bd.EjecutarSQL("UPDATE remTrabajadores SET rut = 'PE1234567' WHERE ficha = 997002");
+                Llamar("Filtrar_Trabajadores");
+                Assert.Equal(new[] { "997001", "997002" }, Columna(grid, "ficha"));
             });
         }
 
@@ -307,6 +311,10 @@ namespace Remuneraciones.Tests
                 menu.txtFichaFiniquitos.Value = 997002;
                 Assert.Equal(new[] { "997001" }, Columna(grid, "numfiniquito"));
                 Assert.Equal(1500000, int.Parse(menu.txtTotalFiniquitos.Text.Replace(".", "").Replace(",", "")));
+                // a range across the year end takes every month between
+                menu.DtpFiniquitoInicial.Value = new DateTime(2026, 11, 1); menu.DtpFiniquitoFinal.Value = new DateTime(2027, 2, 28);
+                menu.chkFiniquitoRango.Checked = true;
+                Assert.Equal(new[] { "997001" }, Columna(grid, "numfiniquito"));
                 menu.BtnexportarFiniquitos.PerformClick();
                 Assert.Contains(UltimoCsv(), l => l.Contains("997001") && l.Contains("LUIS MENU DOS"));
                 Doble(grid, "dgvListaFiniquitos_CellDoubleClick", 0, 1);

@@ -303,6 +303,8 @@ namespace Remuneraciones.Tests
             GrabarPestaña(f);
             Assert.Equal("144", Valor("SELECT COUNT(*) FROM remLibroRemuneraciones WHERE periodo = 2026 AND mes = 12"));
             Assert.Equal("Sueldo(2101)|8|2", Valor("SELECT CONCAT(concepto,'|',tipo,'|',valor) FROM remLibroRemuneraciones WHERE periodo = 2026 AND mes = 12 AND idColumna = 41"));
+            // the record fields offered as conditions: each one listed, under the code it is stored with
+            Assert.Equal(new[] { "APELLIDOS", "RETENCIONJUDICIAL", "TIPO TURNO", "DIRECCION SUCURSAL" }, new[] { 147, 148, 139, 140 }.Select(k => VariablesGlobales.DatosFichaCondicion[k]));
         });
 
         // The grids as a user works them: the first code typed in the factors' new row is checked, a factor's data type is
