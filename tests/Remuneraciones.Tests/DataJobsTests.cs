@@ -41,7 +41,7 @@ namespace Remuneraciones.Tests
                 "DELETE FROM remTrabajadores WHERE ficha = " + Clave, "DELETE FROM remFiniquito WHERE numfiniquito = " + Clave,
                 "DELETE FROM remFiniquitoNuevo WHERE numfiniquito = " + Clave, "DELETE FROM remFiniquitoDescuentos WHERE numfiniquito = " + Clave,
                 "DELETE FROM remMovimientosRM WHERE ficha = " + Clave, "DELETE FROM remDatosPlanilla WHERE periodo = 1999", "DELETE FROM remMovimientosHD WHERE ficha = " + Clave,
-                "DELETE FROM remPrevisiones WHERE idPrevision = " + Clave })
+                "DELETE FROM remPrevisiones WHERE idPrevision = " + Clave, "DELETE FROM priParametros WHERE identificadorUnicoPer = '" + Clave + "'" })
                 bd.EjecutarSQL(sql);
             CultureInfo.CurrentCulture = cultura;
             CultureInfo.CurrentUICulture = cultura;
@@ -160,6 +160,16 @@ namespace Remuneraciones.Tests
             Assert.True(p.Leer());
             Assert.True(p.Grabar());
             Assert.Equal("1,5000", bd.obtenerEscalar("SELECT desahucio FROM remPrevisiones WHERE idPrevision = " + Clave));
+        }
+
+        [Fact]
+        public void Panama_LeerTasasConLaCulturaDePanama()
+        {
+            Sql("INSERT INTO priParametros(identificadorUnicoPer, descSegSocial, descImpRenta) VALUES ('" + Clave + "', 9.75, 1.5)");
+            CultureInfo.CurrentCulture = new CultureInfo("es-PA");
+            var p = new ClsPanama(VariablesGlobales.StrCon);
+            Assert.True(p.Leer());
+            Assert.Equal((9.75, 1.5), (p.descSegSocial, p.descImpRenta));
         }
 
         [Fact]
