@@ -429,7 +429,7 @@ namespace Reports
 			this.Text71_CountDistinct = new Stimulsoft.Report.Dictionary.StiCountDistinctFunctionService();
 			this.Text72_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
 			this.Text74_SumTime = new Stimulsoft.Report.Dictionary.StiSumTimeFunctionService();
-			this.InitializeComponent3();
+			this.InitializeResumenConnecting();
 			this.PageHeaderBand1.Page = this.Page1;
 			this.PageHeaderBand1.Parent = this.Page1;
 			this.Text22.Page = this.Page1;

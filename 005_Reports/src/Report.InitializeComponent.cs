@@ -1559,7 +1559,7 @@ namespace Reports
 			this.Text278_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
 			this.Text294_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
 			this.Text297_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
-			this.InitializeComponent8();
+			this.InitializeComponentWiring();
 		}
 	}
 }

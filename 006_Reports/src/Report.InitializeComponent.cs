@@ -214,7 +214,7 @@ namespace Reports
 			this.Text16.Name = "Text16";
 			this.Text16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text16__GetValue);
 			this.Text16_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
-			this.InitializeComponent2();
+			this.InitializeComponentWiring();
 			this.PageHeaderBand1.Page = this.Page2;
 			this.PageHeaderBand1.Parent = this.Page2;
 			this.Text44.Page = this.Page2;

@@ -14,7 +14,7 @@ namespace Reports
     /// </summary>
     public partial class Report : StiReport
     {
-        public void InitializeComponent2()
+        public void InitializeComponentWiring()
         {
             #region Components initialization
 
@@ -331,7 +331,7 @@ namespace Reports
             /// <summary>
             /// Typed wrapper over the conUnidadNegocio source, with one read-only property per
             /// declared column. The first argument ties it to the "compvacaciones" connection
-            /// registered in InitializeComponent2.
+            /// registered in InitializeComponentWiring.
             /// </summary>
             public conUnidadNegocioDataSource() : 
                     base("compvacaciones", "conUnidadNegocio", "conUnidadNegocio", "", true, false, 30)

@@ -229,7 +229,7 @@ namespace Reports
 			this.GroupFooterBand1 = new Stimulsoft.Report.Components.StiGroupFooterBand();
 			this.GroupFooterBand1.ClientRectangle = new RectangleD(0, 0, 27.7, 0.5);
 			this.GroupFooterBand1.Name = "GroupFooterBand1";
-			this.InitializeComponent2();
+			this.InitializeComponentWiring();
 			this.PageHeaderBand1.Page = this.Listado_Movimiento_Personal;
 			this.PageHeaderBand1.Parent = this.Listado_Movimiento_Personal;
 			this.Text59.Page = this.Listado_Movimiento_Personal;

@@ -12,7 +12,7 @@ namespace Reports
     {
         #region StiReport Designer generated code - do not modify
 		#region Component Designer generated code
-        public void InitializeComponent9()
+        public void InitializeDataSources()
         {
             // Existing pages are removed first so that running this initializer again does not add
             // PorRut and Totales twice. The array order decides the page order, so the per-worker
@@ -150,7 +150,7 @@ namespace Reports
         {
             /// <summary>
             /// The first three arguments must stay in step with the database name registered in
-            /// InitializeComponent9 and with the source name used in the report. The command text
+            /// InitializeDataSources and with the source name used in the report. The command text
             /// is empty here because the Connecting handler fills it in.
             /// </summary>
             public sp_Registro_SelDataSource() : 

@@ -8,7 +8,7 @@ namespace Reports
 		/// parameters and SQL hooks. Changing a name here without changing the designer fields
 		/// breaks compilation.
 		/// </summary>
-		public void InitializeComponent2()
+		public void InitializeComponentWiring()
 		{
 			// Each component needs both Page and Parent set; Page names the page it renders on,
 			// Parent names the band that positions it. A component whose Parent is not the band

@@ -13,13 +13,13 @@ namespace Reports {
         #region StiReport Designer generated code - do not modify
         #region Components
         /// <summary>
-        /// Continues the component setup for this report and hands off to InitializeComponent9 at
+        /// Continues the component setup for this report and hands off to InitializeDataSources at
         /// the end, so it must run after the earlier InitializeComponent steps and before the next
         /// one. It gives Text261 its settings before any Text262 exists here. It then ties every
         /// band and text to its page and parent, wires the band events, registers the running sums
         /// and fills each band's component list.
         /// </summary>
-        public void InitializeComponent8() {
+        public void InitializeComponentWiring() {
             //
             // Text261
             //
@@ -2632,9 +2632,9 @@ namespace Reports {
                         this.GroupHeaderBand2,
                         this.DataBand1,
                         this.GroupFooterBand2});
-            // InitializeComponent9 is called last. Anything it does can rely on every band and
+            // InitializeDataSources is called last. Anything it does can rely on every band and
             // component list built in this method.
-            this.InitializeComponent9();
+            this.InitializeDataSources();
         }
         #endregion
         #endregion StiReport Designer generated code

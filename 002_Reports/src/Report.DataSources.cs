@@ -14,7 +14,7 @@ namespace Reports
         /// hooked elsewhere in this partial class, or their SQL stays unset when the report
         /// connects.
         /// </summary>
-        public void InitializeComponent3()
+        public void InitializeResumenConnecting()
         {
             // Connecting fires before the query runs, so the command text and parameter values are
             // rebuilt from the current report variables on every render rather than fixed at
