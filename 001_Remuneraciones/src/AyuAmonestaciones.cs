@@ -152,16 +152,16 @@ namespace Remuneraciones
                 // an empty text instead of null.
                 LsSQL += " ORDER BY A.id DESC";
 
-                DataSet Tdstbl = new DataSet();
+                DataSet ds = new DataSet();
                 using (SqlConnection Conn = new SqlConnection(VariablesGlobales.StrCon))
                 {
                     SqlDataAdapter DaPost = new SqlDataAdapter(LsSQL, Conn);
-                    DaPost.Fill(Tdstbl, "Tabla");
+                    DaPost.Fill(ds, "Tabla");
                 }
 
                 // The column names used later, id, ficha, fecha, unineg and motivo, come from the
                 // SELECT aliases above; renaming one there breaks FormatoColumnas.
-                dgvAyuda.DataSource = Tdstbl.Tables[0];
+                dgvAyuda.DataSource = ds.Tables[0];
                 FormatoColumnas();
 
                 // With no rows, no cell is selected and Aceptar returns without a result.

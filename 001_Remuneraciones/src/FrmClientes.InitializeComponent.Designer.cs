@@ -22,7 +22,7 @@ namespace Remuneraciones
         }
 
         // The first commit holds no controls or logic for this form: the handlers its constructor attaches do nothing.
-        private void FrmProveedores_Load(object sender, EventArgs e)
+        private void FrmClientes_Load(object sender, EventArgs e)
         {
         }
 

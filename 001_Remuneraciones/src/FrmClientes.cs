@@ -20,7 +20,7 @@ namespace Remuneraciones
         /// </summary>
         public FrmClientes()
         {
-            this.Load += new System.EventHandler(this.FrmProveedores_Load);
+            this.Load += new System.EventHandler(this.FrmClientes_Load);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmClientes_FormClosed);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmClientes_FormClosing);
             this.oConexión = new ClsConexion();

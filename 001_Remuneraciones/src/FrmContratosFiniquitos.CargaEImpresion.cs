@@ -129,7 +129,7 @@ namespace Remuneraciones
 
         internal virtual DevComponents.DotNetBar.Controls.TextBoxX TxbRutPanama { get; set; }
 
-        private void Frmficha_Load(object sender, EventArgs e)
+        private void FrmContratosFiniquitos_Load(object sender, EventArgs e)
         {
             lbNomFantasia.Text = "<b>" + Remuneraciones.My.MyProject.Forms.FrmMenuPrincipal.unregistro.nombre_fantasia.ToUpper() + "</b>";
             Text = "Ingreso de Contrato";

@@ -9,7 +9,7 @@ public partial class FrmContratosFiniquitos : global::DevComponents.DotNetBar.Of
     {
         // Fields are set before InitializeComponent so any handler the designer code fires during
         // setup finds them non-null.
-        Load += Frmficha_Load;
+        Load += FrmContratosFiniquitos_Load;
         untrabajador = new ClsTrabajadores();
         uncontrato = new ClsTrabajadores();
         undepartamento = new ClsDepartamentos();

@@ -432,10 +432,10 @@ namespace Remuneraciones
             // cancelled search then leaves TxtFictra unchanged.
             VariablesGlobales.retornointeger = 0;
             string[] myArray = { Conversions.ToString(2), Conversions.ToString(1), null, null };
-            ayuTrabajadores uno = new ayuTrabajadores();
-            uno.Tag = myArray;
-            uno.ShowDialog();
-            uno.Dispose();
+            ayuTrabajadores ayuda = new ayuTrabajadores();
+            ayuda.Tag = myArray;
+            ayuda.ShowDialog();
+            ayuda.Dispose();
             if (VariablesGlobales.retornointeger>0) TxtFictra.Value = (int)VariablesGlobales.retornointeger;
             TxtFictra.IsInputReadOnly = false;
         }

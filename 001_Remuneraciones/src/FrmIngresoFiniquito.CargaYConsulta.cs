@@ -43,7 +43,7 @@ namespace Remuneraciones {
         }
         #endregion
 
-        private void remIngresoFiniquito_Load(object sender, System.EventArgs e) {
+        private void FrmIngresoFiniquito_Load(object sender, System.EventArgs e) {
             // While iniciando is true the load sequence is still running. Handlers that test this
             // flag can skip work triggered by the control values set here.
             iniciando = true;

@@ -170,18 +170,18 @@ namespace Remuneraciones
         /// </summary>
         public void consultaFactorUF()
         {
-            SqlConnection conXZ = new SqlConnection(VariablesGlobales.StrCon);
-            conXZ.Open();
+            SqlConnection conexion = new SqlConnection(VariablesGlobales.StrCon);
+            conexion.Open();
             int codigo = 4;
-            string qury = "SELECT valor FROM remFactores WHERE periodo=@periodo AND mes=@mes AND codigo=@codigo";
-            SqlCommand cmd = new SqlCommand(qury, conXZ);
+            string consulta = "SELECT valor FROM remFactores WHERE periodo=@periodo AND mes=@mes AND codigo=@codigo";
+            SqlCommand cmd = new SqlCommand(consulta, conexion);
             cmd.Parameters.AddWithValue("@periodo", Convert.ToInt32(parametros.periodo));
             cmd.Parameters.AddWithValue("@mes", Convert.ToInt32(parametros.mes));
             cmd.Parameters.AddWithValue("@codigo", Convert.ToInt32(codigo));
             // The reader is not closed separately; closing the connection ends it.
             SqlDataReader rd_mae = cmd.ExecuteReader();
             if (rd_mae.Read()) LblParametroUF.Text = Convert.ToString(rd_mae["valor"]);
-            conXZ.Close();
+            conexion.Close();
 
             indem90UF();
         }

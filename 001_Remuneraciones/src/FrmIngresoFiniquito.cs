@@ -21,7 +21,7 @@ namespace Remuneraciones
         /// </summary>
         public FrmIngresoFiniquito()
         {
-            Load += remIngresoFiniquito_Load;
+            Load += FrmIngresoFiniquito_Load;
             untrabajador = new ClsTrabajadores();
             uncontrato = new ClsTrabajadores();
             finiquito = new ClsFiniquitos();

@@ -169,13 +169,13 @@ namespace Remuneraciones
                 // log file path is wrapped in double quotes so that spaces in it don't break it
                 // into extra command-line arguments.
                 string parametros = VariablesGlobales.mi_Servidor + "&&&" + VariablesGlobales.usuario + "&&&" + passencryp + "&&&" + '"' + VariablesGlobales.logfile + '"' + "&&&" + VariablesGlobales.rutempresa + "&&&" + VariablesGlobales.login_id;
-                var lab1 = new Process();
-                string pgr;
-                pgr = Path.GetFileName(Conversions.ToString(ruta));
+                var proceso = new Process();
+                string nombreProceso;
+                nombreProceso = Path.GetFileName(Conversions.ToString(ruta));
                 // Cuts the last four characters to get a process name, e.g. "C:\Apps\Nomina.exe" →
                 // "Nomina.exe" → "Nomina". A file name shorter than four characters gives a
                 // negative length; Mid then throws and the catch below reports it.
-                pgr = Strings.Mid(pgr, 1, checked(Strings.Len(pgr) - 4));
+                nombreProceso = Strings.Mid(nombreProceso, 1, checked(Strings.Len(nombreProceso) - 4));
                 Process[] serverProcess;
                 Process aProcess;
                 string wintitle;
@@ -187,7 +187,7 @@ namespace Remuneraciones
                 while (i < serverProcess.Length)
                 {
                     aProcess = serverProcess[i];
-                    if (Operators.CompareString(aProcess.ProcessName, pgr, true) == 0)
+                    if (Operators.CompareString(aProcess.ProcessName, nombreProceso, true) == 0)
                     {
                         {
                             var withBlock = aProcess;
@@ -203,7 +203,7 @@ namespace Remuneraciones
                 }
 
                 // Starts a new instance on every click, whether or not one is already running.
-                lab1 = Process.Start(Conversions.ToString(ruta), parametros);
+                proceso = Process.Start(Conversions.ToString(ruta), parametros);
             }
             catch (Exception ex)
             {

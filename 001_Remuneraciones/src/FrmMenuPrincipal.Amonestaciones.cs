@@ -247,7 +247,7 @@ namespace Remuneraciones
 
         private async System.Threading.Tasks.Task FiltrarDifAsistencia()
         {
-            var xBD = new BD(VariablesGlobales.StrCon);
+            var bd = new BD(VariablesGlobales.StrCon);
             var dt = new System.Data.DataTable();
             LblInfoDifAsis.Text = "Obteniendo Información...";
             var fechaInicio = DtpFInicioDA.Value;
@@ -257,7 +257,7 @@ namespace Remuneraciones
                 codigoFicha = 0;
             else
                 codigoFicha = TxbFichaDA.Value;
-            dt = xBD.ObtenerDataset(string.Format("sp_RemCargarDiferenciaAsistencia '{0}', '{1}', {2}", fechaInicio.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), fechaFin.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), codigoFicha)).Tables[0];
+            dt = bd.ObtenerDataset(string.Format("sp_RemCargarDiferenciaAsistencia '{0}', '{1}', {2}", fechaInicio.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), fechaFin.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), codigoFicha)).Tables[0];
             DgvDiferenciaAsistencia.DataSource = dt;
             if (DgvDiferenciaAsistencia.Rows.Count > 0)
                 FormatGridDA();

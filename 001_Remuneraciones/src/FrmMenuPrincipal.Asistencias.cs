@@ -46,10 +46,10 @@ namespace Remuneraciones
 			{
 				if (Information.IsNothing(dgvCompVacac.CurrentRow) || Information.IsNothing(dgvCompVacac.CurrentRow.Cells["idsolicitud"].Value))
 					return;
-				var pru2 = dgvCompVacac.CurrentRow;
-				int indice = pru2.Index;
+				var fila = dgvCompVacac.CurrentRow;
+				int indice = fila.Index;
 				int columnid = dgvCompVacac.CurrentCell.ColumnIndex;
-				EditarNumSol(Conversions.ToLong(pru2.Cells["idsolicitud"].Value.ToString()));
+				EditarNumSol(Conversions.ToLong(fila.Cells["idsolicitud"].Value.ToString()));
 			}
 			else
 			{
@@ -105,10 +105,10 @@ namespace Remuneraciones
 			{
 				if (Information.IsNothing(dgvCompVacac.CurrentRow) || Information.IsNothing(dgvCompVacac.CurrentRow.Cells["idsolicitud"].Value))
 					return;
-				var pru2 = dgvCompVacac.CurrentRow;
-				int indice = pru2.Index;
+				var fila = dgvCompVacac.CurrentRow;
+				int indice = fila.Index;
 				int columnid = dgvCompVacac.CurrentCell.ColumnIndex;
-				EditarNumSolPermAdmin(Conversions.ToLong(pru2.Cells["idsolicitud"].Value.ToString()));
+				EditarNumSolPermAdmin(Conversions.ToLong(fila.Cells["idsolicitud"].Value.ToString()));
 			}
 			else
 			{

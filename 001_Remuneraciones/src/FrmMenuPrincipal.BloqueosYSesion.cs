@@ -65,7 +65,7 @@ namespace Remuneraciones
 
         public bool CargarPlazoFijo()
         {
-            bool Plz = false;
+            bool hayContratosVencidos = false;
 
             Parametros.Leer(false);
 
@@ -89,11 +89,11 @@ namespace Remuneraciones
                         var Ds = new DataSet();
                         Da.Fill(Ds, "ContratosVencidos");
                         if (Ds.Tables["ContratosVencidos"].Rows.Count > 0)
-                            Plz = true;
+                            hayContratosVencidos = true;
                     }
                 }
             }
-            return Plz;
+            return hayContratosVencidos;
 
         }
 

@@ -85,8 +85,8 @@ namespace Remuneraciones
         // Fills the attendance-difference filters: record types (remAsistenciasTipos) and sex.
         private async Task CargarCombosBasicosAsync()
         {
-            var xBD = new BD(VariablesGlobales.StrCon);
-            var ds = await Task.Run(() => xBD.ObtenerDataset("SELECT tipo_codigo, UPPER(tipo_descripcion) AS tipo_descripcion FROM remAsistenciasTipos UNION SELECT -1 AS tipo_codigo, 'TODOS' AS tipo_descripcion ORDER BY tipo_codigo"));
+            var bd = new BD(VariablesGlobales.StrCon);
+            var ds = await Task.Run(() => bd.ObtenerDataset("SELECT tipo_codigo, UPPER(tipo_descripcion) AS tipo_descripcion FROM remAsistenciasTipos UNION SELECT -1 AS tipo_codigo, 'TODOS' AS tipo_descripcion ORDER BY tipo_codigo"));
             if (ds != null && ds.Tables.Count > 0)
             {
                 CmbDiTipo.DataSource = ds.Tables[0];

@@ -377,8 +377,8 @@ namespace Remuneraciones
 
                 var fichero = openDlg.FileName;
                 tamaño = new System.IO.FileInfo(fichero).Length;
-                var aDouble1 = (double)(decimal.Divide(decimal.Divide(tamaño, 1024), 1024));
-                if (aDouble1 > 10.0)
+                var tamañoMb = (double)(decimal.Divide(decimal.Divide(tamaño, 1024), 1024));
+                if (tamañoMb > 10.0)
                 {
                     VariablesGlobales.Alerta_Msgbox("Archivo demasiado grande,Maximo 10 Mb", "Alerta");
                     return proceso;

@@ -102,8 +102,8 @@ namespace Remuneraciones
 				conexionExitosa = zkController.Connect_Net();
 				if (conexionExitosa)
 				{
-					var ddd = zkController.GetStatusInfo;
-					zktecoRelojInfo = ddd.ToString();
+					var estadoReloj = zkController.GetStatusInfo;
+					zktecoRelojInfo = estadoReloj.ToString();
 				}
 				zkController.Disconnect();
 			}

@@ -136,7 +136,7 @@ namespace Remuneraciones
                 string sql = "";
                 var tabla = new DataSet();
                 var cone = new System.Data.SqlClient.SqlConnection(VariablesGlobales.StrCon);
-                var dbd = new System.Data.SqlClient.SqlDataAdapter(sql, cone);
+                var da = new System.Data.SqlClient.SqlDataAdapter(sql, cone);
                 cone.Open();
                 sql += " SELECT    DISTINCT    C.tipodato,C.idConcepto, C.descripcion, ISNULL(DF.valor, 0) AS valor, DF.ficha,C.tablavariable";
                 sql += " FROM            remDatosFijosFicha AS DF RIGHT OUTER JOIN";
@@ -144,11 +144,11 @@ namespace Remuneraciones
                 sql += " WHERE C.periodo =  @periodo";
                 sql += " AND C.mes =  @mes";
                 sql += " AND        (C.tipoConcepto = 'F')";
-                dbd.SelectCommand.CommandText = sql;
-                dbd.SelectCommand.Parameters.AddWithValue("@ficha", TxtFictra.Value);
-                dbd.SelectCommand.Parameters.AddWithValue("@periodo", parametros.periodo);
-                dbd.SelectCommand.Parameters.AddWithValue("@mes", parametros.mes);
-                dbd.Fill(tabla, "Tablas");
+                da.SelectCommand.CommandText = sql;
+                da.SelectCommand.Parameters.AddWithValue("@ficha", TxtFictra.Value);
+                da.SelectCommand.Parameters.AddWithValue("@periodo", parametros.periodo);
+                da.SelectCommand.Parameters.AddWithValue("@mes", parametros.mes);
+                da.Fill(tabla, "Tablas");
                 string lid = "";
                 DgvDatosFijos.Rows.Clear();
                 var Fila = new DataGridViewRow();

@@ -270,10 +270,10 @@ namespace Remuneraciones
                 _with9.CommandText = sqlQuery;
                 _with9.Parameters.Add(new SqlParameter("@ficha", untrabajador.Ficha));
 
-                int vc = Conversions.ToInteger(_with9.ExecuteScalar());
+                int cantContratos = Conversions.ToInteger(_with9.ExecuteScalar());
 
                 //Todos los Trabajadores tendran registro de Contratos
-                if (vc == 0)
+                if (cantContratos == 0)
                 {
                    
                     Tran = conn.BeginTransaction(IsolationLevel.ReadCommitted);

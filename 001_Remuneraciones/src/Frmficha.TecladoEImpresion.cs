@@ -207,7 +207,7 @@ public partial class Frmficha : DevComponents.DotNetBar.Office2007RibbonForm
             var respuesta = req.GetResponse();
             var stre = new StreamReader(respuesta.GetResponseStream());
             string linea = stre.ReadLine();
-            string Wi;
+            string nombre;
             while (linea is not null)
             {
                 linea = linea.Replace("\"", "'");
@@ -215,10 +215,10 @@ public partial class Frmficha : DevComponents.DotNetBar.Office2007RibbonForm
                 {
                     if (Operators.CompareString(linea.Substring(0, 21), "<meta name='keywords'", true) == 0)
                     {
-                        Wi = linea.Substring(31, linea.IndexOf(",") - 31);
+                        nombre = linea.Substring(31, linea.IndexOf(",") - 31);
                         stre.Close();
                         respuesta.Close();
-                        return Wi;
+                        return nombre;
                     }
                 }
 
@@ -618,15 +618,15 @@ public partial class Frmficha : DevComponents.DotNetBar.Office2007RibbonForm
     private void abrirMovimiento(int ficha)
     {
         My.MyProject.Forms.FrmMovPersonal.Show();
-        DataGridViewRow dgr;
+        DataGridViewRow fila;
         int i = checked(My.MyProject.Forms.FrmMovPersonal.DgvMovimientos.Rows.GetRowCount(DataGridViewElementStates.Visible) - 1);
-        dgr = My.MyProject.Forms.FrmMovPersonal.DgvMovimientos.Rows[i];
-        dgr.Cells[My.MyProject.Forms.FrmMovPersonal.idFicha.Index].Value = ficha;
+        fila = My.MyProject.Forms.FrmMovPersonal.DgvMovimientos.Rows[i];
+        fila.Cells[My.MyProject.Forms.FrmMovPersonal.idFicha.Index].Value = ficha;
         My.MyProject.Forms.FrmMovPersonal.consultalaficha(-1, 0);
         if (My.MyProject.Forms.FrmMovPersonal.consultalaficha(-1, 0))
         {
-            dgr.Cells[My.MyProject.Forms.FrmMovPersonal.DgvColumnTipoMovimiento.Index].ReadOnly = false;
-            My.MyProject.Forms.FrmMovPersonal.DgvMovimientos.CurrentCell = dgr.Cells[My.MyProject.Forms.FrmMovPersonal.DgvColumnTipoMovimiento.Index];
+            fila.Cells[My.MyProject.Forms.FrmMovPersonal.DgvColumnTipoMovimiento.Index].ReadOnly = false;
+            My.MyProject.Forms.FrmMovPersonal.DgvMovimientos.CurrentCell = fila.Cells[My.MyProject.Forms.FrmMovPersonal.DgvColumnTipoMovimiento.Index];
         }
     }
 

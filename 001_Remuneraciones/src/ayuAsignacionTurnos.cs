@@ -15,8 +15,8 @@ namespace Remuneraciones
     {
         public ayuAsignacionTurnos()
         {
-            this.Load += ayuClientes_Load;
-            this.FormClosing += this.ayuClientes_FormClosing;
+            this.Load += ayuAsignacionTurnos_Load;
+            this.FormClosing += this.ayuAsignacionTurnos_FormClosing;
             InitializeComponent();
         }
 
@@ -90,7 +90,7 @@ namespace Remuneraciones
         #endregion
 
         #region "Eventos"
-        private void ayuClientes_Load(object sender, EventArgs e)
+        private void ayuAsignacionTurnos_Load(object sender, EventArgs e)
         {
             SqlConnection Conexion = new SqlConnection(VariablesGlobales.StrCon);
             {
@@ -265,7 +265,7 @@ namespace Remuneraciones
             }
         }
 
-        private void ayuClientes_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void ayuAsignacionTurnos_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
 
         }

@@ -186,36 +186,36 @@ namespace Remuneraciones
                 // The grid is unbound before the refill so the old table is not shown while
                 // loading or after a failure.
                 dgvAyuda.DataSource = null;
-                string VC = "";
+                string consulta = "";
                 DataSet dts = new DataSet();
                 Sqlcon = new SqlConnection(StrCon);
                 // The adapter starts with empty SQL. Parameters are added to its SelectCommand
                 // while the WHERE clause is built, and CommandText is set just before Fill. Each
                 // clause and its parameter must be added together.
-                SqlDataAdapter Sqldat = new SqlDataAdapter(VC, Sqlcon);
+                SqlDataAdapter Sqldat = new SqlDataAdapter(consulta, Sqlcon);
                 Sqlcon.Open();
                 // ELABORACION SQL 
-                VC = " SELECT  codigo,descripcion FROM remEncLibroRem";
-                VC += " WHERE 1=1";
+                consulta = " SELECT  codigo,descripcion FROM remEncLibroRem";
+                consulta += " WHERE 1=1";
                 // periodo and mes are ints, so they are written straight into the text. A caller
                 // that never sets them filters on 0.
-                VC += " AND periodo=" + Conversions.ToString(periodo);
-                VC += " AND mes=" + Conversions.ToString(mes);
+                consulta += " AND periodo=" + Conversions.ToString(periodo);
+                consulta += " AND mes=" + Conversions.ToString(mes);
                 // The code filter applies only when the text is numeric, so the decimal conversion
                 // cannot fail. Non-numeric text is ignored as a filter.
                 if (Versioned.IsNumeric(TxtbusId.Text))
                 {
-                    VC += " AND codigo=@codigo";
+                    consulta += " AND codigo=@codigo";
                     Sqldat.SelectCommand.Parameters.AddWithValue("@codigo", Conversions.ToDecimal(TxtbusId.Text));
                 }
                 // An empty description adds no filter. The wildcards on both sides match anywhere
                 // in the text, so "SIN" matches "ASINDICATO".
                 if (Operators.CompareString(TxtbusDescripcion.Text, "", true) != 0)
                 {
-                    VC += " AND descripcion LIKE '%' + @descripcion + '%'";
+                    consulta += " AND descripcion LIKE '%' + @descripcion + '%'";
                     Sqldat.SelectCommand.Parameters.AddWithValue("@descripcion", TxtbusDescripcion.Text);
                 }
-                Sqldat.SelectCommand.CommandText = VC;
+                Sqldat.SelectCommand.CommandText = consulta;
                 Sqldat.Fill(dts, "Tabla");
                 dgvAyuda.DataSource = dts.Tables[0];
                 FormatGrid();

@@ -119,7 +119,7 @@ namespace Remuneraciones
 		{
 			// Load is hooked before InitializeComponent, but it only fires when the form is shown,
 			// after all controls exist.
-			base.Load += new EventHandler(ayuClientes_Load);
+			base.Load += new EventHandler(ayuContabilizaciones_Load);
 			InitializeComponent();
 		}
 
@@ -247,7 +247,7 @@ namespace Remuneraciones
 			}
 		}
 
-		private void ayuClientes_Load(object sender, EventArgs e)
+		private void ayuContabilizaciones_Load(object sender, EventArgs e)
 		{
 			// The <b> tags are DotNetBar label markup that renders the company's trade name in
 			// bold on the status bar.

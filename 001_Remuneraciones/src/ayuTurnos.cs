@@ -15,7 +15,7 @@ namespace Remuneraciones
     {
         public ayuTurnos()
         {
-            this.Load += ayuClientes_Load;
+            this.Load += ayuTurnos_Load;
             InitializeComponent();
         }
 
@@ -69,7 +69,7 @@ namespace Remuneraciones
         #endregion
 
         #region "Eventos"
-        private void ayuClientes_Load(object sender, EventArgs e)
+        private void ayuTurnos_Load(object sender, EventArgs e)
         {
             SqlConnection Conexion = new SqlConnection(VariablesGlobales.StrCon);
             txtBuscar.Text = "";

@@ -97,7 +97,7 @@ namespace Remuneraciones
 		public ayuitem()
 		{
 			// The handler runs when the form is first shown, not during construction.
-			Load += new EventHandler(ayuBodegas_Load);
+			Load += new EventHandler(ayuitem_Load);
 			InitializeComponent();
 		}
 
@@ -196,7 +196,7 @@ namespace Remuneraciones
 			col2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
 		}
 
-		private void ayuBodegas_Load(object sender, EventArgs e)
+		private void ayuitem_Load(object sender, EventArgs e)
 		{
 			// Clearing the source first drops any columns left from an earlier binding before the
 			// reload.
