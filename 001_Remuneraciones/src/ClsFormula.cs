@@ -265,7 +265,7 @@ namespace Remuneraciones
         /// </summary>
         public bool GrabarTablaVariable()
         {
-            bool a;
+            bool grabado;
             string consulta;
             string valTipodatos;
             if (!Numero(this._tipodatos, out valTipodatos))
@@ -291,10 +291,10 @@ namespace Remuneraciones
                 consulta = consulta + "," + valTipodatos;
                 consulta += " )";
             }
-            a = _bd.EjecutarSQL(consulta);
+            grabado = _bd.EjecutarSQL(consulta);
             // As in the other classes, the flag is set even when the statement fails.
             this._isondatabase = true;
-            return a;
+            return grabado;
         }
 
 

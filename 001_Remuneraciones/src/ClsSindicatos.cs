@@ -137,7 +137,7 @@ namespace Remuneraciones
         /// </summary>
         public bool Grabar()
         {
-            bool a;
+            bool grabado;
             string consulta;
             if (this._isondatabase)
             {
@@ -164,9 +164,9 @@ namespace Remuneraciones
                 consulta = consulta + " )";
             }
             // The flag becomes true regardless of the outcome, so later saves always update.
-            a = _bd.EjecutarSQL(consulta);
+            grabado = _bd.EjecutarSQL(consulta);
             this._isondatabase = true;
-            return a;
+            return grabado;
         }
 
 

@@ -226,7 +226,7 @@ namespace Remuneraciones
         /// </summary>
         public bool Grabar()
         {
-            bool a;
+            bool grabado;
             string consulta;
             string valCotizacion, valRut, valDesahucio, valMontoDesahucio;
             if (this._isondatabase)
@@ -293,9 +293,9 @@ namespace Remuneraciones
             }
             // The flag is set to true only when EjecutarSQL reports success, so a second Grabar
             // after a failed INSERT tries the INSERT again.
-            a = _bd.EjecutarSQL(consulta);
-            if (a) this._isondatabase = true;
-            return a;
+            grabado = _bd.EjecutarSQL(consulta);
+            if (grabado) this._isondatabase = true;
+            return grabado;
         }
 
 

@@ -413,10 +413,10 @@ namespace Remuneraciones
         {
             if (Information.IsNothing(dgvAyuda.CurrentRow) || Information.IsNothing(RuntimeHelpers.GetObjectValue(dgvAyuda.CurrentRow.Cells["IdCargo"].Value)))
                 return;
-            int S = VariablesGlobales.Pregunta_Msgbox("¿Esta Seguro?", "Confirmación");
+            int respuesta = VariablesGlobales.Pregunta_Msgbox("¿Esta Seguro?", "Confirmación");
             // 6 is the Yes result of a Visual Basic message box. Any other answer leaves the data
             // untouched.
-            if (S == 6)
+            if (respuesta == 6)
             {
                 // This deletes every row whose IdCargo cell is selected, not just the current row.
                 // Selecting cells in other columns does not mark a row for deletion.

@@ -156,8 +156,8 @@ namespace Remuneraciones
                         {
                             // Backspace is applied here by trimming the last character, so "ABC"
                             // becomes "AB".
-                            string a = Strings.Mid(tbx.Text, 1, checked(Strings.Len(tbx.Text) - 1));
-                            tbx.Text = a;
+                            string recortado = Strings.Mid(tbx.Text, 1, checked(Strings.Len(tbx.Text) - 1));
+                            tbx.Text = recortado;
                         }
                     }
                     else

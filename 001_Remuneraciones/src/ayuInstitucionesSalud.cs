@@ -947,16 +947,16 @@ namespace Remuneraciones
             datos["Edicion"] = Conversions.ToString(true);
             datos["Id"] = unafila.Cells["idIsapre"].Value.ToString();
             datos["Descripcion"] = "";
-            var A = new FrmInstitucionesSalud();
-            A.Tag = datos;
-            A.ShowDialog();
+            var frmEdicion = new FrmInstitucionesSalud();
+            frmEdicion.Tag = datos;
+            frmEdicion.ShowDialog();
             // The child form hands back its results through its Tag. Tag is read here after
             // Dispose, which is valid because Tag is a plain property.
-            datos = (Dictionary<string, string>)A.Tag;
-            A.Dispose();
+            datos = (Dictionary<string, string>)frmEdicion.Tag;
+            frmEdicion.Dispose();
             // The list is reloaded only when the child form sets "EdicionOK" to true. If that key
             // is missing, the dictionary lookup throws.
-            if (!Information.IsNothing(A.Tag) && Conversions.ToBoolean(datos["EdicionOK"]))
+            if (!Information.IsNothing(frmEdicion.Tag) && Conversions.ToBoolean(datos["EdicionOK"]))
             {
                 FILTRAR();
                 dgvAyuda.Focus();
@@ -1013,11 +1013,11 @@ namespace Remuneraciones
             datos["Edicion"] = Conversions.ToString(false);
             datos["Descripcion"] = "";
             datos["Id"] = "";
-            var A = new FrmInstitucionesSalud();
-            A.Tag = datos;
-            A.ShowDialog();
-            datos = (Dictionary<string, string>)A.Tag;
-            A.Dispose();
+            var frmEdicion = new FrmInstitucionesSalud();
+            frmEdicion.Tag = datos;
+            frmEdicion.ShowDialog();
+            datos = (Dictionary<string, string>)frmEdicion.Tag;
+            frmEdicion.Dispose();
             FILTRAR();
         }
 

@@ -504,10 +504,10 @@ namespace Remuneraciones
                         // keeps the length passed to Mid at 1 or more.
                         if (Strings.Len(obj.Text) > 0)
                         {
-                            string a;
+                            string recortado;
                             // Mid is 1-based, so "ABC" becomes Mid("ABC", 1, 2) = "AB".
-                            a = Strings.Mid(obj.Text, 1, checked(Strings.Len(obj.Text) - 1));
-                            obj.Text = a;
+                            recortado = Strings.Mid(obj.Text, 1, checked(Strings.Len(obj.Text) - 1));
+                            obj.Text = recortado;
                         }
                     }
                     else
@@ -740,10 +740,10 @@ namespace Remuneraciones
                         datos["Edicion"] = Conversions.ToString(true);
                         datos["Id"] = dr.Cells["idsolicitud"].Value.ToString();
                         datos["Descripcion"] = "";
-                        var a = new FrmSolicitudVacaciones();
-                        a.Tag = datos;
-                        a.Owner = this;
-                        a.Show();
+                        var frmSolicitud = new FrmSolicitudVacaciones();
+                        frmSolicitud.Tag = datos;
+                        frmSolicitud.Owner = this;
+                        frmSolicitud.Show();
                     }
                 }
                 else
@@ -770,10 +770,10 @@ namespace Remuneraciones
                         datos["Edicion"] = Conversions.ToString(true);
                         datos["Id"] = dr.Cells["idsolicitud"].Value.ToString();
                         datos["Descripcion"] = "";
-                        var a = new FrmSolicitudPermiso();
-                        a.Tag = datos;
-                        a.Owner = this;
-                        a.Show();
+                        var frmSolicitud = new FrmSolicitudPermiso();
+                        frmSolicitud.Tag = datos;
+                        frmSolicitud.Owner = this;
+                        frmSolicitud.Show();
                     }
                 }
                 // The edit form is shown modelessly, so this reload runs as soon as it opens,
