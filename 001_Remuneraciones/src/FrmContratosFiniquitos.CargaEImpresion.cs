@@ -237,18 +237,17 @@ namespace Remuneraciones
 				AgregarAnexoContratoToolStripMenuItem.DropDownItems.Clear();
 				foreach (DataRow _Registro in Ds.Tables[0].Rows)
 				{
-					var _with7 = new ToolStripMenuItem();
-					_with7.Text = Conversions.ToString(_Registro["nombre_archivo"]);
-					_with7.Tag = RuntimeHelpers.GetObjectValue(_Registro["id"]);
-					AgregarAnexoContratoToolStripMenuItem.DropDownItems.Add(_with7);
-					_with7.Click += BtnAgregarAnexo;
+					var itemAnexo = new ToolStripMenuItem();
+					itemAnexo.Text = Conversions.ToString(_Registro["nombre_archivo"]);
+					itemAnexo.Tag = RuntimeHelpers.GetObjectValue(_Registro["id"]);
+					AgregarAnexoContratoToolStripMenuItem.DropDownItems.Add(itemAnexo);
+					itemAnexo.Click += BtnAgregarAnexo;
 				}
 
-				var _with8 = CmbAnexos;
-				_with8.DataSource = Ds.Tables[0];
-				_with8.ValueMember = "id";
-				_with8.DisplayMember = "nombre_archivo";
-				_with8.SelectedIndex = (int)Conversions.ToInteger(Interaction.IIf(_with8.Items.Count > 0, 0, -1));
+				CmbAnexos.DataSource = Ds.Tables[0];
+				CmbAnexos.ValueMember = "id";
+				CmbAnexos.DisplayMember = "nombre_archivo";
+				CmbAnexos.SelectedIndex = (int)Conversions.ToInteger(Interaction.IIf(CmbAnexos.Items.Count > 0, 0, -1));
 			}
 			catch (Exception ex)
 			{
@@ -273,10 +272,9 @@ namespace Remuneraciones
 					Da.Fill(Ds);
 				}
 
-				var _with38 = CmbSucursal;
-				_with38.DataSource = Ds.Tables[0];
-				_with38.ValueMember = "codsuc";
-				_with38.DisplayMember = "nomsuc";
+				CmbSucursal.DataSource = Ds.Tables[0];
+				CmbSucursal.ValueMember = "codsuc";
+				CmbSucursal.DisplayMember = "nomsuc";
 			}
 			catch (Exception ex)
 			{
@@ -304,10 +302,9 @@ namespace Remuneraciones
 				}
 
 				//* Unidad Negocio 
-				var _with38 = cmbUniNegContrato;
-				_with38.DataSource = Ds.Tables[0];
-				_with38.ValueMember = "idUniNeg";
-				_with38.DisplayMember = "idDescripcion";
+				cmbUniNegContrato.DataSource = Ds.Tables[0];
+				cmbUniNegContrato.ValueMember = "idUniNeg";
+				cmbUniNegContrato.DisplayMember = "idDescripcion";
 
 			}
 			catch (Exception ex)

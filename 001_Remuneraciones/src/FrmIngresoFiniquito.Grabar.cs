@@ -43,22 +43,22 @@ namespace Remuneraciones
                     // first number proposed is 1. For example, if the highest stored number is 57,
                     // the dialog proposes 58.
                     id_finiquito = Conversions.ToLong(Interaction.IIf(Information.IsDBNull(RuntimeHelpers.GetObjectValue(numdocto)), 0, RuntimeHelpers.GetObjectValue(numdocto)));
-                    var _with1 = Remuneraciones.My.MyProject.Forms.FrmNumeroFiniquito;
+                    var frmNumero = Remuneraciones.My.MyProject.Forms.FrmNumeroFiniquito;
                     // The proposed number only pre-fills the dialog. The user may type any other
                     // number, so uniqueness is checked again below rather than trusted from MAX +
                     // 1.
-                    _with1.TxtNumDocto.Text = Conversions.ToString(id_finiquito + 1);
+                    frmNumero.TxtNumDocto.Text = Conversions.ToString(id_finiquito + 1);
 
-                    ((Form)_with1).ShowDialog();
+                    frmNumero.ShowDialog();
                     // An empty number is taken as a cancel, and nothing is written.
-                    if (string.IsNullOrEmpty(_with1.TxtNumDocto.Text))
+                    if (string.IsNullOrEmpty(frmNumero.TxtNumDocto.Text))
                         return;
 
                     // MAX over the rows holding the chosen number returns DBNull only when no row
                     // has it. Any other result means the number is already taken.
                     sql = " SELECT MAX(numfiniquito) AS numfiniquito from remFiniquito where numfiniquito=@numdocto";
                     ocmdDestino.CommandText = sql;
-                    ocmdDestino.Parameters.Add(new SqlParameter("@numdocto", _with1.TxtNumDocto.Text));
+                    ocmdDestino.Parameters.Add(new SqlParameter("@numdocto", frmNumero.TxtNumDocto.Text));
                     numdocto = ocmdDestino.ExecuteScalar();
                     // Cleared so the insert below starts with an empty parameter set. Keeping
                     // @numdocto alongside the new parameters is not needed by the insert text.
@@ -73,7 +73,7 @@ namespace Remuneraciones
                         // The number is stored in the form only after it passes the uniqueness
                         // check. Non-numeric text makes ToInteger throw, which lands in the catch
                         // block and shows the exception.
-                        TxtNumFiniquito.Value = Conversions.ToInteger(_with1.TxtNumDocto.Text);
+                        TxtNumFiniquito.Value = Conversions.ToInteger(frmNumero.TxtNumDocto.Text);
                     }
 
                     sql = "INSERT INTO ";

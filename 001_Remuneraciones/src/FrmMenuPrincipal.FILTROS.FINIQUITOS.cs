@@ -253,24 +253,23 @@ namespace Remuneraciones
                 int rowX;
 
                 // Configure the DataGridView.
-                var _with1 = dgvListaFiniquitos;
-                _with1.AllowUserToAddRows = false;
-                _with1.AllowUserToDeleteRows = false;
-                _with1.AllowUserToOrderColumns = false;
-                _with1.AllowUserToResizeRows = false;
-                _with1.AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.Beige;
-                _with1.BackColor = System.Drawing.Color.White;
-                _with1.BackgroundColor = System.Drawing.Color.White;
-                _with1.BorderStyle = BorderStyle.FixedSingle;
-                _with1.DisplayedRowCount(true);
-                _with1.Font = new System.Drawing.Font("Tahoma", 8.0f);
-                _with1.MultiSelect = false;
-                _with1.ReadOnly = true;
-                _with1.RowHeadersVisible = false;
-                _with1.SelectionMode = DataGridViewSelectionMode.CellSelect;
-                _with1.ShowEditingIcon = false;
+                dgvListaFiniquitos.AllowUserToAddRows = false;
+                dgvListaFiniquitos.AllowUserToDeleteRows = false;
+                dgvListaFiniquitos.AllowUserToOrderColumns = false;
+                dgvListaFiniquitos.AllowUserToResizeRows = false;
+                dgvListaFiniquitos.AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.Beige;
+                dgvListaFiniquitos.BackColor = System.Drawing.Color.White;
+                dgvListaFiniquitos.BackgroundColor = System.Drawing.Color.White;
+                dgvListaFiniquitos.BorderStyle = BorderStyle.FixedSingle;
+                dgvListaFiniquitos.DisplayedRowCount(true);
+                dgvListaFiniquitos.Font = new System.Drawing.Font("Tahoma", 8.0f);
+                dgvListaFiniquitos.MultiSelect = false;
+                dgvListaFiniquitos.ReadOnly = true;
+                dgvListaFiniquitos.RowHeadersVisible = false;
+                dgvListaFiniquitos.SelectionMode = DataGridViewSelectionMode.CellSelect;
+                dgvListaFiniquitos.ShowEditingIcon = false;
                 // The last assignment wins, so multi-select stays enabled.
-                _with1.MultiSelect = true;
+                dgvListaFiniquitos.MultiSelect = true;
 
                 // Hide all columns
                 foreach (DataGridViewColumn _col in dgvListaFiniquitos.Columns)

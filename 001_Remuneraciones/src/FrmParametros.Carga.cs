@@ -17,29 +17,27 @@ namespace Remuneraciones
             Ini = new global::Remuneraciones.CIniClass();
             parametro.Leer(true);
             lbNomFantasia.Text = "<b>" + global::Remuneraciones.My.MyProject.Forms.FrmMenuPrincipal.unregistro.nombre_fantasia.ToUpper() + "</b>";
-            global::System.Collections.Generic.Dictionary<int,string> _with1 = new global::System.Collections.Generic.Dictionary<int,string>();
-            _with1[1] = "NUMERO";
-            _with1[2] = "CADENA";
-            _with1[3] = "FECHA";
-            _with1[4] = "LOGICO";
-            global::System.Collections.Generic.Dictionary<int,string> _with2;
-            global::System.Collections.Generic.Dictionary<int,string> _with3;
+            global::System.Collections.Generic.Dictionary<int,string> tiposDato = new global::System.Collections.Generic.Dictionary<int,string>();
+            tiposDato[1] = "NUMERO";
+            tiposDato[2] = "CADENA";
+            tiposDato[3] = "FECHA";
+            tiposDato[4] = "LOGICO";
+            global::System.Collections.Generic.Dictionary<int,string> mutuales;
+            global::System.Collections.Generic.Dictionary<int,string> cajas;
             string ValorResult;
             string ValorResult2;
-            global::System.Windows.Forms.DataGridViewComboBoxColumn _with4 = DgvColumnTipoDato;
-            _with4.AutoComplete = true;
-            _with4.DataSource = new global::System.Windows.Forms.BindingSource(_with1, null);
-            _with4.DisplayMember = "Value";
-            _with4.ValueMember = "Key";
-            _with2 = new global::System.Collections.Generic.Dictionary<int,string>();
-            _with2[0] = "Sin Mutual - ACCIDENTE DEL TRABAJO AL ISL";
-            _with2[1] = "1- Asociación Chilena de Seguridad (ACHS)";
-            _with2[2] = "2- Mutual de Seguridad CChC";
-            _with2[3] = "3- Instituto de Seguridad del Trabajo (IST)";
-            global::System.Windows.Forms.ComboBox _with5 = CmbMutuales;
-            _with5.DataSource = new global::System.Windows.Forms.BindingSource(_with2, null);
-            _with5.DisplayMember = "Value";
-            _with5.ValueMember = "Key";
+            DgvColumnTipoDato.AutoComplete = true;
+            DgvColumnTipoDato.DataSource = new global::System.Windows.Forms.BindingSource(tiposDato, null);
+            DgvColumnTipoDato.DisplayMember = "Value";
+            DgvColumnTipoDato.ValueMember = "Key";
+            mutuales = new global::System.Collections.Generic.Dictionary<int,string>();
+            mutuales[0] = "Sin Mutual - ACCIDENTE DEL TRABAJO AL ISL";
+            mutuales[1] = "1- Asociación Chilena de Seguridad (ACHS)";
+            mutuales[2] = "2- Mutual de Seguridad CChC";
+            mutuales[3] = "3- Instituto de Seguridad del Trabajo (IST)";
+            CmbMutuales.DataSource = new global::System.Windows.Forms.BindingSource(mutuales, null);
+            CmbMutuales.DisplayMember = "Value";
+            CmbMutuales.ValueMember = "Key";
             TxtAño.Value = parametro.periodo;
             CmbMes.DataSource = parametro.CargarMeses().Tables[0];
             CmbMes.DisplayMember = "DESCRIPCION";
@@ -61,32 +59,30 @@ namespace Remuneraciones
             CheckBoxX3.Checked = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean((global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(parametro.impocontrato) == 1 ? true : false));
             chbControlUniNeg.Checked = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean((parametro.controlUniNeg == 1 ? true : false));
             parametro.Leer(false);
-            _with3 = new global::System.Collections.Generic.Dictionary<int,string>();
+            cajas = new global::System.Collections.Generic.Dictionary<int,string>();
             if (global::System.DateTime.Compare(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate("01-" + parametro.mes + "-" + parametro.periodo), global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate("01-04-2023")) >= 0)
             {
-                _with3[0] = "NO DEFINIDA";
-                _with3[1] = "1- Los Andes (www.cajalosandes.cl)";
-                _with3[2] = "2- La Araucana (www.laaraucana.cl)";
-                _with3[3] = "3- Los Héroes (www.losheroes.cl)";
-                _with3[4] = "4- 18 de Septiembre (www.caja18.cl)";
+                cajas[0] = "NO DEFINIDA";
+                cajas[1] = "1- Los Andes (www.cajalosandes.cl)";
+                cajas[2] = "2- La Araucana (www.laaraucana.cl)";
+                cajas[3] = "3- Los Héroes (www.losheroes.cl)";
+                cajas[4] = "4- 18 de Septiembre (www.caja18.cl)";
             }
             else
             {
-                _with3[0] = "NO DEFINIDA";
-                _with3[1] = "1- Los Andes (www.cajalosandes.cl)";
-                _with3[2] = "2- La Araucana (www.laaraucana.cl)";
-                _with3[3] = "3- Los Héroes (www.losheroes.cl)";
-                _with3[5] = "5- Gabriela Mistral (www.cajagabrielamistral.cl)";
-                _with3[6] = "6- 18 de Septiembre (www.caja18.cl)";
+                cajas[0] = "NO DEFINIDA";
+                cajas[1] = "1- Los Andes (www.cajalosandes.cl)";
+                cajas[2] = "2- La Araucana (www.laaraucana.cl)";
+                cajas[3] = "3- Los Héroes (www.losheroes.cl)";
+                cajas[5] = "5- Gabriela Mistral (www.cajagabrielamistral.cl)";
+                cajas[6] = "6- 18 de Septiembre (www.caja18.cl)";
             }
-            global::System.Windows.Forms.ComboBox _with6 = CmbCajas;
-            _with6.DataSource = new global::System.Windows.Forms.BindingSource(_with3, null);
-            _with6.DisplayMember = "Value";
-            _with6.ValueMember = "Key";
-            global::System.Windows.Forms.ComboBox _with7 = CmbCajas2;
-            _with7.DataSource = new global::System.Windows.Forms.BindingSource(_with3, null);
-            _with7.DisplayMember = "Value";
-            _with7.ValueMember = "Key";
+            CmbCajas.DataSource = new global::System.Windows.Forms.BindingSource(cajas, null);
+            CmbCajas.DisplayMember = "Value";
+            CmbCajas.ValueMember = "Key";
+            CmbCajas2.DataSource = new global::System.Windows.Forms.BindingSource(cajas, null);
+            CmbCajas2.DisplayMember = "Value";
+            CmbCajas2.ValueMember = "Key";
             if (parametro.periodo >= 2023 & parametro.caja == 6)
             {
                 CmbCajas.SelectedValue = 4;
@@ -138,21 +134,18 @@ namespace Remuneraciones
             TablasFijas[10] = "FINIQUITO";
             TablasFijasPanama[8] = "MENSUALES";
             TablasFijasAsistencia[8] = "MENSUALES";
-            global::System.Windows.Forms.DataGridViewComboBoxColumn _with8 = DgvColumnsCmbTipo;
-            _with8.AutoComplete = true;
-            _with8.DataSource = new global::System.Windows.Forms.BindingSource(TablasFijas, null);
-            _with8.DisplayMember = "Value";
-            _with8.ValueMember = "Key";
-            global::System.Windows.Forms.DataGridViewComboBoxColumn _with9 = DgvColumnsCmbTipoP;
-            _with9.AutoComplete = true;
-            _with9.DataSource = new global::System.Windows.Forms.BindingSource(TablasFijasPanama, null);
-            _with9.DisplayMember = "Value";
-            _with9.ValueMember = "Key";
-            global::System.Windows.Forms.DataGridViewComboBoxColumn _with10 = DgvColumnsCmbTipoA;
-            _with10.AutoComplete = true;
-            _with10.DataSource = new global::System.Windows.Forms.BindingSource(TablasFijasAsistencia, null);
-            _with10.DisplayMember = "Value";
-            _with10.ValueMember = "Key";
+            DgvColumnsCmbTipo.AutoComplete = true;
+            DgvColumnsCmbTipo.DataSource = new global::System.Windows.Forms.BindingSource(TablasFijas, null);
+            DgvColumnsCmbTipo.DisplayMember = "Value";
+            DgvColumnsCmbTipo.ValueMember = "Key";
+            DgvColumnsCmbTipoP.AutoComplete = true;
+            DgvColumnsCmbTipoP.DataSource = new global::System.Windows.Forms.BindingSource(TablasFijasPanama, null);
+            DgvColumnsCmbTipoP.DisplayMember = "Value";
+            DgvColumnsCmbTipoP.ValueMember = "Key";
+            DgvColumnsCmbTipoA.AutoComplete = true;
+            DgvColumnsCmbTipoA.DataSource = new global::System.Windows.Forms.BindingSource(TablasFijasAsistencia, null);
+            DgvColumnsCmbTipoA.DisplayMember = "Value";
+            DgvColumnsCmbTipoA.ValueMember = "Key";
             TablaConceptosLibro.Columns.Clear();
             cargaConceptosLibroRemuneracion();
             generaGrillaLibro();
@@ -501,10 +494,9 @@ namespace Remuneraciones
             var da3 = new global::System.Data.SqlClient.SqlDataAdapter(SQL, cnn);
             da3.Fill(Rs, "Tablas");
             cnn.Close();
-            global::System.Windows.Forms.ComboBox _with11 = cmbResultado;
-            _with11.DataSource = Rs.Tables[0];
-            _with11.DisplayMember = "descripcion";
-            _with11.ValueMember = "idConcepto";
+            cmbResultado.DataSource = Rs.Tables[0];
+            cmbResultado.DisplayMember = "descripcion";
+            cmbResultado.ValueMember = "idConcepto";
             cmbResultado.SelectedValue = 0;
 
             return Proceso;
@@ -526,10 +518,9 @@ namespace Remuneraciones
             var da3 = new global::System.Data.SqlClient.SqlDataAdapter(SQL, cnn);
             da3.Fill(Rs, "Tablas");
             cnn.Close();
-            global::System.Windows.Forms.ComboBox _with12 = cmbDescuento;
-            _with12.DataSource = Rs.Tables[0];
-            _with12.DisplayMember = "descripcion";
-            _with12.ValueMember = "idConcepto";
+            cmbDescuento.DataSource = Rs.Tables[0];
+            cmbDescuento.DisplayMember = "descripcion";
+            cmbDescuento.ValueMember = "idConcepto";
             cmbDescuento.SelectedValue = 0;
 
             return Proceso;
@@ -571,8 +562,7 @@ namespace Remuneraciones
         }
         private void ConsultaValoresAnuales()
         {
-            var _with15 = DataGridViewX1;
-            _with15.Rows.Clear();
+            DataGridViewX1.Rows.Clear();
             parametro.codigo = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(1);
             parametro.valor = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
             parametro.Leer_ValorAnual(IntegerInput1.Value);

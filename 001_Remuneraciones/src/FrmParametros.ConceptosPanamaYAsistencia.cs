@@ -23,11 +23,11 @@ namespace Remuneraciones
             object functionReturnValue = default;
             string consulta = "";
             DataSet dslista = new DataSet();
-            var _with16 = new SqlConnection(VariablesGlobales.StrCon);
+            var cnn = new SqlConnection(VariablesGlobales.StrCon);
             // The adapter starts with empty command text. Each branch sets
             // SelectCommand.CommandText before calling Fill, and the connection is only opened in
             // branches that query.
-            SqlDataAdapter da = new SqlDataAdapter(consulta, _with16);
+            SqlDataAdapter da = new SqlDataAdapter(consulta, cnn);
             DataGridViewComboBoxCell cbocelda = new DataGridViewComboBoxCell();
             cbocelda = null;
             // The value cell must belong to a combo box column, or this cast throws.
@@ -38,18 +38,17 @@ namespace Remuneraciones
             if (Operators.ConditionalCompareObjectEqual(idcelda, 1, true))
             {
 
-                _with16.Open();
+                cnn.Open();
                 // With only the placeholder row, the list always holds code 0, and the
                 // preselection below picks it.
                 consulta = " SELECT 0 as codigo ,'SIN RESULTADO' AS descripcion";
                 da.SelectCommand.CommandText = consulta;
                 da.Fill(dslista, "Tablas");
-                var _with17 = cbocelda;
-                _with17.AutoComplete = true;
-                _with17.DataSource = dslista.Tables[0];
-                _with17.DisplayMember = "descripcion";
-                _with17.ValueMember = "codigo";
-                _with16.Close();
+                cbocelda.AutoComplete = true;
+                cbocelda.DataSource = dslista.Tables[0];
+                cbocelda.DisplayMember = "descripcion";
+                cbocelda.ValueMember = "codigo";
+                cnn.Close();
                 // This preselects the first row of the result. In the UNION queries that row is
                 // whichever description sorts first, not necessarily the code 0 placeholder. When
                 // no concept matches, only the placeholder remains, and 0 is chosen.
@@ -58,18 +57,17 @@ namespace Remuneraciones
             }
             else if (Operators.ConditionalCompareObjectEqual(idcelda, 2, true))
             {
-                var _with18 = cbocelda;
-                _with18.AutoComplete = true;
+                cbocelda.AutoComplete = true;
                 // The grid name decides which list is used: rows of DgvCalculoPanama get
                 // DatosFichaCondicion, and rows of any other grid get DatosFichaResultado.
                 if (Operators.CompareString(row.DataGridView.Name, DgvCalculoPanama.Name, true) == 0)
-                    _with18.DataSource = new BindingSource(VariablesGlobales.DatosFichaCondicion.OrderBy(p => p.Value).ToDictionary(p => p.Key, p => p.Value), null);
+                    cbocelda.DataSource = new BindingSource(VariablesGlobales.DatosFichaCondicion.OrderBy(p => p.Value).ToDictionary(p => p.Key, p => p.Value), null);
                 else
-                    _with18.DataSource = new BindingSource(VariablesGlobales.DatosFichaResultado.OrderBy(p => p.Value).ToDictionary(p => p.Key, p => p.Value), null);
+                    cbocelda.DataSource = new BindingSource(VariablesGlobales.DatosFichaResultado.OrderBy(p => p.Value).ToDictionary(p => p.Key, p => p.Value), null);
                 // A dictionary bound through BindingSource shows KeyValuePair items, which is why
                 // "Value" and "Key" are the member names.
-                _with18.DisplayMember = "Value";
-                _with18.ValueMember = "Key";
+                cbocelda.DisplayMember = "Value";
+                cbocelda.ValueMember = "Key";
                 // Preselects key 1 of the dictionary.
                 row.Cells[DgvColumnsCmbValorP.Index].Value = 1;
             }
@@ -77,7 +75,7 @@ namespace Remuneraciones
             {
                 // UNION also removes duplicate code and description pairs. Because ORDER BY
                 // applies to the whole union, the placeholder is sorted along with the real rows.
-                _with16.Open();
+                cnn.Open();
                 consulta = " SELECT 0 as codigo ,'SIN RESULTADO' AS descripcion";
                 consulta += " UNION";
                 // Types 3, 5, 6, 7 and 8 differ only in the tipoConcepto letter they filter on (F,
@@ -90,18 +88,17 @@ namespace Remuneraciones
                 consulta += " ORDER BY descripcion asc";
                 da.SelectCommand.CommandText = consulta;
                 da.Fill(dslista, "Tablas");
-                var _with19 = cbocelda;
-                _with19.AutoComplete = true;
-                _with19.DataSource = dslista.Tables[0];
-                _with19.DisplayMember = "descripcion";
-                _with19.ValueMember = "codigo";
-                _with16.Close();
+                cbocelda.AutoComplete = true;
+                cbocelda.DataSource = dslista.Tables[0];
+                cbocelda.DisplayMember = "descripcion";
+                cbocelda.ValueMember = "codigo";
+                cnn.Close();
                 if (dslista.Tables[0].Rows.Count > 0)
                     row.Cells[DgvColumnsCmbValorP.Index].Value = Conversions.ToInteger(dslista.Tables[0].Rows[0][0]);
             }
             else if (Operators.ConditionalCompareObjectEqual(idcelda, 4, true))
             {
-                _with16.Open();
+                cnn.Open();
                 consulta = " SELECT 0 as codigo ,'SIN RESULTADO' AS descripcion";
                 consulta += " UNION";
                 // RemFactores rows are filtered only by period and month, with no type letter.
@@ -111,18 +108,17 @@ namespace Remuneraciones
                 consulta += " ORDER BY descripcion asc";
                 da.SelectCommand.CommandText = consulta;
                 da.Fill(dslista, "Tablas");
-                var _with20 = cbocelda;
-                _with20.AutoComplete = true;
-                _with20.DataSource = dslista.Tables[0];
-                _with20.DisplayMember = "descripcion";
-                _with20.ValueMember = "codigo";
-                _with16.Close();
+                cbocelda.AutoComplete = true;
+                cbocelda.DataSource = dslista.Tables[0];
+                cbocelda.DisplayMember = "descripcion";
+                cbocelda.ValueMember = "codigo";
+                cnn.Close();
                 if (dslista.Tables[0].Rows.Count > 0)
                     row.Cells[DgvColumnsCmbValorP.Index].Value = Conversions.ToInteger(dslista.Tables[0].Rows[0][0]);
             }
             else if (Operators.ConditionalCompareObjectEqual(idcelda, 5, true))
             {
-                _with16.Open();
+                cnn.Open();
                 consulta = " SELECT 0 as codigo ,'SIN RESULTADO' AS descripcion";
                 consulta += " UNION";
                 consulta += "  SELECT  idConcepto as codigo,descripcion FROM RemConceptos";
@@ -132,18 +128,17 @@ namespace Remuneraciones
                 consulta += " ORDER BY descripcion asc";
                 da.SelectCommand.CommandText = consulta;
                 da.Fill(dslista, "Tablas");
-                var _with21 = cbocelda;
-                _with21.AutoComplete = true;
-                _with21.DataSource = dslista.Tables[0];
-                _with21.DisplayMember = "descripcion";
-                _with21.ValueMember = "codigo";
-                _with16.Close();
+                cbocelda.AutoComplete = true;
+                cbocelda.DataSource = dslista.Tables[0];
+                cbocelda.DisplayMember = "descripcion";
+                cbocelda.ValueMember = "codigo";
+                cnn.Close();
                 if (dslista.Tables[0].Rows.Count > 0)
                     row.Cells[DgvColumnsCmbValorP.Index].Value = Conversions.ToInteger(dslista.Tables[0].Rows[0][0]);
             }
             else if (Operators.ConditionalCompareObjectEqual(idcelda, 6, true))
             {
-                _with16.Open();
+                cnn.Open();
                 consulta = " SELECT 0 as codigo ,'SIN RESULTADO' AS descripcion";
                 consulta += " UNION";
                 consulta += "  SELECT  idConcepto as codigo,descripcion FROM RemConceptos";
@@ -153,18 +148,17 @@ namespace Remuneraciones
                 consulta += " ORDER BY descripcion asc";
                 da.SelectCommand.CommandText = consulta;
                 da.Fill(dslista, "Tablas");
-                var _with22 = cbocelda;
-                _with22.AutoComplete = true;
-                _with22.DataSource = dslista.Tables[0];
-                _with22.DisplayMember = "descripcion";
-                _with22.ValueMember = "codigo";
-                _with16.Close();
+                cbocelda.AutoComplete = true;
+                cbocelda.DataSource = dslista.Tables[0];
+                cbocelda.DisplayMember = "descripcion";
+                cbocelda.ValueMember = "codigo";
+                cnn.Close();
                 if (dslista.Tables[0].Rows.Count > 0)
                     row.Cells[DgvColumnsCmbValorP.Index].Value = Conversions.ToInteger(dslista.Tables[0].Rows[0][0]);
             }
             else if (Operators.ConditionalCompareObjectEqual(idcelda, 7, true))
             {
-                _with16.Open();
+                cnn.Open();
                 consulta = " SELECT 0 as codigo ,'SIN RESULTADO' AS descripcion";
                 consulta += " UNION";
                 consulta += "  SELECT  idConcepto as codigo,descripcion FROM RemConceptos";
@@ -174,18 +168,17 @@ namespace Remuneraciones
                 consulta += " ORDER BY descripcion asc";
                 da.SelectCommand.CommandText = consulta;
                 da.Fill(dslista, "Tablas");
-                var _with23 = cbocelda;
-                _with23.AutoComplete = true;
-                _with23.DataSource = dslista.Tables[0];
-                _with23.DisplayMember = "descripcion";
-                _with23.ValueMember = "codigo";
-                _with16.Close();
+                cbocelda.AutoComplete = true;
+                cbocelda.DataSource = dslista.Tables[0];
+                cbocelda.DisplayMember = "descripcion";
+                cbocelda.ValueMember = "codigo";
+                cnn.Close();
                 if (dslista.Tables[0].Rows.Count > 0)
                     row.Cells[DgvColumnsCmbValorP.Index].Value = Conversions.ToInteger(dslista.Tables[0].Rows[0][0]);
             }
             else if (Operators.ConditionalCompareObjectEqual(idcelda, 8, true))
             {
-                _with16.Open();
+                cnn.Open();
                 consulta = " SELECT 0 as codigo ,'SIN RESULTADO' AS descripcion";
                 consulta += " UNION";
                 consulta += "  SELECT  idConcepto as codigo,descripcion FROM RemConceptos";
@@ -195,41 +188,38 @@ namespace Remuneraciones
                 consulta += " ORDER BY descripcion asc";
                 da.SelectCommand.CommandText = consulta;
                 da.Fill(dslista, "Tablas");
-                var _with24 = cbocelda;
-                _with24.AutoComplete = true;
-                _with24.DataSource = dslista.Tables[0];
-                _with24.DisplayMember = "descripcion";
-                _with24.ValueMember = "codigo";
-                _with16.Close();
+                cbocelda.AutoComplete = true;
+                cbocelda.DataSource = dslista.Tables[0];
+                cbocelda.DisplayMember = "descripcion";
+                cbocelda.ValueMember = "codigo";
+                cnn.Close();
                 if (dslista.Tables[0].Rows.Count > 0)
                     row.Cells[DgvColumnsCmbValorP.Index].Value = Conversions.ToInteger(dslista.Tables[0].Rows[0][0]);
             }
             else if (Operators.ConditionalCompareObjectEqual(idcelda, 9, true))
             {
-                var _with25 = cbocelda;
-                _with25.AutoComplete = true;
+                cbocelda.AutoComplete = true;
                 // DatosSistema is bound in its own order, with no sorting by description as in
                 // type 2.
-                _with25.DataSource = new BindingSource(VariablesGlobales.DatosSistema, null);
-                _with25.DisplayMember = "Value";
-                _with25.ValueMember = "Key";
+                cbocelda.DataSource = new BindingSource(VariablesGlobales.DatosSistema, null);
+                cbocelda.DisplayMember = "Value";
+                cbocelda.ValueMember = "Key";
                 row.Cells[DgvColumnsCmbValorP.Index].Value = 1;
             }
             else if (Operators.ConditionalCompareObjectEqual(idcelda, 10, true))
             {
-                _with16.Open();
+                cnn.Open();
                 // The stored procedure is run as a plain text command. Its result must have
                 // columns named id and descripcion, and its first column is taken as the default
                 // value.
                 consulta = " sp_remCamposFiniquitos ";
                 da.SelectCommand.CommandText = consulta;
                 da.Fill(dslista, "Tablas");
-                var _with26 = cbocelda;
-                _with26.AutoComplete = true;
-                _with26.DataSource = dslista.Tables[0];
-                _with26.DisplayMember = "descripcion";
-                _with26.ValueMember = "id";
-                _with16.Close();
+                cbocelda.AutoComplete = true;
+                cbocelda.DataSource = dslista.Tables[0];
+                cbocelda.DisplayMember = "descripcion";
+                cbocelda.ValueMember = "id";
+                cnn.Close();
                 // The auto size mode applies to the whole column, so it stays on AllCells for
                 // every row once a type 10 row has been filled.
                 DgvColumnsCmbValorP.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
@@ -253,8 +243,8 @@ namespace Remuneraciones
 
             string consulta = "";
             DataSet dslista = new DataSet();
-            var _with39 = new SqlConnection(VariablesGlobales.StrCon);
-            SqlDataAdapter da = new SqlDataAdapter(consulta, _with39);
+            var cnn = new SqlConnection(VariablesGlobales.StrCon);
+            SqlDataAdapter da = new SqlDataAdapter(consulta, cnn);
             DataGridViewComboBoxCell cbocelda = new DataGridViewComboBoxCell();
             cbocelda = null;
             cbocelda = (DataGridViewComboBoxCell)row.Cells[DgvColumnsCmbValorA.Index];
@@ -262,7 +252,7 @@ namespace Remuneraciones
             object idcelda = row.Cells[DgvColumnsCmbTipoA.Index].Value;
             if (Operators.ConditionalCompareObjectEqual(idcelda, 8, true))
             {
-                _with39.Open();
+                cnn.Open();
                 consulta = " SELECT 0 as codigo ,'SIN RESULTADO' AS descripcion";
                 consulta += " UNION";
                 consulta += "  SELECT  idConcepto as codigo,descripcion FROM RemConceptos";
@@ -272,12 +262,11 @@ namespace Remuneraciones
                 consulta += " ORDER BY descripcion asc";
                 da.SelectCommand.CommandText = consulta;
                 da.Fill(dslista, "Tablas");
-                var _with40 = cbocelda;
-                _with40.AutoComplete = true;
-                _with40.DataSource = dslista.Tables[0];
-                _with40.DisplayMember = "descripcion";
-                _with40.ValueMember = "codigo";
-                _with39.Close();
+                cbocelda.AutoComplete = true;
+                cbocelda.DataSource = dslista.Tables[0];
+                cbocelda.DisplayMember = "descripcion";
+                cbocelda.ValueMember = "codigo";
+                cnn.Close();
                 // With no matching concepts, the placeholder is the only row and 0 is preselected.
                 if (dslista.Tables[0].Rows.Count > 0)
                     row.Cells[DgvColumnsCmbValorA.Index].Value = Conversions.ToInteger(dslista.Tables[0].Rows[0][0]);
@@ -354,7 +343,7 @@ namespace Remuneraciones
         /// </summary>
         private void GuardarConceptosPanama()
         {
-            SqlConnection _with52 = null;
+            SqlConnection cnn = null;
             try
             {
                 // The check returns true when data is missing. nomConceptoFalta names the field
@@ -365,15 +354,14 @@ namespace Remuneraciones
                     return;
                 }
 
-                _with52 = new SqlConnection(VariablesGlobales.StrCon);
+                cnn = new SqlConnection(VariablesGlobales.StrCon);
                 string strSQL = "";
                 strSQL = "";
-                _with52.Open();
-                SqlCommand _with53 = new SqlCommand();
-                _with53.Connection = _with52;
+                cnn.Open();
+                SqlCommand command = new SqlCommand();
+                command.Connection = cnn;
 
-                var _with54 = DgvCalculoPanama;
-                foreach (DataGridViewRow dr in _with54.Rows)
+                foreach (DataGridViewRow dr in DgvCalculoPanama.Rows)
                 {
                     var tipo = Conversions.ToInteger(dr.Cells[DgvColumnsCmbTipoP.Index].Value);
                     if (tipo > 0)
@@ -394,21 +382,21 @@ namespace Remuneraciones
                         strSQL = "sp_remConceptosHEPanama_Ins_Upd @periodo, @mes, @idcolumna, @concepto, @tipo, @periodopago, @valor, @login";
                         // The same command is reused for every row, so its parameters must be
                         // cleared before each row, or AddWithValue would add duplicates.
-                        _with53.Parameters.Clear();
+                        command.Parameters.Clear();
                         // The Panama save takes period and month from VariablesGlobales, while the
                         // Asistencia save uses parametro.
-                        _with53.Parameters.AddWithValue("@periodo", VariablesGlobales.periodorem);
-                        _with53.Parameters.AddWithValue("@mes", VariablesGlobales.mesrem);
+                        command.Parameters.AddWithValue("@periodo", VariablesGlobales.periodorem);
+                        command.Parameters.AddWithValue("@mes", VariablesGlobales.mesrem);
                         // AddWithValue cannot send a C# null, so missing cells are passed as
                         // DBNull.
-                        _with53.Parameters.AddWithValue("@idcolumna", RuntimeHelpers.GetObjectValue(dr.Cells[DgvColumnsColumnaIDP.Index].Value) ?? DBNull.Value);
-                        _with53.Parameters.AddWithValue("@concepto", Conversions.ToString(dr.Cells[DgvColumnsConceptoP.Index].Value) ?? "");
-                        _with53.Parameters.AddWithValue("@tipo", tipo);
-                        _with53.Parameters.AddWithValue("@periodopago", RuntimeHelpers.GetObjectValue(dr.Cells[DgvColumnsCmbPeriodoPago.Index].Value) ?? DBNull.Value);
-                        _with53.Parameters.AddWithValue("@valor", valores);
-                        _with53.Parameters.AddWithValue("@login", VariablesGlobales.login_id);
-                        _with53.CommandText = strSQL;
-                        _with53.ExecuteNonQuery();
+                        command.Parameters.AddWithValue("@idcolumna", RuntimeHelpers.GetObjectValue(dr.Cells[DgvColumnsColumnaIDP.Index].Value) ?? DBNull.Value);
+                        command.Parameters.AddWithValue("@concepto", Conversions.ToString(dr.Cells[DgvColumnsConceptoP.Index].Value) ?? "");
+                        command.Parameters.AddWithValue("@tipo", tipo);
+                        command.Parameters.AddWithValue("@periodopago", RuntimeHelpers.GetObjectValue(dr.Cells[DgvColumnsCmbPeriodoPago.Index].Value) ?? DBNull.Value);
+                        command.Parameters.AddWithValue("@valor", valores);
+                        command.Parameters.AddWithValue("@login", VariablesGlobales.login_id);
+                        command.CommandText = strSQL;
+                        command.ExecuteNonQuery();
                     }
                 }
 
@@ -421,7 +409,7 @@ namespace Remuneraciones
             }
             finally
             {
-                if (_with52 != null) _with52.Dispose();
+                if (cnn != null) cnn.Dispose();
             }
         }
 
@@ -433,7 +421,7 @@ namespace Remuneraciones
         /// </summary>
         private void GuardarConceptosAsistencia()
         {
-            SqlConnection _with58 = null;
+            SqlConnection cnn = null;
             try
             {
                 if (validaDatosObligatoriosAsistencia())
@@ -442,12 +430,12 @@ namespace Remuneraciones
                     return;
                 }
 
-                _with58 = new SqlConnection(VariablesGlobales.StrCon);
+                cnn = new SqlConnection(VariablesGlobales.StrCon);
                 string strSQL = "";
                 strSQL = "";
-                _with58.Open();
-                SqlCommand _with59 = new SqlCommand();
-                _with59.Connection = _with58;
+                cnn.Open();
+                SqlCommand command = new SqlCommand();
+                command.Connection = cnn;
 
                 // Built once, outside the loop. Only the parameters change per row.
                 strSQL = "   IF NOT EXISTS (SELECT periodo, mes, idColumna FROM remAsistenciaConceptoAHE WHERE idColumna = @idColumna AND periodo = @periodo AND mes = @mes)";
@@ -466,14 +454,13 @@ namespace Remuneraciones
                 strSQL += "  ,fecmod = GETDATE()";
                 strSQL += "  WHERE periodo = @periodo AND mes = @mes AND idcolumna = @idcolumna";
                 strSQL += "  END";
-                _with59.CommandText = strSQL;
+                command.CommandText = strSQL;
 
 
 
-                var _with60 = DgvAsistencia;
-                foreach (DataGridViewRow dr in _with60.Rows)
+                foreach (DataGridViewRow dr in DgvAsistencia.Rows)
                 {
-                    _with59.Parameters.Clear();
+                    command.Parameters.Clear();
                     string tipo;
                     tipo = Conversions.ToString(dr.Cells[DgvColumnsCmbTipoA.Index].Value);
                     // A type of 0 skips the row. The text is converted with VB rules, so "3"
@@ -482,7 +469,7 @@ namespace Remuneraciones
 
                     {
                         string valores;
-                        _with59.CommandText = strSQL;
+                        command.CommandText = strSQL;
                         if (Information.IsNothing(RuntimeHelpers.GetObjectValue(dr.Cells[DgvColumnsCmbValorA.Index].Value)))
                             valores = "";
                         else
@@ -495,14 +482,14 @@ namespace Remuneraciones
                         valores = Conversions.ToString(Conversions.ToInteger(dr.Cells[DgvColumnsCmbValorA.Index].Value));
 
 
-                        _with59.Parameters.AddWithValue("@periodo", parametro.periodo);
-                        _with59.Parameters.AddWithValue("@mes", parametro.mes);
-                        _with59.Parameters.AddWithValue("@idcolumna", RuntimeHelpers.GetObjectValue(dr.Cells[DgvColumnsColumnaIDA.Index].Value));
-                        _with59.Parameters.AddWithValue("@descripcion", RuntimeHelpers.GetObjectValue(dr.Cells[DgvColumnsConceptoA.Index].Value));
-                        _with59.Parameters.AddWithValue("@tabla", tipo);
-                        _with59.Parameters.AddWithValue("@valor", valores);
-                        _with59.Parameters.AddWithValue("@login", VariablesGlobales.login_id);
-                        _with59.ExecuteNonQuery();
+                        command.Parameters.AddWithValue("@periodo", parametro.periodo);
+                        command.Parameters.AddWithValue("@mes", parametro.mes);
+                        command.Parameters.AddWithValue("@idcolumna", RuntimeHelpers.GetObjectValue(dr.Cells[DgvColumnsColumnaIDA.Index].Value));
+                        command.Parameters.AddWithValue("@descripcion", RuntimeHelpers.GetObjectValue(dr.Cells[DgvColumnsConceptoA.Index].Value));
+                        command.Parameters.AddWithValue("@tabla", tipo);
+                        command.Parameters.AddWithValue("@valor", valores);
+                        command.Parameters.AddWithValue("@login", VariablesGlobales.login_id);
+                        command.ExecuteNonQuery();
 
                     }
                 }
@@ -514,7 +501,7 @@ namespace Remuneraciones
             }
             finally
             {
-                if (_with58 != null) _with58.Dispose();
+                if (cnn != null) cnn.Dispose();
             }
             // Runs after the loop finishes, not after a reported exception or the early return
             // for missing data.

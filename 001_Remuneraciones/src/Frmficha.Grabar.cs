@@ -265,12 +265,12 @@ namespace Remuneraciones
                 string sqlQuery = "";
                 conn.Open();
                 SqlTransaction Tran;
-                var _with9 = new SqlCommand(sqlQuery, conn);
+                var comando = new SqlCommand(sqlQuery, conn);
                 sqlQuery = "SELECT count(ID) FROM  remContratos WHERE ficha=@ficha";
-                _with9.CommandText = sqlQuery;
-                _with9.Parameters.Add(new SqlParameter("@ficha", untrabajador.Ficha));
+                comando.CommandText = sqlQuery;
+                comando.Parameters.Add(new SqlParameter("@ficha", untrabajador.Ficha));
 
-                int cantContratos = Conversions.ToInteger(_with9.ExecuteScalar());
+                int cantContratos = Conversions.ToInteger(comando.ExecuteScalar());
 
                 //Todos los Trabajadores tendran registro de Contratos
                 if (cantContratos == 0)
@@ -288,23 +288,23 @@ namespace Remuneraciones
                         sqlQuery = sqlQuery + "," + "GETDATE()";
                         sqlQuery =  sqlQuery + ")";
                         sqlQuery = sqlQuery + "; " + "Select Scope_Identity()" ;
-                        _with9.Parameters.Add(new SqlParameter("@fechacontrato", DateAndTime.DateSerial(1900, 1, 1)));
-                        _with9.Parameters.Add(new SqlParameter("@login", VariablesGlobales.login_id));
-                        _with9.CommandText = sqlQuery;
-                        _with9.Transaction = Tran;
-                        idcontrato = Conversions.ToLong(_with9.ExecuteScalar());
+                        comando.Parameters.Add(new SqlParameter("@fechacontrato", DateAndTime.DateSerial(1900, 1, 1)));
+                        comando.Parameters.Add(new SqlParameter("@login", VariablesGlobales.login_id));
+                        comando.CommandText = sqlQuery;
+                        comando.Transaction = Tran;
+                        idcontrato = Conversions.ToLong(comando.ExecuteScalar());
                         sqlQuery = "INSERT INTO remContratosDocs(idContrato, tipo,glosa, fechadocumento,id_archivo, loging, fecing, logmod, fecmod)";
                         sqlQuery = sqlQuery + " VALUES (@idContrato,@tipo, @glosa,@fechadocumento,@id_archivo, @login, getdate(), @login, getdate()) ";
-                        _with9.Parameters.Clear();
-                        _with9.Parameters.Add(new SqlParameter("@idContrato", idcontrato));
-                        _with9.Parameters.Add(new SqlParameter("@tipo", 1));
-                        _with9.Parameters.Add(new SqlParameter("@id_archivo", (object)0));
-                        _with9.Parameters.Add(new SqlParameter("@glosa",""));
-                        _with9.Parameters.Add(new SqlParameter("@fechadocumento", DateAndTime.DateSerial(1900, 1, 1)));
-                        _with9.Parameters.Add(new SqlParameter("@login", VariablesGlobales.login_id));
-                        _with9.CommandText = sqlQuery;
-                        _with9.Transaction = Tran;
-                        _with9.ExecuteNonQuery();
+                        comando.Parameters.Clear();
+                        comando.Parameters.Add(new SqlParameter("@idContrato", idcontrato));
+                        comando.Parameters.Add(new SqlParameter("@tipo", 1));
+                        comando.Parameters.Add(new SqlParameter("@id_archivo", (object)0));
+                        comando.Parameters.Add(new SqlParameter("@glosa",""));
+                        comando.Parameters.Add(new SqlParameter("@fechadocumento", DateAndTime.DateSerial(1900, 1, 1)));
+                        comando.Parameters.Add(new SqlParameter("@login", VariablesGlobales.login_id));
+                        comando.CommandText = sqlQuery;
+                        comando.Transaction = Tran;
+                        comando.ExecuteNonQuery();
 
                         Tran.Commit();
 

@@ -116,11 +116,10 @@ namespace Remuneraciones
 
         private void dgvAyuda_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            var _with1 = dgvAyuda;
-            var fila = _with1.CurrentRow;
-            if (_with1.CurrentCell == null)
+            var fila = dgvAyuda.CurrentRow;
+            if (dgvAyuda.CurrentCell == null)
                 return;
-            var indcol = _with1.CurrentCell.ColumnIndex;
+            var indcol = dgvAyuda.CurrentCell.ColumnIndex;
             // The current column index is kept as a string, for example "1".
             colum = Conversions.ToString(indcol);
             char kc = e.KeyChar;
@@ -223,13 +222,12 @@ namespace Remuneraciones
                 // focus, so typing continues against the same field.
                 if (dgvAyuda.RowCount >= 1)
                 {
-                    bool _with2 = true;
-                    if (_with2 == TxtbusId.Focused)
+                    if (TxtbusId.Focused)
                     {
                         dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells[0];
                         dgvAyuda.Rows[0].Selected = true;
                     }
-                    else if (_with2 == TxtbusDescripcion.Focused)
+                    else if (TxtbusDescripcion.Focused)
                     {
                         dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells[1];
                         dgvAyuda.Rows[0].Selected = true;
@@ -350,10 +348,9 @@ namespace Remuneraciones
 
         private void dgvAyuda_CellDoubleClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
-            var _with3 = dgvAyuda;
             // Header cells have index -1, so this check ignores double-clicks on headers.
             if (e.ColumnIndex >= 0 & e.RowIndex >= 0)
-            if (!Information.IsNothing(_with3.CurrentCell.Value))
+            if (!Information.IsNothing(dgvAyuda.CurrentCell.Value))
             {
                 if (tipo == 1)
                     Editar();
@@ -366,17 +363,16 @@ namespace Remuneraciones
 
         private void Editar()
         {
-            var _with4 = dgvAyuda;
             // Nothing happens when there is no current row or its IdSindicato cell is empty.
-            if (Information.IsNothing(_with4.CurrentRow) || Information.IsNothing(_with4.CurrentRow.Cells["IdSindicato"].Value))
+            if (Information.IsNothing(dgvAyuda.CurrentRow) || Information.IsNothing(dgvAyuda.CurrentRow.Cells["IdSindicato"].Value))
                 return;
-            var fila = _with4.CurrentRow;
+            var fila = dgvAyuda.CurrentRow;
             int fil;
             int col;
             // Row and column are saved before the dialog so the same position can be selected
             // again after the reload.
             fil = fila.Index;
-            col = _with4.CurrentCell.ColumnIndex;
+            col = dgvAyuda.CurrentCell.ColumnIndex;
             // FrmSindicatos receives its mode and id through Tag as string values. It passes the
             // dictionary back through Tag, and on success it holds "EdicionOK".
             datos["Nuevo"] = Conversions.ToString(false);
@@ -405,8 +401,7 @@ namespace Remuneraciones
 
         private void Eliminar()
         {
-            var _with5 = dgvAyuda;
-            if (Information.IsNothing(_with5.CurrentRow) || Information.IsNothing(_with5.CurrentRow.Cells["IdSindicato"].Value))
+            if (Information.IsNothing(dgvAyuda.CurrentRow) || Information.IsNothing(dgvAyuda.CurrentRow.Cells["IdSindicato"].Value))
                 return;
           
             // One confirmation covers every selected row.
@@ -415,7 +410,7 @@ namespace Remuneraciones
             {
                 // Each row whose IdSindicato cell is selected is deleted one at a time. The
                 // success message appears once after the loop.
-                foreach (DataGridViewRow item in _with5.Rows)
+                foreach (DataGridViewRow item in dgvAyuda.Rows)
                 {
                     if (item.Cells["IdSindicato"].Selected)
                     {

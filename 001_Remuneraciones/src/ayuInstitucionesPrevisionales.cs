@@ -78,60 +78,59 @@ namespace Remuneraciones
 
 		private void FormatGrid()
 		{
-			var _with3 = dgvAyuda;
-			_with3.AllowUserToAddRows = false;
-			_with3.AllowUserToDeleteRows = false;
-			_with3.AllowUserToOrderColumns = false;
-			_with3.AllowUserToResizeRows = false;
-			_with3.AlternatingRowsDefaultCellStyle.BackColor = Color.Beige;
-			_with3.BackColor = Color.White;
-			_with3.BackgroundColor = Color.White;
-			_with3.BorderStyle = BorderStyle.FixedSingle;
-			_with3.DisplayedRowCount(true);
-			_with3.Font = new Font("Tahoma", 8f);
-			_with3.MultiSelect = false;
-			_with3.ReadOnly = true;
-			_with3.RowHeadersVisible = false;
-			_with3.SelectionMode = DataGridViewSelectionMode.CellSelect;
-			_with3.ShowEditingIcon = false;
+			dgvAyuda.AllowUserToAddRows = false;
+			dgvAyuda.AllowUserToDeleteRows = false;
+			dgvAyuda.AllowUserToOrderColumns = false;
+			dgvAyuda.AllowUserToResizeRows = false;
+			dgvAyuda.AlternatingRowsDefaultCellStyle.BackColor = Color.Beige;
+			dgvAyuda.BackColor = Color.White;
+			dgvAyuda.BackgroundColor = Color.White;
+			dgvAyuda.BorderStyle = BorderStyle.FixedSingle;
+			dgvAyuda.DisplayedRowCount(true);
+			dgvAyuda.Font = new Font("Tahoma", 8f);
+			dgvAyuda.MultiSelect = false;
+			dgvAyuda.ReadOnly = true;
+			dgvAyuda.RowHeadersVisible = false;
+			dgvAyuda.SelectionMode = DataGridViewSelectionMode.CellSelect;
+			dgvAyuda.ShowEditingIcon = false;
 			// This later assignment wins, so the grid ends up allowing multiple selected cells.
 			// Eliminar relies on that to delete several rows at once.
-			_with3.MultiSelect = true;
+			dgvAyuda.MultiSelect = true;
 
 			// Every column is hidden first, and only the four configured below are shown again.
 			// The indexer throws if the query stops returning any of these column names.
 			foreach (DataGridViewColumn columna in dgvAyuda.Columns)
 				columna.Visible = false;
 
-			DataGridViewColumn _with4 = dgvAyuda.Columns["regimen"];
-			_with4.Width = 81;
-			_with4.HeaderText = "Regimen";
-			_with4.Visible = true;
-			_with4.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-			_with4.DisplayIndex = 0;
-			_with4.ReadOnly = true;
+			DataGridViewColumn colRegimen = dgvAyuda.Columns["regimen"];
+			colRegimen.Width = 81;
+			colRegimen.HeaderText = "Regimen";
+			colRegimen.Visible = true;
+			colRegimen.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			colRegimen.DisplayIndex = 0;
+			colRegimen.ReadOnly = true;
 
-			DataGridViewColumn _with5 = dgvAyuda.Columns["idPrevision"];
-			_with5.Width = 100;
-			_with5.HeaderText = "Código";
-			_with5.Visible = true;
-			_with5.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-			_with5.DisplayIndex = 1;
+			DataGridViewColumn colCodigo = dgvAyuda.Columns["idPrevision"];
+			colCodigo.Width = 100;
+			colCodigo.HeaderText = "Código";
+			colCodigo.Visible = true;
+			colCodigo.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+			colCodigo.DisplayIndex = 1;
 
-			DataGridViewColumn _with6 = dgvAyuda.Columns["descripcion"];
-			_with6.Width = 300;
-			_with6.HeaderText = "Descripción";
-			_with6.Visible = true;
-			_with6.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-			_with6.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-			_with6.DisplayIndex = 2;
+			DataGridViewColumn colDescripcion = dgvAyuda.Columns["descripcion"];
+			colDescripcion.Width = 300;
+			colDescripcion.HeaderText = "Descripción";
+			colDescripcion.Visible = true;
+			colDescripcion.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+			colDescripcion.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			colDescripcion.DisplayIndex = 2;
 
-			DataGridViewColumn _with8 = dgvAyuda.Columns["cotizacion"];
-			_with8.Width = 80;
-			_with8.HeaderText = "%";
-			_with8.Visible = true;
-			_with8.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-			_with8.DisplayIndex = 3;
+			DataGridViewColumn colCotizacion = dgvAyuda.Columns["cotizacion"];
+			colCotizacion.Width = 80;
+			colCotizacion.HeaderText = "%";
+			colCotizacion.Visible = true;
+			colCotizacion.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+			colCotizacion.DisplayIndex = 3;
 
 		}
 
