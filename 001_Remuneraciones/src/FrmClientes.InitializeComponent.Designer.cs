@@ -21,7 +21,7 @@ namespace Remuneraciones
             ResumeLayout(false);
         }
 
-        // The first commit holds no controls or logic for this form: the handlers its constructor attaches do nothing.
+        // This form has no controls or logic: the handlers its constructor attaches do nothing.
         private void FrmClientes_Load(object sender, EventArgs e)
         {
         }

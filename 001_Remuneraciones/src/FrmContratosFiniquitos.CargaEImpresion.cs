@@ -247,7 +247,7 @@ namespace Remuneraciones
 				CmbAnexos.DataSource = Ds.Tables[0];
 				CmbAnexos.ValueMember = "id";
 				CmbAnexos.DisplayMember = "nombre_archivo";
-				CmbAnexos.SelectedIndex = (int)Conversions.ToInteger(Interaction.IIf(CmbAnexos.Items.Count > 0, 0, -1));
+				CmbAnexos.SelectedIndex = Conversions.ToInteger(Interaction.IIf(CmbAnexos.Items.Count > 0, 0, -1));
 			}
 			catch (Exception ex)
 			{

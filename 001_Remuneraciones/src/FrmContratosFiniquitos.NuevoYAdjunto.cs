@@ -431,7 +431,7 @@ namespace Remuneraciones
             // The helper form returns the chosen worker in this global, so it is zeroed first; a
             // cancelled search then leaves TxtFictra unchanged.
             VariablesGlobales.retornointeger = 0;
-            string[] myArray = { Conversions.ToString(2), Conversions.ToString(1), null, null };
+            string[] myArray = { "2", "1", null, null };
             ayuTrabajadores ayuda = new ayuTrabajadores();
             ayuda.Tag = myArray;
             ayuda.ShowDialog();

@@ -703,8 +703,8 @@ namespace Remuneraciones {
             // The worker lookup receives a string array with 2, 1 and two null entries through its
             // Tag property.
             string[] AArr = new string[] {
-                Conversions.ToString(2),
-                Conversions.ToString(1),
+                "2",
+                "1",
                 null,
                 null
             };

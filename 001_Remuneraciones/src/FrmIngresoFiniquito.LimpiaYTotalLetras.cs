@@ -566,7 +566,7 @@ namespace Remuneraciones
             {
                 // 31 to 99 are written as the ten plus " Y " plus the unit: 47 gives CUARENTA Y
                 // SIETE.
-                num2text = Num2Text((long)((long)Math.Round(value) / 10L * 10L)) + " Y " + Num2Text(value % 10);
+                num2text = Num2Text((long)Math.Round(value) / 10L * 10L) + " Y " + Num2Text(value % 10);
             }
 
 
@@ -588,7 +588,7 @@ namespace Remuneraciones
             {
                 // Regular hundreds join the digit word to CIENTOS: 300 gives TRESCIENTOS. The
                 // irregular 500, 700 and 900 are handled by the exact cases below.
-                num2text = Num2Text((long)((long)Math.Round(value)) / 100L) + "CIENTOS";
+                num2text = Num2Text((long)Math.Round(value) / 100L) + "CIENTOS";
             }
 
 
@@ -614,7 +614,7 @@ namespace Remuneraciones
             {
                 // Other values under 1000 are the hundred plus the remainder: 345 gives
                 // TRESCIENTOS CUARENTA Y CINCO.
-                num2text = Num2Text((long)((long)Math.Round(value) / 100L * 100L)) + " " + Num2Text(value % 100);
+                num2text = Num2Text((long)Math.Round(value) / 100L * 100L) + " " + Num2Text(value % 100);
             }
 
 
@@ -635,7 +635,7 @@ namespace Remuneraciones
             {
                 // Thousands are the count of thousands plus MIL, then the remainder if any. 25300
                 // gives VEINTICINCO MIL TRESCIENTOS.
-                num2text = Num2Text((long)((long)Math.Round(value)) / 1000L) + " MIL";
+                num2text = Num2Text((long)Math.Round(value) / 1000L) + " MIL";
                 if (value % 1000 != 0)
                     num2text = num2text + " " + Num2Text(value % 1000);
             }

@@ -185,7 +185,7 @@ namespace Remuneraciones
         private int BuscarFichaAmones()
         {
             VariablesGlobales.retornointeger = 0L;
-            string[] tagData = { Conversions.ToString(2), Conversions.ToString(1), null, null };
+            string[] tagData = { "2", "1", null, null };
             var frm = new ayuTrabajadores();
             frm.Tag = tagData;
             frm.ShowDialog();

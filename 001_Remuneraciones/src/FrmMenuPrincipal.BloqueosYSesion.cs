@@ -646,8 +646,8 @@ namespace Remuneraciones
         private void ButtonItem30_Click(object sender, EventArgs e)
         {
             string[] tag = new string[4];
-            tag[0] = Conversions.ToString(1);
-            tag[1] = Conversions.ToString(1);
+            tag[0] = "1";
+            tag[1] = "1";
             My.MyProject.Forms.ayuTrabajadores.Tag = tag;
             My.MyProject.Forms.ayuTrabajadores.Show();
             My.MyProject.Forms.ayuTrabajadores.Activate();

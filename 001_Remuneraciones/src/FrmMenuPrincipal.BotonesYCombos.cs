@@ -622,8 +622,8 @@ namespace Remuneraciones
         {
             var vSituaciones = new string[]
             {
-                Conversions.ToString(2),
-                Conversions.ToString(1),
+                "2",
+                "1",
                 null,
                 null
             };
@@ -641,8 +641,8 @@ namespace Remuneraciones
         {
             var vSituaciones = new string[]
             {
-                Conversions.ToString(2),
-                Conversions.ToString(1),
+                "2",
+                "1",
                 null,
                 null
             };

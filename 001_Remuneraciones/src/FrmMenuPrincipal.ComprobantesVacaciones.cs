@@ -461,8 +461,8 @@ public partial class FrmMenuPrincipal : Office2007RibbonForm
 		// for "desde" and "hasta" are identical.
 		string[] array = new string[4]
 		{
-			Conversions.ToString(2),
-			Conversions.ToString(1),
+			"2",
+			"1",
 			null,
 			null
 		};
@@ -487,8 +487,8 @@ public partial class FrmMenuPrincipal : Office2007RibbonForm
 	{
 		string[] array = new string[4]
 		{
-			Conversions.ToString(2),
-			Conversions.ToString(1),
+			"2",
+			"1",
 			null,
 			null
 		};

@@ -440,8 +440,8 @@ namespace Remuneraciones
             // Parámetros 
             string[] tagVariable = new string[]
             {
-                    Conversions.ToString(2),
-                    Conversions.ToString(1),
+                    "2",
+                    "1",
                     null,
                     null
             };
@@ -532,7 +532,7 @@ namespace Remuneraciones
         /// </summary>
         private void MontoTotalDoctos()
         {
-            txtTotalFiniquitos.Text = Conversions.ToString(0);
+            txtTotalFiniquitos.Text = "0";
 
             long rowsTotalVale = 0L;
             long rowsTotal2 = 0L;

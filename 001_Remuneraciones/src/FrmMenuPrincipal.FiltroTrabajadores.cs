@@ -21,7 +21,7 @@ namespace Remuneraciones
         {
             carga_cmbDepartamento();
             cmbEnrolado.SelectedIndex = 0;
-            Grilla_Fichas(Conversions.ToString(1));
+            Grilla_Fichas("1");
             if (Parametros.controlUniNeg == Conversions.ToDouble("1"))
             {
                 usuarios.login = VariablesGlobales.login_id;

@@ -478,7 +478,7 @@ namespace Remuneraciones {
 			this.CheckPerCompVacac.Checked = true;
 			((System.Windows.Forms.Control)(this.txtPerCompVacac)).Enabled = false;
 			this.cmbTipo.Enabled = false;
-			this.Grilla_CompVacac(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(1));
+			this.Grilla_CompVacac("1");
 		}
 
         private void btnPermAdmin_Click(object sender, System.EventArgs e)
@@ -488,7 +488,7 @@ namespace Remuneraciones {
 			this.CheckPerCompVacac.Checked = true;
 			((System.Windows.Forms.Control)(this.txtPerCompVacac)).Enabled = false;
 			this.cmbTipo.Enabled = false;
-			this.Grilla_CompVacac(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(1));
+			this.Grilla_CompVacac("1");
         }
 
         /// <summary>

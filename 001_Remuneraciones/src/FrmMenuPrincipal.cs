@@ -49,7 +49,7 @@ namespace Remuneraciones
             txtFichaHastaCont.Value = 999999999;
             // The value "1" is stored in SuperTabItemContratos.Tag and is used only the first time
             // the tab is opened.
-            Grilla_Contratos(Conversions.ToString(1));
+            Grilla_Contratos("1");
         }
 
 

@@ -56,8 +56,8 @@ namespace Remuneraciones
             ChkAcumulaProgresivas.Checked = parametro.AcumulaVacProgresivas != 0;
             ChkProcesoCalculoApi.Checked = parametro.ProcesoCalculoApi;
             global::Remuneraciones.VariablesGlobales.procesoCalculoApi = parametro.ProcesoCalculoApi;
-            CheckBoxX3.Checked = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean((global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(parametro.impocontrato) == 1 ? true : false));
-            chbControlUniNeg.Checked = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean((parametro.controlUniNeg == 1 ? true : false));
+            CheckBoxX3.Checked = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(parametro.impocontrato) == 1;
+            chbControlUniNeg.Checked = parametro.controlUniNeg == 1;
             parametro.Leer(false);
             cajas = new global::System.Collections.Generic.Dictionary<int,string>();
             if (global::System.DateTime.Compare(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate("01-" + parametro.mes + "-" + parametro.periodo), global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate("01-04-2023")) >= 0)
@@ -222,7 +222,7 @@ namespace Remuneraciones
                 DataGridViewRow row;
                 TxbAsuntoLiq.Text = sendinBlue.Subject;
                 TxbTemplateLiq.Value = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(sendinBlue.TemplateId);
-                ChkActivoEmailLiq.Checked = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean((parametro.ActivoEmailLiq == 1 ? true : false));
+                ChkActivoEmailLiq.Checked = parametro.ActivoEmailLiq == 1;
                 /*
                  * 
                  * CARGAMOS LOS PARAMETROS DE LA PLANTILLA
@@ -563,8 +563,8 @@ namespace Remuneraciones
         private void ConsultaValoresAnuales()
         {
             DataGridViewX1.Rows.Clear();
-            parametro.codigo = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(1);
-            parametro.valor = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
+            parametro.codigo = "1";
+            parametro.valor = "0";
             parametro.Leer_ValorAnual(IntegerInput1.Value);
             DataGridViewX1.Rows.Add(1, "DÍAS DE PERMISO ADMINISTRATIVO", parametro.valor);
         }

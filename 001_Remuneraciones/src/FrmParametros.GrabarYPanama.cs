@@ -46,7 +46,7 @@ namespace Remuneraciones
                 {
                     // Yearly value code 1 is read for the chosen year and then overwritten with
                     // the first row's third cell before saving.
-                    parametro.codigo = Conversions.ToString(1);
+                    parametro.codigo = "1";
                     parametro.Leer_ValorAnual(this.IntegerInput1.Value);
                     parametro.valor = Conversions.ToString(DataGridViewX1.Rows[0].Cells[2].Value);
                     if (parametro.Grabar_ValorAnual(this.IntegerInput1.Value))

@@ -346,7 +346,7 @@ public partial class FrmParametros : Office2007RibbonForm
 	{
 		checked
 		{
-			foreach (DataGridViewRow item in (IEnumerable)DgvFactores.Rows)
+			foreach (DataGridViewRow item in DgvFactores.Rows)
 			{
 				DataGridViewRow dataGridViewRow = item;
 				// The row is compared with every other row, skipping itself by index. This returns

@@ -117,7 +117,7 @@ namespace Remuneraciones
                 Sql += "  END";
                 command.CommandText = Sql;
 
-                foreach (DataGridViewRow row in (IEnumerable)Dgv1887.Rows)
+                foreach (DataGridViewRow row in Dgv1887.Rows)
                 {
                     command.Parameters.Clear();
                     if (Conversions.ToBoolean(Operators.OrObject(!Versioned.IsNumeric(RuntimeHelpers.GetObjectValue(row.Cells[1].Value)), Operators.CompareObjectEqual(row.Cells[1].Value, 0, true))))

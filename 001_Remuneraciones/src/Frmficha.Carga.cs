@@ -289,7 +289,7 @@ namespace Remuneraciones
             var adapter = new System.Data.SqlClient.SqlDataAdapter(strsql, conn);
             adapter.Fill(dataset);
             conn.Close();
-            var desde = Conversions.ToString(0);
+            var desde = "0";
             foreach (DataRow row in dataset.Rows)
             {
                 // Each bracket shows its own range, starting from the previous upper limit plus

@@ -107,7 +107,7 @@ namespace Remuneraciones
                 // 1. A stored 0 gives -1, which leaves the combo with no selection.
                 CmbNacionalidad.SelectedIndex = Conversions.ToInteger(untrabajador.Extranjero) - 1;
 
-                ChkAct.Checked = untrabajador.Activo == 1 ? true : false;
+                ChkAct.Checked = untrabajador.Activo == 1;
 
                 TxtDireccion.Text = untrabajador.Direccion;
                 CmbComuna.SelectedValue = untrabajador.Comuna;

@@ -325,7 +325,7 @@ namespace Remuneraciones
                         if (Operators.ConditionalCompareObjectEqual(tipodato, 1, true))
                             v1 = "";
                         else if (Operators.ConditionalCompareObjectEqual(tipodato, 2, true))
-                            v1 = Conversions.ToString(0);
+                            v1 = "0";
                     }
 
                     if (Operators.ConditionalCompareObjectEqual(fila.Cells[DgvDatosFijosTipoDato.Index].Value, 4, true))

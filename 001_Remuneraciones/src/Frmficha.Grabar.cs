@@ -141,7 +141,7 @@ namespace Remuneraciones
                                 untrabajador.montoAhorroAFP = Conversions.ToDecimal(TxtMonAhorro.Value);
                                 untrabajador.PrevisionCuenta2 = Conversions.ToInteger(CmbPrevisionCuenta2.SelectedValue);
                                 untrabajador.segcesantia = Conversions.ToString(Interaction.IIf(CheckSegCesantia.Checked, 1, 0));
-                                if (CheckSegCesantia.Checked && añoscot.Checked) untrabajador.segcesantia = Conversions.ToString(3);
+                                if (CheckSegCesantia.Checked && añoscot.Checked) untrabajador.segcesantia = "3";
                                 untrabajador.InstCesantia = Conversions.ToInteger(CmbInsSeguroCesantia.SelectedValue);
                                 //Guarda Valores de SALUD
                                 untrabajador.RegimenSalud = CmbRegSalud.SelectedIndex + 1;
@@ -434,7 +434,7 @@ namespace Remuneraciones
             this.dtpinivacprogresivas.Value = DateAndTime.DateSerial(1900, 1, 1);
             this.Text = "Nuevo Registro";
             this.TxtFictra.IsInputReadOnly = false;
-            this.txtRuttra.Text = Conversions.ToString(0);
+            this.txtRuttra.Text = "0";
             this.txtDigver.Text = "";
             this.TxtNombres.Text = "";
             this.TxtApePaterno.Text = "";

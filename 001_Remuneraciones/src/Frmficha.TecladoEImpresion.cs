@@ -599,7 +599,7 @@ public partial class Frmficha : DevComponents.DotNetBar.Office2007RibbonForm
                 nuevo["Edicion"] = Conversions.ToString(true);
                 nuevo["Id"] = Conversions.ToString(numficha);
                 nuevo["Descripcion"] = "";
-                nuevo["Duplicado"] = Conversions.ToString(1);
+                nuevo["Duplicado"] = "1";
                 var _Frmficha_ = new Frmficha();
                 _Frmficha_ = new Frmficha();
                 _Frmficha_.Tag = nuevo;

@@ -651,11 +651,11 @@ internal static class VariablesGlobales
         DatosFichaBDCondicion[15] = "direccion";
         DatosFichaCondicion[16] = "COMUNA";
         DatosFichaBDCondicion[16] = "comuna";
-        DatosFichaCondicion[124] = "COMUNA LRE".ToString().ToUpper(); //NUEVO PARA AGREGAR COMUNA A LRE
+        DatosFichaCondicion[124] = "COMUNA LRE".ToUpper(); //NUEVO PARA AGREGAR COMUNA A LRE
         DatosFichaBDCondicion[124] = "codComunaLibroRem";//NUEVO PARA AGREGAR COMUNA A LRE
         DatosFichaCondicion[122] = "REGION"; //NUEVO PARA AGREGAR COMUNA A LRE
         DatosFichaBDCondicion[122] = "region";//NUEVO PARA AGREGAR COMUNA A LRE
-        DatosFichaCondicion[125] = "REGION LRE".ToString().ToUpper(); //NUEVO PARA AGREGAR COMUNA A LRE
+        DatosFichaCondicion[125] = "REGION LRE".ToUpper(); //NUEVO PARA AGREGAR COMUNA A LRE
         DatosFichaBDCondicion[125] = "codRegionLibroRem";//NUEVO PARA AGREGAR COMUNA A LRE
         DatosFichaCondicion[17] = "CIUDAD";
         DatosFichaBDCondicion[17] = "ciudad";
@@ -859,39 +859,39 @@ internal static class VariablesGlobales
         DatosFichaBDCondicion[112] = "diasfiniquito";
         DatosFichaCondicion[113] = "T.TRABAJADORDESCRIPCION";
         DatosFichaBDCondicion[113] = "tipoTrabajadordesc";
-        DatosFichaCondicion[114] = "Cargas Normales".ToString().ToUpper();
+        DatosFichaCondicion[114] = "Cargas Normales".ToUpper();
         DatosFichaBDCondicion[114] = "CargaNormal";
-        DatosFichaCondicion[115] = "Cargas Invalidas".ToString().ToUpper();
+        DatosFichaCondicion[115] = "Cargas Invalidas".ToUpper();
         DatosFichaBDCondicion[115] = "CargaInvalida";
-        DatosFichaCondicion[116] = "Cargas Maternales".ToString().ToUpper();
+        DatosFichaCondicion[116] = "Cargas Maternales".ToUpper();
         DatosFichaBDCondicion[116] = "CargaMaternal";
         DatosFichaCondicion[117] = "FECHA INGRESO";
         DatosFichaBDCondicion[117] = "FechaIngreso";
-        DatosFichaCondicion[119] = "IMPONIBLE CONTRATO".ToString().ToUpper();
+        DatosFichaCondicion[119] = "IMPONIBLE CONTRATO".ToUpper();
         DatosFichaBDCondicion[119] = "imponiblecontrato";
-        DatosFichaCondicion[121] = "CAJA".ToString().ToUpper();
+        DatosFichaCondicion[121] = "CAJA".ToUpper();
         DatosFichaBDCondicion[121] = "caja";
 
         //LIBRO REMUNERACIONES
-        DatosFichaCondicion[129] = "CAJA FICHA LRE".ToString().ToUpper();
+        DatosFichaCondicion[129] = "CAJA FICHA LRE".ToUpper();
         DatosFichaBDCondicion[129] = "idCaja_lre";
         //NUEVO PARA LIBRO REMUNERACIONES
-        DatosFichaCondicion[131] = "CAJA PARAMETRO LRE".ToString().ToUpper();
+        DatosFichaCondicion[131] = "CAJA PARAMETRO LRE".ToUpper();
         DatosFichaBDCondicion[131] = "caja_Parametro_lre";//NUEVO PARA LIBRO REMUNERACIONES
-        DatosFichaCondicion[123] = "MONEDA".ToString().ToUpper();
+        DatosFichaCondicion[123] = "MONEDA".ToUpper();
         DatosFichaBDCondicion[123] = "moneda";
-        DatosFichaCondicion[130] = "MUTUAL LRE".ToString().ToUpper();
+        DatosFichaCondicion[130] = "MUTUAL LRE".ToUpper();
         DatosFichaBDCondicion[130] = "mutual_lre";
 
-        DatosFichaCondicion[132] = "TRAMO ASIG. FAM. LRE".ToString().ToUpper();
+        DatosFichaCondicion[132] = "TRAMO ASIG. FAM. LRE".ToUpper();
         DatosFichaBDCondicion[132] = "tramoAsigFam_lre";
-        DatosFichaCondicion[133] = "APV LRE".ToString().ToUpper();
+        DatosFichaCondicion[133] = "APV LRE".ToUpper();
         DatosFichaBDCondicion[133] = "apv_lre";
-        DatosFichaCondicion[134] = "APVC LRE".ToString().ToUpper();
+        DatosFichaCondicion[134] = "APVC LRE".ToUpper();
         DatosFichaBDCondicion[134] = "apvc_lre";
-        DatosFichaCondicion[136] = "TOTAL APORTES EMPLEADOR".ToString().ToUpper();
+        DatosFichaCondicion[136] = "TOTAL APORTES EMPLEADOR".ToUpper();
         DatosFichaBDCondicion[136] = "total_aportes_empleador";
-        DatosFichaCondicion[137] = "NO DEFINIDO".ToString().ToUpper();
+        DatosFichaCondicion[137] = "NO DEFINIDO".ToUpper();
         DatosFichaBDCondicion[137] = "no_definido";
         DatosFichaCondicion[138] = "FECHA FINIQUITO";
         DatosFichaBDCondicion[138] = "fecha_finiquito";
@@ -901,11 +901,11 @@ internal static class VariablesGlobales
         DatosFichaBDCondicion[140] = "dirSucursal";
         DatosFichaCondicion[141] = "COMUNA SUCURSAL";
         DatosFichaBDCondicion[141] = "comSucursal";
-        DatosFichaCondicion[142] = "COMUNA SUCURSAL LRE".ToString().ToUpper();
+        DatosFichaCondicion[142] = "COMUNA SUCURSAL LRE".ToUpper();
         DatosFichaBDCondicion[142] = "codComSucLibroRem";
         DatosFichaCondicion[143] = "REGION SUCURSAL";
         DatosFichaBDCondicion[143] = "regSucursal";
-        DatosFichaCondicion[144] = "REGION SUCURSAL LRE".ToString().ToUpper();
+        DatosFichaCondicion[144] = "REGION SUCURSAL LRE".ToUpper();
         DatosFichaBDCondicion[144] = "codRegSucLibroRem";
         DatosFichaCondicion[145] = "CIUDAD SUCURSAL";
         DatosFichaBDCondicion[145] = "ciuSucursal";
@@ -972,7 +972,7 @@ internal static class VariablesGlobales
         DatosFichaBDResultado[26] = "diascontrato";
         DatosFichaResultado[27] = "DIAS FINIQUITO";
         DatosFichaBDResultado[27] = "diasfiniquito";
-        DatosFichaResultado[119] = "IMPONIBLE CONTRATO".ToString().ToUpper();
+        DatosFichaResultado[119] = "IMPONIBLE CONTRATO".ToUpper();
         DatosFichaBDResultado[119] = "imponiblecontrato";
 
         DatosFichaResultado[140] = "RETENCIONJUDICIAL";
@@ -1331,7 +1331,7 @@ internal static class VariablesGlobales
         }
         catch (Exception ex)
         {
-            dv = Conversions.ToString(0);
+            dv = "0";
         }
 
         return dv;

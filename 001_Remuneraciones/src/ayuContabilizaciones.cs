@@ -320,11 +320,11 @@ namespace Remuneraciones
 				if (Operators.CompareString(txtBuscar.Text, "", TextCompare: true) != 0)
 				{
 					string text = colum;
-					if (Operators.CompareString(text, Conversions.ToString(0), TextCompare: true) == 0)
+					if (Operators.CompareString(text, "0", TextCompare: true) == 0)
 					{
 						query = query + " AND codigo = @buscar";
 					}
-					else if (Operators.CompareString(text, Conversions.ToString(1), TextCompare: true) == 0)
+					else if (Operators.CompareString(text, "1", TextCompare: true) == 0)
 					{
 						// This is an exact match on the whole description. txtBuscar upper-cases
 						// its input, so the stored text must match that casing under the database

@@ -233,7 +233,7 @@ namespace Remuneraciones
                 }
                 else
                 {
-                    filid = Conversions.ToString(0);
+                    filid = "0";
                 }
 
                 string filficha;
@@ -243,7 +243,7 @@ namespace Remuneraciones
                 }
                 else
                 {
-                    filficha = Conversions.ToString(0);
+                    filficha = "0";
                 }
 
                 string filnombre = txtnombrescontrato.Text;
@@ -524,7 +524,7 @@ namespace Remuneraciones
             datos["Nuevo"] = Conversions.ToString(true);
             datos["Edicion"] = Conversions.ToString(false);
             datos["Descripcion"] = "";
-            datos["numero_contrato"] = Conversions.ToString(0);
+            datos["numero_contrato"] = "0";
             // EdicionOK starts as false.
             datos["EdicionOK"] =Conversions.ToString(false);
 

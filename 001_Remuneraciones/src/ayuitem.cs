@@ -274,12 +274,12 @@ namespace Remuneraciones
 				if (Operators.CompareString(Strings.Trim(txtBuscar.Text), "", TextCompare: true) != 0)
 				{
 					string text = colum;
-					if (Operators.CompareString(text, Conversions.ToString(0), TextCompare: true) == 0)
+					if (Operators.CompareString(text, "0", TextCompare: true) == 0)
 					{
 						// Code searches are exact matches.
 						consulta = consulta + " WHERE codigo = @buscar";
 					}
-					else if (Operators.CompareString(text, Conversions.ToString(1), TextCompare: true) == 0)
+					else if (Operators.CompareString(text, "1", TextCompare: true) == 0)
 					{
 						// The wildcards are concatenated inside SQL, so the typed text stays a
 						// parameter while matching anywhere in the description. For example, "GAS"
