@@ -84,12 +84,11 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var e = ex;
                 if (Conversions.ToBoolean(_bd.errorbd))
                     Mensaje = _bd.Mensaje;
                 else
                 {
-                    Mensaje = e.Message;
+                    Mensaje = ex.Message;
                 }
 
                 errorbd = true;
@@ -117,12 +116,11 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var e = ex;
                 if (Conversions.ToBoolean(_bd.errorbd))
                     Mensaje = _bd.Mensaje;
                 else
                 {
-                    Mensaje = e.Message;
+                    Mensaje = ex.Message;
                 }
 
                 errorbd = true;

@@ -93,9 +93,8 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
                 lblInfo.Text = "";
-                System.Windows.Forms.MessageBox.Show(ex1.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
                 ProjectData.ClearProjectError();
             }
         }
@@ -179,8 +178,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var err = ex;
-                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – ‘{0}’", "Al Imprimir Documento " + err.Message), err.StackTrace,
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – ‘{0}’", "Al Imprimir Documento " + ex.Message), ex.StackTrace,
                     true, System.Windows.Forms.MessageBoxIcon.Asterisk, "Cuadro de Mensaje", false);
                 // Any failure while building the annex closes the whole form after logging.
                 Close();
@@ -277,8 +275,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
-                System.Windows.Forms.MessageBox.Show(ex1.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
                 ProjectData.ClearProjectError();
             }
         }
@@ -506,8 +503,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var err = ex;
-                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – ‘{0}’", "Al Imprimir Documento " + err.Message), err.StackTrace,
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – ‘{0}’", "Al Imprimir Documento " + ex.Message), ex.StackTrace,
                     true, System.Windows.Forms.MessageBoxIcon.Asterisk, "Cuadro de Mensaje", false);
                 ProjectData.ClearProjectError();
             }
@@ -566,8 +562,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
-                System.Windows.Forms.MessageBox.Show(ex1.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -598,8 +593,7 @@ namespace Remuneraciones
             catch (Exception ex1)
             {
                 ProjectData.SetProjectError(ex1);
-                var ex = ex1;
-                System.Windows.Forms.MessageBox.Show(ex.ToString());
+                System.Windows.Forms.MessageBox.Show(ex1.ToString());
                 ProjectData.ClearProjectError();
             }
 
@@ -632,8 +626,7 @@ namespace Remuneraciones
             catch (Exception ex1)
             {
                 ProjectData.SetProjectError(ex1);
-                var ex = ex1;
-                System.Windows.Forms.MessageBox.Show(ex.ToString());
+                System.Windows.Forms.MessageBox.Show(ex1.ToString());
                 ProjectData.ClearProjectError();
             }
 
@@ -666,8 +659,7 @@ namespace Remuneraciones
             catch (Exception ex1)
             {
                 ProjectData.SetProjectError(ex1);
-                var ex = ex1;
-                System.Windows.Forms.MessageBox.Show(ex.ToString());
+                System.Windows.Forms.MessageBox.Show(ex1.ToString());
                 ProjectData.ClearProjectError();
             }
 

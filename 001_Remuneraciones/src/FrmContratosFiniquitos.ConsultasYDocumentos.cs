@@ -153,10 +153,9 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var E3 = ex;
                 // Load errors are logged and shown. The form stays open with whatever lists were
                 // filled before the failure.
-                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR– ‘{0}’", "Error Al Cargar Combos " + E3.Message), E3.StackTrace, true, MessageBoxIcon.Information, "Cuadro de Mensaje", true);
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR– ‘{0}’", "Error Al Cargar Combos " + ex.Message), ex.StackTrace, true, MessageBoxIcon.Information, "Cuadro de Mensaje", true);
                 ProjectData.ClearProjectError();
             }
         }

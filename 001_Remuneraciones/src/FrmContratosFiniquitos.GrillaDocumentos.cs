@@ -120,8 +120,7 @@ namespace Remuneraciones
             catch (Exception e)
             {
                 ProjectData.SetProjectError(e);
-                Exception ex = e;
-                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – {0}", ex.Message != null ? ex.Message : ""), ex.StackTrace, true, MessageBoxIcon.Asterisk, "Cuadro de Mensaje", true);
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – {0}", e.Message != null ? e.Message : ""), e.StackTrace, true, MessageBoxIcon.Asterisk, "Cuadro de Mensaje", true);
                 ProjectData.ClearProjectError();
             }
         }
@@ -180,8 +179,7 @@ namespace Remuneraciones
             catch (Exception ex2)
             {
                 ProjectData.SetProjectError(ex2);
-                Exception ex = ex2;
-                MessageBox.Show(ex.ToString());
+                MessageBox.Show(ex2.ToString());
                 ProjectData.ClearProjectError();
             }
         }

@@ -138,7 +138,6 @@ namespace Remuneraciones
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception ex2 = ex;
                         ProjectData.ClearProjectError();
                     }
                     // GetNextControl can return null at the end of the tab order; the null check
@@ -286,8 +285,7 @@ namespace Remuneraciones
             catch (Exception ex1)
             {
                 ProjectData.SetProjectError(ex1);
-                Exception ex = ex1;
-                VariablesGlobales.Alerta_Msgbox(ex.Message, "Alerta");
+                VariablesGlobales.Alerta_Msgbox(ex1.Message, "Alerta");
                 ProjectData.ClearProjectError();
             }
             finally
@@ -346,8 +344,7 @@ namespace Remuneraciones
             catch (Exception ex1)
             {
                 ProjectData.SetProjectError(ex1);
-                Exception ex = ex1;
-                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR– ‘{0}’", "Problemas al Grabar archivo " + this.ProductName), ex.StackTrace, true, MessageBoxIcon.Asterisk, "Cuadro de Mensaje", true);
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR– ‘{0}’", "Problemas al Grabar archivo " + this.ProductName), ex1.StackTrace, true, MessageBoxIcon.Asterisk, "Cuadro de Mensaje", true);
                 ProjectData.ClearProjectError();
 
             }
@@ -404,8 +401,7 @@ namespace Remuneraciones
             catch (Exception ex1)
             {
                 ProjectData.SetProjectError(ex1);
-                Exception ex = ex1;
-                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR– ‘{0}’", "Problemas al Grabar archivo " + this.ProductName), ex.StackTrace, true, MessageBoxIcon.Asterisk, "Cuadro de Mensaje", true);
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR– ‘{0}’", "Problemas al Grabar archivo " + this.ProductName), ex1.StackTrace, true, MessageBoxIcon.Asterisk, "Cuadro de Mensaje", true);
                 ProjectData.ClearProjectError();
 
             }

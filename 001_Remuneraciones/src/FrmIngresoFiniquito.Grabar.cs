@@ -443,9 +443,8 @@ namespace Remuneraciones
                 // These are Visual Basic runtime calls that set and clear the project error state
                 // (Err) around the handler.
                 ProjectData.SetProjectError(ex);
-                Exception _ex = ex;
                 // The full exception text, including the stack trace, is shown to the user.
-                MessageBox.Show(_ex.ToString());
+                MessageBox.Show(ex.ToString());
                 lblInfo.Text = "";
                 ProjectData.ClearProjectError();
             }

@@ -72,8 +72,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
-                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – ‘{0}’", "Al Imprimir Documento " + exception.Message), exception.StackTrace, true, System.Windows.Forms.MessageBoxIcon.Asterisk, "Cuadro de Mensaje", false);
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – ‘{0}’", "Al Imprimir Documento " + ex.Message), ex.StackTrace, true, System.Windows.Forms.MessageBoxIcon.Asterisk, "Cuadro de Mensaje", false);
                 argestatus = false;
                 ProjectData.ClearProjectError();
             }
@@ -115,8 +114,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
-                System.Windows.Forms.MessageBox.Show(exception.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
                 ProjectData.ClearProjectError();
             }
 
@@ -146,8 +144,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
-                System.Windows.Forms.MessageBox.Show(exception.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
                 ProjectData.ClearProjectError();
             }
 

@@ -210,7 +210,6 @@ namespace Remuneraciones
                 // Any failure, including a missing file, only shows a warning with the path and
                 // never propagates.
                 ProjectData.SetProjectError(ex);
-                var e = ex;
                 MessageBoxEx.Show(Conversions.ToString(Operators.ConcatenateObject("Problemas Al Ejecutar Add-on ", ruta)), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 ProjectData.ClearProjectError();
             }

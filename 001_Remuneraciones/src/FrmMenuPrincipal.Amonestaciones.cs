@@ -102,8 +102,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var anonEx3 = ex;
-                System.Windows.Forms.MessageBox.Show(anonEx3.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -151,8 +150,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var anonEx3 = ex;
-                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR - {0}", "Problemas Formato Grilla Amonestaciones " + anonEx3.Message), anonEx3.StackTrace, true, System.Windows.Forms.MessageBoxIcon.Information, "Cuadro de Mensaje", true);
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR - {0}", "Problemas Formato Grilla Amonestaciones " + ex.Message), ex.StackTrace, true, System.Windows.Forms.MessageBoxIcon.Information, "Cuadro de Mensaje", true);
                 ProjectData.ClearProjectError();
             }
         }
@@ -211,8 +209,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var anonEx3 = ex;
-                System.Windows.Forms.MessageBox.Show(anonEx3.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -234,8 +231,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var anonEx3 = ex;
-                System.Windows.Forms.MessageBox.Show(anonEx3.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }

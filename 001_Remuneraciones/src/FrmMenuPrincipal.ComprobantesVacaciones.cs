@@ -72,8 +72,7 @@ public partial class FrmMenuPrincipal : Office2007RibbonForm
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception ex2 = ex;
-			MessageBox.Show(ex2.Message);
+			MessageBox.Show(ex.Message);
 			ProjectData.ClearProjectError();
 		}
 	}
@@ -417,8 +416,7 @@ public partial class FrmMenuPrincipal : Office2007RibbonForm
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception ex2 = ex;
-			MessageBox.Show(ex2.Message);
+			MessageBox.Show(ex.Message);
 			ProjectData.ClearProjectError();
 		}
 		finally

@@ -72,8 +72,7 @@ namespace Remuneraciones
             }
             catch (Exception ex)
             {
-                var error = ex;
-                Interaction.MsgBox(error, MsgBoxStyle.Exclamation);
+                Interaction.MsgBox(ex, MsgBoxStyle.Exclamation);
             }
             grillaTrabajadores();
             if (VariablesGlobales.panama)

@@ -162,8 +162,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                System.Exception error = ex;
-                System.Windows.Forms.MessageBox.Show("Error inesperado: " + error.Message, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                System.Windows.Forms.MessageBox.Show("Error inesperado: " + ex.Message, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 bool abierta;
                 if (conexion != null)
                 {
@@ -1374,8 +1373,7 @@ namespace Remuneraciones
             catch (Exception exGrilla)
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exGrilla);
-                System.Exception errorGrilla = exGrilla;
-                System.Windows.Forms.MessageBox.Show(errorGrilla.Message);
+                System.Windows.Forms.MessageBox.Show(exGrilla.Message);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
             finally

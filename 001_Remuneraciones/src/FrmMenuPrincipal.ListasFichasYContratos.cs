@@ -94,8 +94,7 @@ namespace Remuneraciones {
                 // Any error during filling shows a message box, and the finally block still
                 // restores the UI.
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                System.Exception genEx = ex;
-                Microsoft.VisualBasic.Interaction.MsgBox(genEx.Message, Microsoft.VisualBasic.MsgBoxStyle.Critical, "Error al exportar a Excel");
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Critical, "Error al exportar a Excel");
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
             finally
@@ -125,7 +124,6 @@ namespace Remuneraciones {
                 catch ( System.Exception ex )
                 {
                     Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                    System.Exception AsignarKey = ex;
                     Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
                 }
             }
@@ -229,10 +227,9 @@ namespace Remuneraciones {
 			}
 			catch ( System.Exception ex ) {
 				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-				System.Exception genEx = ex;
 				// Errors are logged and reported through the shared logger rather than thrown to
 				// the grid event.
-				VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR - '{0}'", "Error Al Abrir Ficha " + genEx.Message), genEx.StackTrace, true, System.Windows.Forms.MessageBoxIcon.Asterisk, "Cuadro de Mensaje", true);
+				VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR - '{0}'", "Error Al Abrir Ficha " + ex.Message), ex.StackTrace, true, System.Windows.Forms.MessageBoxIcon.Asterisk, "Cuadro de Mensaje", true);
 				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
 		}
@@ -511,8 +508,7 @@ namespace Remuneraciones {
 			}
 			catch ( System.Exception ex ) {
 				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-				System.Exception genEx = ex;
-				Microsoft.VisualBasic.Interaction.MsgBox(genEx, Microsoft.VisualBasic.MsgBoxStyle.Exclamation);
+				Microsoft.VisualBasic.Interaction.MsgBox(ex, Microsoft.VisualBasic.MsgBoxStyle.Exclamation);
 				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
             // The grid loads even when the reset above failed and showed a message.

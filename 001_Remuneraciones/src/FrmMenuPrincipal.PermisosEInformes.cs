@@ -399,8 +399,7 @@ namespace Remuneraciones
             catch (System.Exception ex)
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                var mensaje = ex;
-                VariablesGlobales.Alerta_Msgbox(mensaje.Message, "Alerta");
+                VariablesGlobales.Alerta_Msgbox(ex.Message, "Alerta");
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }

@@ -80,8 +80,7 @@ namespace Remuneraciones
             catch(Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception e = ex;
-                Interaction.MsgBox(e, MsgBoxStyle.Exclamation);
+                Interaction.MsgBox(ex, MsgBoxStyle.Exclamation);
                 ProjectData.ClearProjectError();
             }
 
@@ -563,8 +562,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception e = ex;
-                MessageBox.Show(e.Message);
+                MessageBox.Show(ex.Message);
                 ProjectData.ClearProjectError();
             }
 

@@ -278,8 +278,7 @@ namespace Remuneraciones
             catch (global::System.Exception ex)
             {
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                global::System.Exception Error = ex;
-                global::Microsoft.VisualBasic.Interaction.MsgBox(Error.Message);
+                global::Microsoft.VisualBasic.Interaction.MsgBox(ex.Message);
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }
@@ -309,8 +308,7 @@ namespace Remuneraciones
             catch (global::System.Exception ex)
             {
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                global::System.Exception Error = ex;
-                global::Microsoft.VisualBasic.Interaction.MsgBox(Error.Message);
+                global::Microsoft.VisualBasic.Interaction.MsgBox(ex.Message);
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }
@@ -458,8 +456,7 @@ namespace Remuneraciones
             catch (global::System.Exception ex)
             {
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                global::System.Exception Error = ex;
-                _ = System.Windows.Forms.MessageBox.Show(Error.Message);
+                _ = System.Windows.Forms.MessageBox.Show(ex.Message);
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
 
@@ -554,9 +551,8 @@ namespace Remuneraciones
             catch (global::System.Exception ex)
             {
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                global::System.Exception Error = ex;
                 myBD.CerrarBD();
-                VariablesGlobales.Alerta_Msgbox(Error.Message, "Alerta");
+                VariablesGlobales.Alerta_Msgbox(ex.Message, "Alerta");
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }

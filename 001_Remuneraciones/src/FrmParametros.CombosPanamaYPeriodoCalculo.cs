@@ -75,8 +75,7 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var ex2 = ex;
-				VariablesGlobales.Alerta_Msgbox(ex2.Message, "Alerta");
+				VariablesGlobales.Alerta_Msgbox(ex.Message, "Alerta");
 				ProjectData.ClearProjectError();
 				return;
 			}
@@ -402,9 +401,8 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var ex2 = ex;
 				myBD.CerrarBD();
-				VariablesGlobales.Alerta_Msgbox(ex2.Message, "Alerta");
+				VariablesGlobales.Alerta_Msgbox(ex.Message, "Alerta");
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -528,9 +526,8 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var ex2 = ex;
 				myBD.CerrarBD();
-				VariablesGlobales.Alerta_Msgbox(ex2.Message, "Alerta");
+				VariablesGlobales.Alerta_Msgbox(ex.Message, "Alerta");
 				ProjectData.ClearProjectError();
 			}
 		}

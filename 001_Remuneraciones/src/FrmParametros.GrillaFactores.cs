@@ -105,10 +105,9 @@ public partial class FrmParametros : Office2007RibbonForm
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception ex2 = ex;
 			checked
 			{
-				VariablesGlobales.Alerta_Msgbox(ex2.Message, "Alerta");
+				VariablesGlobales.Alerta_Msgbox(ex.Message, "Alerta");
 				ProjectData.ClearProjectError();
 			}
 		}

@@ -69,8 +69,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                _ = MessageBox.Show(ex2.Message);
+                _ = MessageBox.Show(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -135,8 +134,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                _ = MessageBox.Show(ex2.Message);
+                _ = MessageBox.Show(ex.Message);
                 ProjectData.ClearProjectError();
             }
 

@@ -108,8 +108,7 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var exmsg = ex;
-				VariablesGlobales.Alerta_Msgbox(exmsg.Message, "Alerta");
+				VariablesGlobales.Alerta_Msgbox(ex.Message, "Alerta");
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -217,8 +216,7 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var exmsg = ex;
-				VariablesGlobales.Alerta_Msgbox(exmsg.Message, "Alerta");
+				VariablesGlobales.Alerta_Msgbox(ex.Message, "Alerta");
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -474,8 +472,7 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var exmsg = ex;
-				Interaction.MsgBox(exmsg.Message, MsgBoxStyle.OkOnly);
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
 				ProjectData.ClearProjectError();
 			}
 			#endregion
@@ -564,8 +561,7 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var exmsg = ex;
-				System.Windows.Forms.MessageBox.Show(exmsg.Message);
+				System.Windows.Forms.MessageBox.Show(ex.Message);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -618,8 +614,7 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var exmsg = ex;
-				System.Windows.Forms.MessageBox.Show(exmsg.Message);
+				System.Windows.Forms.MessageBox.Show(ex.Message);
 				ProjectData.ClearProjectError();
 			}
 
@@ -718,8 +713,7 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var exmsg = ex;
-				VariablesGlobales.Alerta_Msgbox(exmsg.Message, "Alerta");
+				VariablesGlobales.Alerta_Msgbox(ex.Message, "Alerta");
 				ProjectData.ClearProjectError();
 			}
 		}

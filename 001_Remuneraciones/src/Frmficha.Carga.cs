@@ -536,10 +536,9 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var e = ex;
                 // A failure is logged and not rethrown, so every list after the failing step stays
                 // unbound while the form goes on loading.
-                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR– ‘{0}’", "Error Al Cargar Combos " + e.Message), e.StackTrace, true, MessageBoxIcon.Asterisk, "Cuadro de Mensaje", true);
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR– ‘{0}’", "Error Al Cargar Combos " + ex.Message), ex.StackTrace, true, MessageBoxIcon.Asterisk, "Cuadro de Mensaje", true);
                 ProjectData.ClearProjectError();
             }
         }

@@ -223,8 +223,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – {0}", ex2.Message ?? ""), ex2.StackTrace, true, System.Windows.Forms.MessageBoxIcon.Asterisk, "Cuadro de Mensaje", true);
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – {0}", ex.Message ?? ""), ex.StackTrace, true, System.Windows.Forms.MessageBoxIcon.Asterisk, "Cuadro de Mensaje", true);
                 ProjectData.ClearProjectError();
             }
         }
@@ -344,8 +343,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                VariablesGlobales.Alerta_Msgbox(ex2.Message, "Alerta");
+                VariablesGlobales.Alerta_Msgbox(ex.Message, "Alerta");
                 ProjectData.ClearProjectError();
             }
         }

@@ -316,8 +316,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var _ex = ex;
-                MessageBox.Show((_ex).ToString());
+                MessageBox.Show((ex).ToString());
                 ProjectData.ClearProjectError();
             }
 
@@ -372,8 +371,7 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var _ex = ex;
-                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR– ‘{0}’", "Problemas al Grabar Imagen " + this.ProductName), _ex.StackTrace, true, MessageBoxIcon.Asterisk, "Cuadro de Mensaje", true);
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR– ‘{0}’", "Problemas al Grabar Imagen " + this.ProductName), ex.StackTrace, true, MessageBoxIcon.Asterisk, "Cuadro de Mensaje", true);
 
                 ProjectData.ClearProjectError();
             }
@@ -396,7 +394,6 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var _ex = ex;
                 ProjectData.ClearProjectError();
             }
 

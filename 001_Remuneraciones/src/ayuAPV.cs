@@ -773,10 +773,9 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
                 LblInfo.Text = "";
                 Bar1.Refresh();
-                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – ‘{0}’", "Problemas al Obtener Datos " + ex2.Message), ex2.StackTrace, true, MessageBoxIcon.Exclamation, "Error", true);
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – ‘{0}’", "Problemas al Obtener Datos " + ex.Message), ex.StackTrace, true, MessageBoxIcon.Exclamation, "Error", true);
                 Close();
                 ProjectData.ClearProjectError();
             }

@@ -259,10 +259,9 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ef = ex;
                 LblInfo.Text = "";
                 Bar1.Refresh();
-                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – ‘{0}’", "Problemas al Obtener Datos " + ef.Message), ef.StackTrace, true, MessageBoxIcon.Exclamation, "Error", true);
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, string.Format("ERROR – ‘{0}’", "Problemas al Obtener Datos " + ex.Message), ex.StackTrace, true, MessageBoxIcon.Exclamation, "Error", true);
                 // Any load failure is logged and the window closes, so the caller gets no
                 // selection.
                 Close();

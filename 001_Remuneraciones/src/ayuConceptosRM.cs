@@ -242,10 +242,9 @@ namespace Remuneraciones
             catch (Exception ex)
             {
                 {
-                    var withBlock = ex;
                     LblInfo.Text = "";
                     Bar1.Refresh();
-                    VariablesGlobales.Log(VariablesGlobales.dirdellog, "ERROR – ‘" + "Problemas al Obtener Datos " + withBlock.Message + "’", withBlock.StackTrace, true, MessageBoxIcon.Warning, "Error", true);
+                    VariablesGlobales.Log(VariablesGlobales.dirdellog, "ERROR – ‘" + "Problemas al Obtener Datos " + ex.Message + "’", ex.StackTrace, true, MessageBoxIcon.Warning, "Error", true);
                     // Any load failure is logged and the window closes, so the caller gets no
                     // selection.
                     Close();

@@ -242,7 +242,6 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception exception = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -271,7 +270,6 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception exception = ex;
 				ProjectData.ClearProjectError();
 			}
 			char keyChar = e.KeyChar;
@@ -348,8 +346,7 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception exception = ex;
-				int num = (int)Interaction.MsgBox(exception.Message);
+				int num = (int)Interaction.MsgBox(ex.Message);
 				ProjectData.ClearProjectError();
 			}
 		}

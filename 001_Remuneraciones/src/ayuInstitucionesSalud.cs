@@ -812,10 +812,9 @@ namespace Remuneraciones
             }
             catch (Exception ex)
             {
-                var error = ex;
                 LblInfo.Text = "";
                 Bar1.Refresh();
-                VariablesGlobales.Log(VariablesGlobales.dirdellog, $"ERROR – ‘{"Problemas al Obtener Datos"}’", error.Message.Trim(), true, MessageBoxIcon.Exclamation, "Error", true);
+                VariablesGlobales.Log(VariablesGlobales.dirdellog, $"ERROR – ‘{"Problemas al Obtener Datos"}’", ex.Message.Trim(), true, MessageBoxIcon.Exclamation, "Error", true);
             }
         }
 

@@ -227,8 +227,7 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception exception = ex;
-				int num = (int)Interaction.MsgBox(exception.Message);
+				int num = (int)Interaction.MsgBox(ex.Message);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -303,8 +302,7 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception exception = ex;
-				int num = (int)Interaction.MsgBox(exception.Message);
+				int num = (int)Interaction.MsgBox(ex.Message);
 				ProjectData.ClearProjectError();
 			}
 		}
