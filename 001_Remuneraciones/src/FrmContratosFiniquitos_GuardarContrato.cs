@@ -22,11 +22,11 @@ namespace Remuneraciones
             {
                 {
                     lblInfo.Text = "Grabando Contrato... ";
-                    var withBlock = new SqlConnection(VariablesGlobales.StrCon);
+                    var conn = new SqlConnection(VariablesGlobales.StrCon);
                     string cadena = "";
 
-                    SqlCommand cmdupdate = new SqlCommand(cadena, withBlock);
-                    withBlock.Open();
+                    SqlCommand cmdupdate = new SqlCommand(cadena, conn);
+                    conn.Open();
 
                     // NUEVO
                     if (NuevoContrato)
@@ -288,7 +288,7 @@ namespace Remuneraciones
                     // edited.
                     NuevoContrato = false;
                     TxtFictra.IsInputReadOnly = true;
-                    withBlock.Close();
+                    conn.Close();
                     DgvDocumentos.Enabled = true;
                     Consulta_Contrato(true);
                     // Once a contract is saved its contract date is locked. The change handler for

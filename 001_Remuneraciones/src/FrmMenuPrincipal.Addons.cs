@@ -190,11 +190,10 @@ namespace Remuneraciones
                     if (Operators.CompareString(aProcess.ProcessName, nombreProceso, true) == 0)
                     {
                         {
-                            var withBlock = aProcess;
-                            wintitle = withBlock.MainWindowTitle;
+                            wintitle = aProcess.MainWindowTitle;
                             string[] args = Environment.GetCommandLineArgs();
                             Console.WriteLine("GetCommandLineArgs: {0}", string.Join(", ", args));
-                            FileVersionInfo myFileVersionInfo = FileVersionInfo.GetVersionInfo(withBlock.MainModule.FileName);
+                            FileVersionInfo myFileVersionInfo = FileVersionInfo.GetVersionInfo(aProcess.MainModule.FileName);
                             string desc = myFileVersionInfo.FileDescription;
                         }
                     }

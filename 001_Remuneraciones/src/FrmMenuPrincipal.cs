@@ -221,8 +221,7 @@ namespace Remuneraciones
             if(checkTodoPeriodos.Checked)
             {
                 inputPeriodos.Enabled = false;
-                bool xs = true;
-                if (xs == checkTodoPeriodos.Checked)
+                if (checkTodoPeriodos.Checked)
                 {
                     // This condition always holds because of the join above, so it only serves to
                     // open the WHERE clause without filtering anything by period.
@@ -246,16 +245,15 @@ namespace Remuneraciones
             }
 
 
-            bool ys = true;
             // Activas takes priority over Inactivas. When neither is checked, no activo filter is
             // added and both active and inactive staff are listed.
-            if (ys == checkActivasContratos.Checked)
+            if (checkActivasContratos.Checked)
             {
                 mysql = mysql + " AND remTrabajadores.activo=1";
             }
             else 
             {
-                if (ys == checkInactivasContratos.Checked)
+                if (checkInactivasContratos.Checked)
                 {
                     mysql = mysql + " AND remTrabajadores.activo=0";
                 }

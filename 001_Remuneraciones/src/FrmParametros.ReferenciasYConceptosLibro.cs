@@ -78,8 +78,7 @@ namespace Remuneraciones
         {
             DataGridView y = (DataGridView)sender;
             {
-                ref var withBlock = ref y;
-                withBlock.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = "Resultado no Definido";
+                y.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = "Resultado no Definido";
                 e.ThrowException = false;
             }
         }

@@ -119,12 +119,11 @@ namespace Remuneraciones
             colum = Conversions.ToString(Coluser);
             char keyAscii = e.KeyChar;
             {
-                var withBlock = keyAscii;
-                if (withBlock == (char)13)
+                if (keyAscii == (char)13)
                 {
                     Aceptar();
                 }
-                else if ((withBlock >= 32 & withBlock <= 126) | (withBlock == 8))
+                else if ((keyAscii >= 32 & keyAscii <= 126) | (keyAscii == 8))
                 {
                     var oCajaTxt = new TextBoxX();
                     // se habilita la posibilidad de escribir en el textbox

@@ -221,13 +221,12 @@ namespace Remuneraciones
                 // has focus. The grid then takes focus, so arrows and Enter act on the results.
                 if (dgvAyuda.RowCount >= 1)
                 {
-                    bool h = true;
-                    if (h == TxtbusId.Focused)
+                    if (TxtbusId.Focused)
                     {
                         dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells[0];
                         dgvAyuda.Rows[0].Selected = true;
                     }
-                    else if (h == TxtbusDescripcion.Focused)
+                    else if (TxtbusDescripcion.Focused)
                     {
                         dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells[1];
                         dgvAyuda.Rows[0].Selected = true;

@@ -787,18 +787,17 @@ namespace Remuneraciones
                 // box. The grid then takes the focus, so Enter or a double click acts on that row.
                 if (!(dgvAyuda.RowCount < 1))
                 {
-                    bool t = true;
-                    if (t == TxtbusId.Focused)
+                    if (TxtbusId.Focused)
                     {
                         dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells[0];
                         dgvAyuda.Rows[0].Selected = true;
                     }
-                    else if (t == TxtCodPrevired.Focused)
+                    else if (TxtCodPrevired.Focused)
                     {
                         dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells[1];
                         dgvAyuda.Rows[0].Selected = true;
                     }
-                    else if (t == TxtbusDescripcion.Focused)
+                    else if (TxtbusDescripcion.Focused)
                     {
                         dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells[2];
                         dgvAyuda.Rows[0].Selected = true;

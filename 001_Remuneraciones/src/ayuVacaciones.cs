@@ -577,18 +577,17 @@ namespace Remuneraciones
                 // binding put it.
                 if (dgvAyuda.RowCount >= 1)
                 {
-                    bool sorted = true;
-                    if (sorted == TxtbusId.Focused)
+                    if (TxtbusId.Focused)
                     {
                         dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells[0];
                         dgvAyuda.Rows[0].Selected = true;
                     }
-                    else if (sorted == TxtCodPrevired.Focused)
+                    else if (TxtCodPrevired.Focused)
                     {
                         dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells[1];
                         dgvAyuda.Rows[0].Selected = true;
                     }
-                    else if (sorted == TxtbusDescripcion.Focused)
+                    else if (TxtbusDescripcion.Focused)
                     {
                         dgvAyuda.CurrentCell = dgvAyuda.Rows[0].Cells[2];
                         dgvAyuda.Rows[0].Selected = true;
