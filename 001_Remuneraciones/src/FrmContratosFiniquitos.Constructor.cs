@@ -17,9 +17,9 @@ public partial class FrmContratosFiniquitos : global::DevComponents.DotNetBar.Of
         parametros = new Parametros(VariablesGlobales.StrCon);
         limpia = false;
         // MinValue and empty strings serve as the starting values before any contract is loaded.
-        dtpFecIngresOri = DateTime.MinValue;
-        dtpFecTerminoOri = DateTime.MinValue;
-        CmbContratosOri = "";
+        fecIngresoOri = DateTime.MinValue;
+        fecTerminoOri = DateTime.MinValue;
+        contratoOri = "";
         glosa = "";
         InitializeComponent();
     }

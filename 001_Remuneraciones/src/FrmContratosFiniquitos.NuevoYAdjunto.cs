@@ -23,8 +23,8 @@ namespace Remuneraciones
         private void Nuevo()  {
             // The stored original dates go back to DateTime.MinValue so nothing compares the next
             // entry against the dates of a contract loaded earlier.
-            dtpFecIngresOri = DateTime.MinValue;
-            dtpFecTerminoOri = DateTime.MinValue;
+            fecIngresoOri = DateTime.MinValue;
+            fecTerminoOri = DateTime.MinValue;
 
             // A zero movement id marks the in-memory contract as not yet saved.
             uncontrato.CTidMovimiento = 0;
@@ -186,8 +186,8 @@ namespace Remuneraciones
         /// </summary>
         private void limpiar()
         {
-            dtpFecIngresOri = DateTime.MinValue;
-            dtpFecTerminoOri = DateTime.MinValue;
+            fecIngresoOri = DateTime.MinValue;
+            fecTerminoOri = DateTime.MinValue;
 
             uncontrato.CTidMovimiento = 0;
 

@@ -1049,20 +1049,20 @@ namespace Remuneraciones
         /// <summary>
     /// para preguntar que se ha cambiado  al terminar 
     /// </summary>
-        private DateTime dtpFecIngresOri;
+        private DateTime fecIngresoOri;
         /// <summary>
-        /// These fields, together with dtpFecIngresOri and CmbContratosOri, hold the values as they
+        /// These fields, together with fecIngresoOri and contratoOri, hold the values as they
         /// were first loaded. Comparing the current controls against them shows whether the start
         /// date, the end date or the selected contract changed. They must be captured before the
         /// user can edit, or the comparison would see no change.
         /// </summary>
-        private DateTime dtpFecTerminoOri;
+        private DateTime fecTerminoOri;
         /// <summary>
         /// The value is a string, so null and empty are different states. A comparison against the
         /// combo text has to treat both the same way, or an unchanged empty selection may be
         /// reported as a change.
         /// </summary>
-        private string CmbContratosOri;
+        private string contratoOri;
         /// <summary>
         /// This field is created with the form, so it is never null at first use unless something
         /// reassigns it.

@@ -270,7 +270,7 @@ namespace Remuneraciones
                     ActualizaImagen();
 
                     // DESPUES DE MODIFICAR EL CONTRATO PREGUNTA SI HAY MODIFICACION EN LAS FECHAS DE INGRESO Y DE TERMINO EN ESTE CASO PREGUNTA SI SE GRABA EN EL MOVIMIENTO DE PERSONAL
-                    if (DateTime.Compare(dtpFecIngresOri, dtpFecIngreso.Value) != 0 | DateTime.Compare(dtpFecTerminoOri, dtpFecTermino.Value) != 0 | Conversions.ToString(Operators.CompareString(CmbContratosOri, CmbContratos.Text, true)) != "0")
+                    if (DateTime.Compare(fecIngresoOri, dtpFecIngreso.Value) != 0 | DateTime.Compare(fecTerminoOri, dtpFecTermino.Value) != 0 | Conversions.ToString(Operators.CompareString(contratoOri, CmbContratos.Text, true)) != "0")
                     {
                         // DefaultButton2 makes No the default answer, so pressing Enter does not
                         // record a movement.
@@ -281,9 +281,9 @@ namespace Remuneraciones
 
                     // The reference values are reset to what was just saved, so saving again
                     // without edits does not ask about the movement a second time.
-                    dtpFecIngresOri = dtpFecIngreso.Value;
-                    dtpFecTerminoOri = dtpFecTermino.Value;
-                    CmbContratosOri = CmbContratos.Text;
+                    fecIngresoOri = dtpFecIngreso.Value;
+                    fecTerminoOri = dtpFecTermino.Value;
+                    contratoOri = CmbContratos.Text;
                     // From here on the form takes the update path, and the ficha can no longer be
                     // edited.
                     NuevoContrato = false;

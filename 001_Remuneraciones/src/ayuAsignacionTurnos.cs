@@ -182,7 +182,7 @@ namespace Remuneraciones
                                 break;
                             }
 
-                        case var case4 when case4 == 1.ToString():
+                        case var case1 when case1 == 1.ToString():
                             {
                                 Str = "SELECT DISTINCT idAsignacion, CASE WHEN turno > 0 THEN (SELECT descripcion FROM proTurnos WHERE codTurno = remAsignacionTurnoRotativo.turno) END AS turno, fecInicio, fecTermino, numeroSemana";
                                 Str += " FROM remAsignacionTurnoRotativo";
@@ -191,7 +191,7 @@ namespace Remuneraciones
                                 break;
                             }
 
-                        case var case1 when case1 == 2.ToString():
+                        case var case2 when case2 == 2.ToString():
                             {
                                 Str = "SELECT DISTINCT idAsignacion, CASE WHEN turno > 0 THEN (SELECT descripcion FROM proTurnos WHERE codTurno = remAsignacionTurnoRotativo.turno) END AS turno, fecInicio, fecTermino, numeroSemana";
                                 Str += " FROM remAsignacionTurnoRotativo";
@@ -200,7 +200,7 @@ namespace Remuneraciones
                                 break;
                             }
 
-                        case var case2 when case2 == 3.ToString():
+                        case var case3 when case3 == 3.ToString():
                             {
                                 Str = "SELECT DISTINCT idAsignacion, CASE WHEN turno > 0 THEN (SELECT descripcion FROM proTurnos WHERE codTurno = remAsignacionTurnoRotativo.turno) END AS turno, fecInicio, fecTermino, numeroSemana";
                                 Str += " FROM remAsignacionTurnoRotativo";
@@ -209,7 +209,7 @@ namespace Remuneraciones
                                 break;
                             }
 
-                        case var case3 when case3 == 4.ToString():
+                        case var case4 when case4 == 4.ToString():
                             {
                                 Str = "SELECT DISTINCT idAsignacion, CASE WHEN turno > 0 THEN (SELECT descripcion FROM proTurnos WHERE codTurno = remAsignacionTurnoRotativo.turno) END AS turno, fecInicio, fecTermino, numeroSemana";
                                 Str += " FROM remAsignacionTurnoRotativo";

@@ -88,17 +88,17 @@ namespace SqlServerStandIn
                 }
                 if (c == '@')
                 {
-                    int st = i; i++; bool two = i < n && s[i] == '@'; if (two) i++;
+                    int st = i; i++; bool doubleAt = i < n && s[i] == '@'; if (doubleAt) i++;
                     while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '#' || s[i] == '$')) i++;
-                    r.Add(new Tok(two ? TK.V : TK.P, s.Substring(st, i - st))); continue;
+                    r.Add(new Tok(doubleAt ? TK.V : TK.P, s.Substring(st, i - st))); continue;
                 }
                 if (char.IsLetter(c) || c == '_' || c == '#')
                 {
                     int st = i; while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '#' || s[i] == '$')) i++;
                     r.Add(new Tok(TK.W, s.Substring(st, i - st))); continue;
                 }
-                string two2 = i + 1 < n ? s.Substring(i, 2) : "";
-                if (two2 == "<>" || two2 == "<=" || two2 == ">=" || two2 == "!=" || two2 == "||" || two2 == "::" || two2 == "=>") { r.Add(new Tok(TK.O, two2)); i += 2; continue; }
+                string pair = i + 1 < n ? s.Substring(i, 2) : "";
+                if (pair == "<>" || pair == "<=" || pair == ">=" || pair == "!=" || pair == "||" || pair == "::" || pair == "=>") { r.Add(new Tok(TK.O, pair)); i += 2; continue; }
                 r.Add(new Tok(TK.O, c.ToString())); i++;
             }
             return r;
