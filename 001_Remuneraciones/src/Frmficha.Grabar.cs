@@ -90,7 +90,7 @@ namespace Remuneraciones
 
                     if (Operators.ConditionalCompareObjectEqual(CmbCargo.SelectedValue, (object)0, true))
                     {
-                        int num1 = (int)Interaction.MsgBox((object)"Seleccione un Cargo", MsgBoxStyle.Exclamation, (object)"Fichas");
+                        Interaction.MsgBox("Seleccione un Cargo", MsgBoxStyle.Exclamation, "Fichas");
                         returnValue = true;
                     }
                     else
@@ -99,7 +99,7 @@ namespace Remuneraciones
                         untrabajador.Departamento = Conversions.ToInteger(CmbDep.SelectedValue);
                         if (Operators.ConditionalCompareObjectEqual(CmbProfesion.SelectedValue, (object)0, true))
                         {
-                            int num2 = (int)Interaction.MsgBox((object)"Seleccione una Profesión", MsgBoxStyle.Exclamation, (object)"Fichas");
+                            Interaction.MsgBox("Seleccione una Profesión", MsgBoxStyle.Exclamation, "Fichas");
                             returnValue = true;
                         }
                         else
@@ -124,7 +124,7 @@ namespace Remuneraciones
 
                             if (Operators.ConditionalCompareObjectEqual(CmbForPago.SelectedValue, (object)0, true))
                             {
-                                int num3 = (int)Interaction.MsgBox((object)"Seleccione una Forma de Pago", MsgBoxStyle.Exclamation, (object)"Fichas");
+                                Interaction.MsgBox("Seleccione una Forma de Pago", MsgBoxStyle.Exclamation, "Fichas");
                                 returnValue = true;
                             }
                             else

@@ -603,8 +603,7 @@ public partial class Frmficha
 			// the latest punches.
 			VariablesGlobales.UpdateAttendanceLogsFromZkteco();
 
-			BD bd1 = new BD(VariablesGlobales.StrCon);
-			BD bd2 = new BD(VariablesGlobales.StrCon);
+			BD bd = new BD(VariablesGlobales.StrCon);
 
 			DataTable dt = new DataTable();
 
@@ -617,7 +616,7 @@ public partial class Frmficha
 			// Single quotes are doubled because the value is placed inside a quoted SQL literal.
 			string idUsuario = (TxtFictra.Text ?? "").Replace("'", "''");
 
-			dt.Load(bd2.ObtenerDatos($"EXEC sp_remAsistenciasListar @fecini='{fechaInicio}', @fecfin='{fechaTermino}', @tipo_codigo={tipoCodigo},@autenticacion_codigo= {autenticacionCodigo}, @id_usuario='{idUsuario}', @top = 20"));
+			dt.Load(bd.ObtenerDatos($"EXEC sp_remAsistenciasListar @fecini='{fechaInicio}', @fecfin='{fechaTermino}', @tipo_codigo={tipoCodigo},@autenticacion_codigo= {autenticacionCodigo}, @id_usuario='{idUsuario}', @top = 20"));
 			dgvUserRecords.DataSource = dt;
 		}
 		catch (Exception ex)

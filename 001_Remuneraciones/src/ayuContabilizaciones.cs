@@ -346,7 +346,7 @@ namespace Remuneraciones
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				int num = (int)Interaction.MsgBox(ex.Message);
+				Interaction.MsgBox(ex.Message);
 				ProjectData.ClearProjectError();
 			}
 		}
