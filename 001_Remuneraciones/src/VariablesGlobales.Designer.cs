@@ -522,6 +522,16 @@ internal static class VariablesGlobales
         return retorno;
     }
 
+    // Types a key a lookup grid hands on into its filter box, which has the focus: SendKeys reads +^%~(){}[] as
+    // commands, so those are appended to the box as text.
+    public static void TeclearEnCaja(TextBox caja, char tecla)
+    {
+        if ("+^%~(){}[]".IndexOf(tecla) >= 0)
+            caja.AppendText(Conversions.ToString(tecla));
+        else
+            SendKeys.Send(Conversions.ToString(tecla));
+    }
+
     //msgbox
     public static void Error_Msgbox(string mensaje, string titulo = "Error")
     {

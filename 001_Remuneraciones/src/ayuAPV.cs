@@ -678,10 +678,7 @@ namespace Remuneraciones
                         }
                     }
                     else
-                        if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
-                            textBoxX.AppendText(Conversions.ToString(e.KeyChar));
-                        else
-                            SendKeys.Send(Conversions.ToString(e.KeyChar));
+                        VariablesGlobales.TeclearEnCaja(textBoxX, e.KeyChar);
                     e.Handled = true;
                 }
             }

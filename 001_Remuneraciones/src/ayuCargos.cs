@@ -171,10 +171,7 @@ namespace Remuneraciones
                             // The box must have focus before SendKeys replays the typed character,
                             // or the character goes back to the grid. The keystroke is marked
                             // handled below so it is not typed twice.
-                            if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
-                                oCajaTxt.AppendText(Conversions.ToString(e.KeyChar));
-                            else
-                                SendKeys.Send(Conversions.ToString(e.KeyChar));
+                            VariablesGlobales.TeclearEnCaja(oCajaTxt, e.KeyChar);
                         }
 
                         e.Handled = true;

@@ -163,10 +163,7 @@ namespace Remuneraciones
                     {
                         // The box already has focus, so SendKeys delivers the character to it and
                         // typing carries on there.
-                        if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
-                            tbx.AppendText(Conversions.ToString(e.KeyChar));
-                        else
-                            SendKeys.Send(Conversions.ToString(e.KeyChar));
+                        VariablesGlobales.TeclearEnCaja(tbx, e.KeyChar);
                     }
 
                     // Marking the key handled stops the grid from also acting on it.

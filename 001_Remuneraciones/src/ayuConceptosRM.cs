@@ -163,10 +163,7 @@ namespace Remuneraciones
                     }
                     else
                     {
-                        if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
-                            control.AppendText(Conversions.ToString(e.KeyChar));
-                        else
-                            SendKeys.Send(Conversions.ToString(e.KeyChar));
+                        VariablesGlobales.TeclearEnCaja(control, e.KeyChar);
                     }
 
                     // This stops the grid from handling the key as well.

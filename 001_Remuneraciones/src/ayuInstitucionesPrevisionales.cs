@@ -186,10 +186,7 @@ namespace Remuneraciones
 					{
 						// Printable characters are replayed into the focused box with SendKeys,
 						// which runs after this handler returns.
-						if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
-							_valor.AppendText(Conversions.ToString(e.KeyChar));
-						else
-							SendKeys.Send(Conversions.ToString(e.KeyChar));
+						VariablesGlobales.TeclearEnCaja(_valor, e.KeyChar);
 					}
 					e.Handled = true;
 				}

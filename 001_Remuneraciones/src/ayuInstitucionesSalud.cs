@@ -723,10 +723,7 @@ namespace Remuneraciones
                         }
                     }
                     else
-                        if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
-                            unTxt.AppendText(Conversions.ToString(e.KeyChar));
-                        else
-                            SendKeys.Send(Conversions.ToString(e.KeyChar));
+                        VariablesGlobales.TeclearEnCaja(unTxt, e.KeyChar);
                     e.Handled = true;
                 }
             }

@@ -512,10 +512,7 @@ namespace Remuneraciones
                     }
                     else
                     {
-                        if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) // SendKeys reads these as commands, so they are typed into the box
-                            obj.AppendText(Conversions.ToString(e.KeyChar));
-                        else
-                            System.Windows.Forms.SendKeys.Send(Conversions.ToString(e.KeyChar));
+                        VariablesGlobales.TeclearEnCaja(obj, e.KeyChar);
                     }
                     // Marking the key handled stops the grid from acting on it too.
                     e.Handled = true;
