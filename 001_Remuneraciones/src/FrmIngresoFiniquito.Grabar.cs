@@ -214,27 +214,9 @@ namespace Remuneraciones
                     ocmdDestino.Parameters.Add(new SqlParameter("@logmod", VariablesGlobales.login_id));
                     ocmdDestino.Parameters.Add(new SqlParameter("@fecmod", "GETDATE()"));
                     ocmdDestino.ExecuteScalar();
-                    // The success title is set before the date update that follows. If that update
-                    // fails, the title already reports the settlement as generated.
+                    // The insert already stores both dates as DateTime parameters, so no date
+                    // update follows it.
                     RibbonControl1.TitleText = "FINIQUITO N° " + Conversions.ToString(TxtNumFiniquito.Value) + " GENERADO CORRECTAMENTE";
-
-                    // se actualizan las tablas
-                    sql = "UPDATE remFiniquito SET fechaemision=@emisionfecha";
-                    // The dates are passed as DateTime parameters from DateTimePicker.Value, as in
-                    // the insert above.
-                    sql = sql + ",fechatermino=@terminofecha";
-                    // This filter is by period, month, file and settlement number, so it rewrites
-                    // both dates only on the settlement just inserted.
-                    sql = sql + " WHERE periodo=" + Conversions.ToString(parametros.periodo);
-                    sql = sql + " AND mes= " + Conversions.ToString(parametros.mes);
-                    sql = sql + " AND ficha= " + Conversions.ToString(TxtFicha.Value);
-                    sql = sql + " AND numfiniquito= @numfiniquito";
-                    ocmdDestino.Parameters.Add(new SqlParameter("@emisionfecha", dtpFechaEmision.Value));
-                    ocmdDestino.Parameters.Add(new SqlParameter("@terminofecha", dtpFechaFiniquito.Value));
-                    // The command still holds the insert's parameters. They are sent again; only
-                    // @numfiniquito is referenced by this text.
-                    ocmdDestino.CommandText = sql;                  
-                    ocmdDestino.ExecuteScalar();
 
                 }
                 else

@@ -320,6 +320,7 @@ namespace Remuneraciones.Tests
                 var num = int.Parse(Valor("SELECT ISNULL(MAX(numfiniquito), 0) FROM remFiniquito")) + 1;
                 f.botonGrabar.PerformClick();
                 Assert.Equal(num, f.TxtNumFiniquito.Value);
+                Assert.Equal("2026-01-10", Valor("SELECT CONVERT(varchar(10), fechatermino, 23) FROM remFiniquito WHERE numfiniquito = " + num));
                 Assert.Equal("998001|14|" + (5 * 90 * uf).ToString("0") + "|0", Valor("SELECT CAST(ficha AS varchar) + '|' + CAST(idcausal AS varchar) + '|' + CAST(CAST(montoindemannosservicio AS int) AS varchar) + '|' + ISNULL(CAST(tiposueldo AS varchar), 'NULL') FROM remFiniquito WHERE numfiniquito = " + num));
 
                 f.BtnImpInforme.PerformClick();
