@@ -583,7 +583,8 @@ public partial class Frmficha : DevComponents.DotNetBar.Office2007RibbonForm
     {
         var _Frmficha = new Frmficha();
         My.MyProject.Forms.FrmNumeroFicha.TxtNumDocto.Text = Conversions.ToString(checked(untrabajador.Ultimo() + 1L));
-        My.MyProject.Forms.FrmNumeroFicha.ShowDialog();
+        if (My.MyProject.Forms.FrmNumeroFicha.ShowDialog() != DialogResult.OK)
+            return;
         int numficha = Conversions.ToInteger(My.MyProject.Forms.FrmNumeroFicha.TxtNumDocto.Text);
         untrabajador.Ficha = numficha;
         bool testficha = untrabajador.LeerSimple(false, false);

@@ -21,6 +21,7 @@ namespace Remuneraciones.Tests
         static Form ancla;
         static readonly List<string> dialogos = new List<string>();
         static int esperas;
+        static bool cerrarNumero;
         static Action<Frmficha> enFicha;
         static readonly string carpeta = Path.Combine(Path.GetTempPath(), "fichajobs");
         readonly BD bd;
@@ -119,7 +120,10 @@ namespace Remuneraciones.Tests
                 if (f is FrmNumeroFicha n)
                 {
                     n.TxtNumDocto.Text = Copia.ToString();
-                    f.Close();
+                    if (cerrarNumero)
+                        f.Close();
+                    else
+                        ((IButtonControl)f.AcceptButton).PerformClick();
                 }
                 else if (f is ayuCargos)
                 {
@@ -254,6 +258,11 @@ namespace Remuneraciones.Tests
             EnUI(() =>
             {
                 var f = Abrir(Ficha);
+                // the number dialog closed without Aceptar duplicates nothing
+                cerrarNumero = true;
+                C<ButtonItem>(f, "ButtonItem1").RaiseClick();
+                cerrarNumero = false;
+                Assert.Equal("0", bd.obtenerEscalar("SELECT COUNT(*) FROM remTrabajadores WHERE ficha = " + Copia));
                 C<ButtonItem>(f, "ButtonItem1").RaiseClick();
                 Assert.Contains("Información|Duplicación Correcta", dialogos);
                 Assert.Equal("ANA MARIA|FICHA", bd.obtenerEscalar("SELECT nombres + '|' + apepaterno FROM remTrabajadores WHERE ficha = " + Copia));
