@@ -94,6 +94,7 @@ namespace Remuneraciones
             System.IO.FileStream fStream = new System.IO.FileStream(sPath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
             var br = new System.IO.BinaryReader(fStream);
             data = br.ReadBytes(checked((int)numBytes));
+            br.Close();
             return data;
         }
         private void ContextMenuHistorial_Opening(object sender, System.ComponentModel.CancelEventArgs e)
@@ -268,7 +269,7 @@ namespace Remuneraciones
                     }
                     cambiovalores = 1;
                     string sql;
-                    var dbcone = new System.Data.SqlClient.SqlConnection(VariablesGlobales.StrCon);
+                    using var dbcone = new System.Data.SqlClient.SqlConnection(VariablesGlobales.StrCon);
                     dbcone.Open();
                     sql = "";
                     var comm = dbcone.CreateCommand();
@@ -369,7 +370,9 @@ namespace Remuneraciones
                 {
                     unconcepto.Leer();
                     string s = valor;
-                    if (Operators.CompareString(s, unconcepto.desde, true) < 0 | Operators.CompareString(s, unconcepto.hasta, true) > 0)
+                    // A number is compared as a number, so 60000 lies within 0 to 500000.
+                    if (datatype == 2 ? Conversion.Val(s) < Conversion.Val(unconcepto.desde) | Conversion.Val(s) > Conversion.Val(unconcepto.hasta)
+                        : Operators.CompareString(s, unconcepto.desde, true) < 0 | Operators.CompareString(s, unconcepto.hasta, true) > 0)
                     {
                         VariablesGlobales.Alerta_Msgbox("Valor Fuera de Rango Desde " + unconcepto.desde + " Hasta " + unconcepto.hasta, "Alerta");
                         return false;

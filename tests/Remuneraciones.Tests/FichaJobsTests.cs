@@ -295,6 +295,10 @@ namespace Remuneraciones.Tests
                 Assert.Contains(dialogos, d => d.StartsWith("Alerta|Valor Fuera de Rango Desde 0 Hasta 500000"));
                 Assert.Equal("25000", fila.Cells[3].Value);
                 Assert.Equal("25000", bd.obtenerEscalar("SELECT valor FROM remDatosFijosFicha WHERE idconcepto = 990121 AND ficha = " + Ficha));
+                // within the range as a number, though not as text
+                fila.Cells[3].Value = "60000";
+                Llamar(f, "DgvDatosFijos_CellEndEdit", grilla, new DataGridViewCellEventArgs(3, fila.Index));
+                Assert.Equal("60000", bd.obtenerEscalar("SELECT valor FROM remDatosFijosFicha WHERE idconcepto = 990121 AND ficha = " + Ficha));
                 var tabla = grilla.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == Copia);
                 grilla.CurrentCell = tabla.Cells[4];
                 Llamar(f, "DgvDatosFijos_CellContentClick", grilla, new DataGridViewCellEventArgs(4, tabla.Index));
