@@ -5,6 +5,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
@@ -927,8 +928,7 @@ namespace Remuneraciones
         }
 
         /// <summary>
-        /// Deletes every row whose code cell is selected, after one confirmation. Cells selected in
-        /// other columns do not count.
+        /// Deletes every row with a selected cell, after one confirmation.
         /// </summary>
         private void Eliminar()
         {
@@ -945,7 +945,7 @@ namespace Remuneraciones
                     while (enumerator.MoveNext())
                     {
                         var dataGridViewRow = (DataGridViewRow)enumerator.Current;
-                        if (dataGridViewRow.Cells["IdCargo"].Selected)
+                        if (dataGridViewRow.Cells.Cast<DataGridViewCell>().Any(c => c.Selected))
                         {
                             uncargo.IdCargo = Conversions.ToInteger(dataGridViewRow.Cells["IdCargo"].Value);
                             uncargo.Eliminar();

@@ -4,6 +4,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
@@ -413,11 +414,10 @@ namespace Remuneraciones
             // untouched.
             if (respuesta == 6)
             {
-                // This deletes every row whose IdCargo cell is selected, not just the current row.
-                // Selecting cells in other columns does not mark a row for deletion.
+                // This deletes every row with a selected cell, not just the current row.
                 foreach (DataGridViewRow oRow in dgvAyuda.Rows)
                 {
-                    if (oRow.Cells["IdCargo"].Selected)
+                    if (oRow.Cells.Cast<DataGridViewCell>().Any(c => c.Selected))
                     {
                         uncargo.IdCargo = Conversions.ToInteger(oRow.Cells["IdCargo"].Value);
                         uncargo.Eliminar();

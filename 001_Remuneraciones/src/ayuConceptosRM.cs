@@ -2,6 +2,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -408,11 +409,10 @@ namespace Remuneraciones
             int vbmResultado = VariablesGlobales.Pregunta_Msgbox("¿Esta Seguro?", "Confirmación");
             if (vbmResultado == (int)DialogResult.Yes)
             {
-                // Each row whose code cell is selected is deleted one by one. Selected description
-                // cells do not count.
+                // Each row with a selected cell is deleted one by one.
                 foreach (DataGridViewRow fila in dgvAyuda.Rows)
                 {
-                    if (fila.Cells["idConcepto"].Selected)
+                    if (fila.Cells.Cast<DataGridViewCell>().Any(c => c.Selected))
                     {
                         unConcepto.idConcepto = Conversions.ToInteger(fila.Cells["idConcepto"].Value);
                         unConcepto.Eliminar();

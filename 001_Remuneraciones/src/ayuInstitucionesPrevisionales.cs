@@ -4,6 +4,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -443,8 +444,8 @@ namespace Remuneraciones
 			{
 				foreach (DataGridViewRow _Row in dgvAyuda.Rows)
 				{
-					// Every row whose code cell is selected is deleted, not just the current row.
-					if (_Row.Cells["IdPrevision"].Selected)
+					// Every row with a selected cell is deleted, not just the current row.
+					if (_Row.Cells.Cast<DataGridViewCell>().Any(c => c.Selected))
 					{
 						unaprevision.IdPrevision = Conversions.ToInteger(_Row.Cells["IdPrevision"].Value);
 						unaprevision.IdRegimen = Conversions.ToInteger(Cmbregimen.SelectedValue);

@@ -4,6 +4,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -971,11 +972,10 @@ namespace Remuneraciones
             int retorno = VariablesGlobales.Pregunta_Msgbox("¿Esta Seguro?", "Confirmación");
             if (retorno == (int)DialogResult.Yes)
             {
-                // Each row whose idIsapre cell is selected is deleted one by one. Selecting other
-                // columns of a row does not mark that row for deletion.
+                // Each row with a selected cell is deleted one by one.
                 foreach (DataGridViewRow row in dgvAyuda.Rows)
                 {
-                    if (row.Cells["idIsapre"].Selected)
+                    if (row.Cells.Cast<DataGridViewCell>().Any(c => c.Selected))
                     {
                         unaisapre.IdIsapre = Conversions.ToInteger(row.Cells["idIsapre"].Value);
                         unaisapre.Eliminar();

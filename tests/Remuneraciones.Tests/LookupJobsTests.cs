@@ -421,17 +421,18 @@ namespace Remuneraciones.Tests
             Assert.Equal(993971L, VariablesGlobales.retornointeger);
         }
 
-        // Rules the lookups rest on: delete takes only rows whose code cell is selected; maintenance mode (no Tag) hands
-        // nothing back on Enter; a contract delete answered No keeps the contract.
+        // Rules the lookups rest on: delete takes the rows with a selected cell, in any column, and only those; maintenance
+        // mode (no Tag) hands nothing back on Enter; a contract delete answered No keeps the contract.
         [Fact]
-        public void Rules_DeleteNeedsCodeCell_MaintenanceModeHandsNothingBack_DeleteAnsweredNoKeeps()
+        public void Rules_DeleteTakesRowsWithASelectedCell_MaintenanceModeHandsNothingBack_DeleteAnsweredNoKeeps()
         {
             Llamar(menu, "BtnCargos_Click", null, EventArgs.Empty);
             var f = Abierta<ayuCargos>();
-            var r = Fila(f, "IdCargo", 993101);
+            var r = Fila(f, "IdCargo", 993102);
             Grid(f).ClearSelection();
             r.Cells["descripcion"].Selected = true;
             f.BtnEliminar.PerformClick();
+            Assert.Equal("0", bd.obtenerEscalar("SELECT COUNT(*) FROM remCargos WHERE idCargo = 993102"));
             Assert.Equal("1", bd.obtenerEscalar("SELECT COUNT(*) FROM remCargos WHERE idCargo = 993101"));
             VariablesGlobales.retornointeger = 0;
             Fila(f, "IdCargo", 993101);
