@@ -46,8 +46,8 @@ namespace Remuneraciones
             LblInfo.Text = "";
             unsindicato = new ClsSindicatos();
             // Load always sets tipo to 2. That makes the window a pick-only lookup: the edit
-            // buttons are hidden, and Enter or a double-click returns the code instead of opening
-            // the editor.
+            // buttons and the grid's menu are hidden, and Enter or a double-click returns the code
+            // instead of opening the editor.
             tipo = 2;
             FILTRAR();
             dgvAyuda.Focus();
@@ -59,6 +59,7 @@ namespace Remuneraciones
                 BtnNuevo.Visible = false;
                 BtnEditar.Visible = false;
                 BtnEliminar.Visible = false;
+                dgvAyuda.ContextMenuStrip = null;
             }
 
             // Setting both limits to the size just chosen stops the user from resizing the window.

@@ -195,6 +195,8 @@ namespace Remuneraciones.Tests
             {
                 Tecla(m, "busNomart_KeyPress", "TxtbusDescripcion", "LIBRO LJ");
                 Assert.Equal(new[] { "993701" }, Col(m, 0));
+                // pick-only: the grid offers no edit or delete menu
+                Assert.Null(Grid(m).ContextMenuStrip);
                 Llamar(m, "dgvAyuda_CellDoubleClick", Grid(m), new DataGridViewCellEventArgs(0, 0));
             });
             Assert.Equal(993701L, VariablesGlobales.retornointeger);
