@@ -258,8 +258,8 @@ namespace Remuneraciones {
 					}
 					else
 					{
-						// SendKeys replays the typed character to whatever control has focus.
-						System.Windows.Forms.SendKeys.Send(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(e.KeyChar));
+						// The typed character goes into the box, not back to the grid that has focus.
+						((System.Windows.Forms.TextBox)myTxtBox).AppendText(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(e.KeyChar));
 					}
 					// Marking the key handled stops the grid from acting on it itself.
 					e.Handled = true;
