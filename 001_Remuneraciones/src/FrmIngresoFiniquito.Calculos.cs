@@ -476,9 +476,8 @@ namespace Remuneraciones
 			if (!(txtValorDiaVaca.Value == 0))
 			{
 				resultado = Convert.ToDecimal(txtCantVacaProporcionales.Value * txtValorDiaVaca.Value);
-				// One unit is subtracted from the product; e.g. 9.58 days at 20000 per day gives
-				// 191600 - 1 = 191599.
-				txtValVacaProporcionales.Value = Convert.ToDouble(System.Convert.ToDecimal(resultado) - System.Decimal.One);
+				// e.g. 9.58 days at 20000 per day gives 191600.
+				txtValVacaProporcionales.Value = Convert.ToDouble(System.Convert.ToDecimal(resultado));
 			}
 			else
 			{
@@ -531,8 +530,7 @@ namespace Remuneraciones
 		{
 			if (txtCantVacaProporcionales.Value > 0)
 			{
-				// Unlike vacaProporcionales, this product has no unit subtracted, so which of the
-				// two ran last decides the shown amount.
+				// The same product as vacaProporcionales.
 				var resultado = Convert.ToDecimal(txtValorDiaVaca.Value * txtCantVacaProporcionales.Value);
 				txtValVacaProporcionales.Value = Convert.ToDouble(resultado);
 			}

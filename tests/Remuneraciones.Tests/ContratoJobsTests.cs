@@ -354,8 +354,10 @@ namespace Remuneraciones.Tests
                 f.CmbCausal.SelectedValue = 1;
                 Llamar(f, "CmbCausal_DropDownClosed", f.CmbCausal, EventArgs.Empty);
                 Assert.True(f.RadioSueldoFijo.Checked);
+                f.txtCantVacaProporcionales.Value = 1.5;
                 f.txtMes1Ndias.Value = 30; f.txtMes1SueldoBase.Value = 600000;
                 Assert.Equal(20000, f.txtValorDiaVaca.Value);
+                Assert.Equal(30000, f.txtValVacaProporcionales.Value);
                 f.txtCantIndemAvisoPrevio.Value = 1;
                 f.txtCantIndemAñosServicio.Value = 2;
                 Assert.Equal(600000, f.txtValVacaIndemAvisoPrevio.Value);
