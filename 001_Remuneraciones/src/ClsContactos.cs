@@ -365,8 +365,7 @@ namespace Remuneraciones
         }
 
         /// <summary>
-        /// Filters only on customer and branch, so every contact of that branch is deleted, not
-        /// only the one in codcon.
+        /// Deletes the contact codcon of the customer's branch.
         /// </summary>
         public bool Borrar()
         {
@@ -374,6 +373,7 @@ namespace Remuneraciones
             string sql = " DELETE ConContactos ";
             sql = sql + " WHERE rutcte = '" + Sql(_rutcte) + "'";
             sql = sql + " AND   codsuc = '" + Sql(_codsuc) + "'";
+            sql = sql + " AND   codcon = '" + Sql(_codcon) + "'";
             _bd.EjecutarSQL(sql);
             borrar = true;
             return borrar;

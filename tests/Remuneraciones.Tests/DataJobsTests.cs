@@ -94,8 +94,12 @@ namespace Remuneraciones.Tests
             Assert.Equal("", l.Uso(2));
             Sql("INSERT INTO conVentas(rutcte, codsuc, codcon, idunineg, numero) VALUES ('" + Clave + "', '01', '02', 0, 1)");
             Assert.Equal("* Sistema de Ventas\r\n", l.Uso(2));
+            // the branch's other contact stays
+            var otro = new ClsContactos(VariablesGlobales.StrCon) { rutcte = Clave.ToString(), codsuc = "1", codcon = "3", nomcon = "LUIS" };
+            Assert.True(otro.Grabar());
             Assert.True(l.Borrar());
             Assert.False(l.LeerUno());
+            Assert.True(otro.LeerUno());
         }
 
         [Fact]
