@@ -18,6 +18,7 @@ namespace Remuneraciones
         private string _mensaje;
         private BD _bd;
         private bool _isondatabase;
+        private bool _seccionondatabase;
 
         public ClsDepartamentos()
         {
@@ -209,7 +210,7 @@ namespace Remuneraciones
         /// </summary>
         public bool LeerSeccion()
         {
-            _isondatabase = false;
+            _seccionondatabase = false;
             bool leer = false;
             string sql = "Select * FROM remSecciones where idSeccion = " + Conversions.ToString(_idseccion);
             sql = sql + " and iddepartamento = " + idDepartamento;
@@ -228,7 +229,7 @@ namespace Remuneraciones
                     }
 
                     leer = true;
-                    _isondatabase = true;
+                    _seccionondatabase = true;
                 }
 
             dr.Close();
@@ -240,9 +241,8 @@ namespace Remuneraciones
         {
             bool grabar;
             string sql;
-            // This flag is shared with the department methods, so the most recent Leer or
-            // LeerSeccion decides whether this updates or inserts.
-            if (_isondatabase)
+            // The section's own flag, set by LeerSeccion, decides whether this updates or inserts.
+            if (_seccionondatabase)
             {
                 sql = " UPDATE   remSecciones";
                 sql = sql + " SET descripcion = '" + Sql(_descripcion) + "'";
@@ -267,7 +267,7 @@ namespace Remuneraciones
             }
 
             grabar = _bd.EjecutarSQL(sql);
-            _isondatabase = _isondatabase || grabar;
+            _seccionondatabase = _seccionondatabase || grabar;
             return grabar;
         }
 

@@ -82,15 +82,15 @@ namespace Remuneraciones
 			try
 			{
 				
-				strSQL = "Select * FROM remDepartamentos where idDepartamento = " + Conversions.ToString(_idTipoSueldo);
+				strSQL = "Select * FROM remTipoSueldo where idTipoSueldo = " + Conversions.ToString(_idTipoSueldo);
 				rs = _bd.ObtenerDatos(strSQL);
 
 				if (rs.HasRows)
 				{
 					if (rs.Read())
 					{
-						if (!Information.IsDBNull(rs["idDepartamento"]))
-							_idTipoSueldo = Conversions.ToInteger(rs["idDepartamento"]);
+						if (!Information.IsDBNull(rs["idTipoSueldo"]))
+							_idTipoSueldo = Conversions.ToInteger(rs["idTipoSueldo"]);
 						if (!Information.IsDBNull(rs["descripcion"]))
 							_descripcion = Conversions.ToString(rs["descripcion"]);
 						Leer = true;

@@ -221,13 +221,16 @@ namespace Remuneraciones.Tests
             var l = new ClsDepartamentos { idDepartamento = Clave.ToString() };
             Assert.True(l.Leer());
             Assert.Equal("VENTAS NORTE", l.descripcion);
-            var t = new ClsTipoSueldo { IdTipoSueldo = Clave };
+            var t = new ClsTipoSueldo { IdTipoSueldo = 2 };
             Assert.True(t.Leer());
-            Assert.Equal("VENTAS NORTE", t.Descripcion);
+            Assert.Equal("QUINCENAL", t.Descripcion);
             Assert.Single(new ClsDepartamentos { idDepartamento = Clave.ToString() }.DatasetDep().Tables[0].Rows);
 
             var s = new ClsDepartamentos { idDepartamento = Clave.ToString(), idseccion = 1, descripcion = "MESON" };
             Assert.False(s.LeerSeccion());
+            // a department read in between does not make the new section an update
+            Assert.True(s.Leer());
+            s.descripcion = "MESON";
             Assert.True(s.GrabarSeccion());
             s.descripcion = "MESON 1";
             Assert.True(s.GrabarSeccion());
