@@ -300,12 +300,10 @@ namespace Remuneraciones
 
         /// <summary>
         /// Returns true when the table for this periodo, mes and codigo has a detail row whose
-        /// valor equals the given text exactly, with quotes escaped. A match also sets
-        /// _isondatabase, which changes what the next GrabarTablaVariable does.
+        /// valor equals the given text exactly, with quotes escaped.
         /// </summary>
         public bool ValorEnTablaVariable(string valor)
         {
-            this._isondatabase = false;
             bool Leer = default(bool);
             string SQL;
             SQL = "  SELECT    valor FROM remTablaVarDet";
@@ -318,7 +316,6 @@ namespace Remuneraciones
             if (rs.Read())
             {
                 Leer = true;
-                this._isondatabase = true;
             }
             else
             {

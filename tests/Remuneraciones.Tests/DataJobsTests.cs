@@ -296,6 +296,10 @@ namespace Remuneraciones.Tests
             Sql("INSERT INTO remTablaVarDet(periodo, mes, CodigoEnc, valor, descripcion) VALUES (" + par.periodo + ", " + par.mes + ", " + Clave + ", 'ARICA', 'A')");
             Assert.True(t.ValorEnTablaVariable("ARICA"));
             Assert.False(t.ValorEnTablaVariable("TEMUCO"));
+            // a value looked up in between does not make the saved header new
+            t.Descripcion = "ZONAS SUR";
+            Assert.True(t.GrabarTablaVariable());
+            Assert.Equal("ZONAS SUR", bd.obtenerEscalar("SELECT descripcion FROM remTablaVarEnc WHERE codigo = " + Clave));
 
             Sql("INSERT INTO remFactores(periodo, mes, codigo, descripcion, tipodato, valor, loging) VALUES (" + par.periodo + ", " + par.mes + ", " + Clave + ", 'UF', 2, '39000,5', 'admin')");
             var fa = new ClsFactores { periodo = par.periodo, mes = par.mes, codigo = Clave };
