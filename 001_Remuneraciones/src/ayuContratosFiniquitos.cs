@@ -265,6 +265,7 @@ namespace Remuneraciones
                 // The adapter is built with an empty command and gets its SQL and parameters only
                 // here, just before Fill.
                 odataadapter.Fill(odataset, "Tabla");
+                conn.Dispose();
                 dgvAyuda.DataSource = odataset.Tables[0];
                 // FormatGrid needs the id, ficha, nombreCompleto and fechacontrato columns that
                 // this query returns; if one is missing, it logs and closes the form.
@@ -457,15 +458,15 @@ namespace Remuneraciones
                     MessageBoxIcon.Exclamation);
                 if (respuesta == DialogResult.Yes)
                 {
-                    var conn = new SqlConnection(VariablesGlobales.StrCon);
+                    using var conn = new SqlConnection(VariablesGlobales.StrCon);
                     string sql = "";
                     var oSqlCmd = new SqlCommand(sql, conn);
                     conn.Open();
 
 
                     // Both deletes run in one transaction, so the contract and its documents are
-                    // removed together. Any failure goes to the catch block before Commit.
-                    var objTransaction = conn.BeginTransaction(System.Data.IsolationLevel.ReadCommitted);
+                    // removed together. Any failure rolls both back and goes to the catch block.
+                    using var objTransaction = conn.BeginTransaction(System.Data.IsolationLevel.ReadCommitted);
                     int lngResult = 0;
                     int lngResult1 = 0;
                     // The @id parameter is added once and shared by both statements, since only
