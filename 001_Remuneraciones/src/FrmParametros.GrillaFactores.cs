@@ -210,9 +210,9 @@ public partial class FrmParametros : Office2007RibbonForm
 			{
 				dataGridViewRow.Tag = 1;
 				dataGridViewRow.ReadOnly = true;
-				// This re-enables one cell on the protected row, picked by the index of a column
-				// from the brackets grid. It is the only cell of a reserved row left editable.
-				dataGridViewRow.Cells[DgvTramosColumnValorHasta.Index].ReadOnly = false;
+				// This re-enables the value cell on the protected row. It is the only cell of a
+				// reserved row left editable.
+				dataGridViewRow.Cells[DgvColumnValor.Index].ReadOnly = false;
 			}
 			else
 			{
@@ -255,7 +255,7 @@ public partial class FrmParametros : Office2007RibbonForm
 				{
 					int index = DgvTramos.Rows.Add();
 					dataGridViewRow = DgvTramos.Rows[index];
-					dataGridViewRow.Cells[dgvAsigFamiliarDescripcion.Index].Value = RuntimeHelpers.GetObjectValue(current["descripcion"]);
+					dataGridViewRow.Cells[DgvTramosColumnDescripcion.Index].Value = RuntimeHelpers.GetObjectValue(current["descripcion"]);
 					dataGridViewRow.Cells[DgvTramosColumnValorHasta.Index].Value = RuntimeHelpers.GetObjectValue(current["valor_hasta"]);
 					dataGridViewRow.Cells[DgvTramosColumnFactor.Index].Value = RuntimeHelpers.GetObjectValue(current["factor"]);
 					dataGridViewRow.Cells[DgvTramosRebaja.Index].Value = RuntimeHelpers.GetObjectValue(current["rebaja"]);
