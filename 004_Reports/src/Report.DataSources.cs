@@ -427,11 +427,11 @@ namespace Reports
 				}
 			}
 			
-			public virtual int descripcion
+			public virtual string descripcion
 			{
 				get
 				{
-					return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["descripcion"], typeof(int), true)));
+					return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["descripcion"], typeof(string), true)));
 				}
 			}
 		}
