@@ -25,6 +25,7 @@ namespace Remuneraciones
             passencryp = VariablesGlobales.pass;
             VariablesGlobales.directorioPrevired = ini.LeeIni("PREVIRED", "DIRECTORIO", "");
             VariablesGlobales.StrConFactores = ini.LeeIni("CONEXION", "FACTORES", VariablesGlobales.StrConFactores);
+            VariablesGlobales.apikey_Signer = ini.LeeIni("SIGNER", "APIKEY", "");
             VariablesGlobales.ruta_addon1 = ini.LeeIni("ADDONS", "RUTA1", ""); VariablesGlobales.desc_addon1 = ini.LeeIni("ADDONS", "DESC1", "");
             VariablesGlobales.ruta_addon2 = ini.LeeIni("ADDONS", "RUTA2", ""); VariablesGlobales.desc_addon2 = ini.LeeIni("ADDONS", "DESC2", "");
             VariablesGlobales.ruta_addon3 = ini.LeeIni("ADDONS", "RUTA3", ""); VariablesGlobales.desc_addon3 = ini.LeeIni("ADDONS", "DESC3", "");

@@ -130,7 +130,7 @@ internal static class VariablesGlobales
     public static int colacionSueldo = 0;
     public static bool confirmarClave = false;
     public static bool procesoCalculoApi = false;
-    public static string apikey_Signer = "<api-key>";
+    public static string apikey_Signer = ""; // config.ini [SIGNER] APIKEY
     public static string baseUrl_Signer = "http://127.0.0.1:5081/api/v1";
     public static string urlRut = "http://127.0.0.1:5081/rut/";
     public static int timeout_Signer = 60000;
