@@ -477,7 +477,7 @@ namespace Remuneraciones
 			{
 				resultado = Convert.ToDecimal(txtCantVacaProporcionales.Value * txtValorDiaVaca.Value);
 				// e.g. 9.58 days at 20000 per day gives 191600.
-				txtValVacaProporcionales.Value = Convert.ToDouble(System.Convert.ToDecimal(resultado));
+				txtValVacaProporcionales.Value = Convert.ToDouble(resultado);
 			}
 			else
 			{

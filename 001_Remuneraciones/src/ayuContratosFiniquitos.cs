@@ -219,7 +219,7 @@ namespace Remuneraciones
 
                 string sql = "";
                 var odataset = new DataSet();
-                var conn = new SqlConnection(VariablesGlobales.StrCon);
+                using var conn = new SqlConnection(VariablesGlobales.StrCon);
                 var odataadapter = new SqlDataAdapter(sql, conn);
                 conn.Open();
                 string filid;
@@ -265,7 +265,6 @@ namespace Remuneraciones
                 // The adapter is built with an empty command and gets its SQL and parameters only
                 // here, just before Fill.
                 odataadapter.Fill(odataset, "Tabla");
-                conn.Dispose();
                 dgvAyuda.DataSource = odataset.Tables[0];
                 // FormatGrid needs the id, ficha, nombreCompleto and fechacontrato columns that
                 // this query returns; if one is missing, it logs and closes the form.
