@@ -2444,6 +2444,7 @@ namespace Remuneraciones
             DgvPeriodoCalculo.Columns.AddRange(new DataGridViewColumn[] { DgvColumnsID, _DgvColumnsFechaInicio, _DgvColumsFechaTermino, _DgvColumsDiasHabiles, _DgvColumsPeriodoPago, _DgvColumnsEliminar });
             _ContextMenuStrip1.Items.AddRange(new ToolStripItem[] { EliminarToolStripMenuItem });
             DgvFactores.ContextMenuStrip = _ContextMenuStrip1;
+            DgvTramos.ContextMenuStrip = DgvTramosAsigFamiliar.ContextMenuStrip = _ContextMenuStrip1;
             RibbonControl1.Items.AddRange(new BaseItem[] { _Office2007StartButton1, btnguardar, _btnsalir, _LabelItem1 });
             _Bar1.Items.AddRange(new BaseItem[] { lbNomFantasia });
             _Office2007StartButton1.Image = new Bitmap(16, 16);
