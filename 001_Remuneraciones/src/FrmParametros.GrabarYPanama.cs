@@ -290,14 +290,14 @@ namespace Remuneraciones
             if (DgvTramos.Visible == true)
             {
                 tipo = 1;
-                // The bracket code is taken as the row position plus one, so the third row deletes
-                // code 3. This holds only while codes follow row order.
-                codigo1 = DgvTramos.CurrentRow.Index + 1;
+                // The bracket code is the one the row was loaded with, so after an earlier delete
+                // the row still deletes its own bracket. A row not yet saved has none (0).
+                codigo1 = Conversions.ToInteger(DgvTramos.CurrentRow.Cells[_DgvTramosColumnIdTramo.Index].Value);
             }
             else if (DgvTramosAsigFamiliar.Visible == true)
             {
                 tipo = 2;
-                codigo1 = DgvTramosAsigFamiliar.CurrentRow.Index + 1;
+                codigo1 = Conversions.ToInteger(DgvTramosAsigFamiliar.CurrentRow.Cells[_dgvAsigFamiliarCodigo.Index].Value);
             }
 
             SqlConnection myConeccion = new SqlConnection(VariablesGlobales.StrCon);

@@ -255,6 +255,7 @@ public partial class FrmParametros : Office2007RibbonForm
 				{
 					int index = DgvTramos.Rows.Add();
 					dataGridViewRow = DgvTramos.Rows[index];
+					dataGridViewRow.Cells[_DgvTramosColumnIdTramo.Index].Value = RuntimeHelpers.GetObjectValue(current["codigo"]);
 					dataGridViewRow.Cells[DgvTramosColumnDescripcion.Index].Value = RuntimeHelpers.GetObjectValue(current["descripcion"]);
 					dataGridViewRow.Cells[DgvTramosColumnValorHasta.Index].Value = RuntimeHelpers.GetObjectValue(current["valor_hasta"]);
 					dataGridViewRow.Cells[DgvTramosColumnFactor.Index].Value = RuntimeHelpers.GetObjectValue(current["factor"]);
@@ -278,6 +279,7 @@ public partial class FrmParametros : Office2007RibbonForm
 				{
 					int index2 = DgvTramosAsigFamiliar.Rows.Add();
 					dataGridViewRow = DgvTramosAsigFamiliar.Rows[index2];
+					dataGridViewRow.Cells[_dgvAsigFamiliarCodigo.Index].Value = RuntimeHelpers.GetObjectValue(current2["codigo"]);
 					dataGridViewRow.Cells[dgvAsigFamiliarDescripcion.Index].Value = RuntimeHelpers.GetObjectValue(current2["descripcion"]);
 					// Each "from" value starts at 0 here, and ArmaTramos then runs for both grids
 					// once they are filled.

@@ -210,15 +210,20 @@ namespace Remuneraciones.Tests
             Pestaña(f, "SuperTabItem5");
             f.DgvTramosAsigFamiliar.Rows.Add(null, "TRAMO A", 0, 500000, 20000);
             f.DgvTramosAsigFamiliar.Rows.Add(null, "TRAMO B", 0, 800000, 12000);
+            f.DgvTramosAsigFamiliar.Rows.Add(null, "TRAMO C", 0, 900000, 6000);
             GrabarPestaña(f);
-            Assert.Equal("1:500000.0000:20000.0000|2:800000.0000:12000.0000", Valor("SELECT STRING_AGG(CONCAT(codigo,':',valor_hasta,':',factor), '|') FROM remTramos WHERE periodo = 2026 AND mes = 12 AND tipo = 2"));
+            Assert.Equal("1:500000.0000:20000.0000|2:800000.0000:12000.0000|3:900000.0000:6000.0000", Valor("SELECT STRING_AGG(CONCAT(codigo,':',valor_hasta,':',factor), '|') FROM remTramos WHERE periodo = 2026 AND mes = 12 AND tipo = 2"));
             // a save that fails on a cell keeps the stored brackets
             f.DgvTramosAsigFamiliar.Rows[0].Cells[3].Value = "abc";
             GrabarPestaña(f);
-            Assert.Equal("2", Valor("SELECT COUNT(*) FROM remTramos WHERE periodo = 2026 AND mes = 12 AND tipo = 2"));
+            Assert.Equal("3", Valor("SELECT COUNT(*) FROM remTramos WHERE periodo = 2026 AND mes = 12 AND tipo = 2"));
             f.DgvTramosAsigFamiliar.CurrentCell = f.DgvTramosAsigFamiliar.Rows[1].Cells[1];
             Con(() => f.EliminarToolStripMenuItem.PerformClick());
-            Assert.Equal("1", Valor("SELECT COUNT(*) FROM remTramos WHERE periodo = 2026 AND mes = 12 AND tipo = 2"));
+            Assert.Equal("1|3", Valor("SELECT STRING_AGG(CONCAT(codigo, ''), '|') FROM remTramos WHERE periodo = 2026 AND mes = 12 AND tipo = 2"));
+            // the row now in that place deletes its own bracket (code 3), not code 2
+            f.DgvTramosAsigFamiliar.CurrentCell = f.DgvTramosAsigFamiliar.Rows[1].Cells[1];
+            Con(() => f.EliminarToolStripMenuItem.PerformClick());
+            Assert.Equal("1", Valor("SELECT STRING_AGG(CONCAT(codigo, ''), '|') FROM remTramos WHERE periodo = 2026 AND mes = 12 AND tipo = 2"));
         });
 
         [Fact]
