@@ -11,7 +11,7 @@ namespace Remuneraciones
 		{
 			if (DateTime.Compare(DtiFechaInicio.Value, Conversions.ToDate("1/1/0001 12:00:00 AM")) != 0 & DateTime.Compare(DtiFechaTermino.Value, Conversions.ToDate("1/1/0001 12:00:00 AM")) != 0)
 			{
-				int num = (DtiFechaTermino.Value - DtiFechaInicio.Value).Days;
+				int num = (DtiFechaTermino.Value.Date - DtiFechaInicio.Value.Date).Days;
 				if (num < 0)
 				{
 					VariablesGlobales.Alerta_Msgbox("La fecha de termino debe ser superior a la fecha de Inicio", "Alerta");

@@ -681,7 +681,7 @@ namespace Remuneraciones
 		{
 			if (DateTime.Compare(DtiFechaInicio.Value, Conversions.ToDate("1/1/0001 12:00:00 AM")) != 0 & DateTime.Compare(DtiFechaTermino.Value, Conversions.ToDate("1/1/0001 12:00:00 AM")) != 0)
 			{
-				var fecha = DtiFechaTermino.Value - DtiFechaInicio.Value;
+				var fecha = DtiFechaTermino.Value.Date - DtiFechaInicio.Value.Date;
 				int dias = fecha.Days;
 				if (dias < 0)
 				{

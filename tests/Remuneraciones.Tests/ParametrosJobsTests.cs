@@ -352,8 +352,8 @@ namespace Remuneraciones.Tests
             var f = Abrir();
             Pestaña(f, "StiPeriodoProceso");
             Con(() => Campo<ButtonX>(f, "BtnNuevoPC").PerformClick());
-            // the dates as the calendar sets them on the empty pickers
-            ((DateTimePicker)Campo<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "DtiFechaInicio")).Value = new DateTime(2026, 12, 1);
+            // the dates as the calendar sets them on the empty pickers, the first with the time of day it opened on
+            ((DateTimePicker)Campo<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "DtiFechaInicio")).Value = new DateTime(2026, 12, 1, 19, 50, 0);
             ((DateTimePicker)Campo<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "DtiFechaTermino")).Value = new DateTime(2026, 12, 20);
             Con(() => f.btnguardar.RaiseClick());
             Assert.Equal("1|2026-12-01|2026-12-20|20|2", Valor("SELECT CONCAT(id,'|',CONVERT(varchar(10),fechaInicio,23),'|',CONVERT(varchar(10),fechaTermino,23),'|',diasHabiles,'|',periodoPago) FROM RemPeriodoCalculo"));
