@@ -135,6 +135,8 @@ namespace Remuneraciones
         private void dgvAyuda_KeyPress(object sender, KeyPressEventArgs e)
         {
             DataGridViewRow oRow = dgvAyuda.CurrentRow;
+            if (Information.IsNothing(dgvAyuda.CurrentCell))
+                return;
             int i_col = dgvAyuda.CurrentCell.ColumnIndex;
             colum = Conversions.ToString(i_col);
 

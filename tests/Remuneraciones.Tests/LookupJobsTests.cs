@@ -260,6 +260,11 @@ namespace Remuneraciones.Tests
                 Assert.Contains("993601", Col(m, 0));
                 Tecla(m, "txtidcontrato_KeyPress", "txtfichacontrato", "993501");
                 Assert.Equal(new[] { "993601" }, Col(m, 0));
+                // a key typed in the grid once the filter leaves no rows is dropped
+                Tecla(m, "txtidcontrato_KeyPress", "txtfichacontrato", "999999");
+                Assert.Empty(Col(m, 0));
+                Llamar(m, "dgvAyuda_KeyPress", Grid(m), new KeyPressEventArgs('A'));
+                Tecla(m, "txtidcontrato_KeyPress", "txtfichacontrato", "993501");
                 C<Control>(m, "txtfichacontrato").Text = "";
                 Grid(m).CurrentCell = Grid(m).Rows[0].Cells["nombreCompleto"];
                 Llamar(m, "dgvAyuda_KeyPress", Grid(m), new KeyPressEventArgs('A'));
