@@ -982,8 +982,8 @@ namespace Remuneraciones
                     }
                 }
 
-                // This confirmation is shown after the loop even when no idIsapre cell was
-                // selected.
+                // This confirmation is shown after the loop even when no row had a selected
+                // cell.
                 VariablesGlobales.Info_Msgbox("Registros eliminados Correctamente", "Información");
                 FILTRAR();
             }
