@@ -36,7 +36,7 @@ namespace Remuneraciones.Tests
         {
             Programa.Conectar().ConfigurarRegionalCompleta(false);
             bd = new BD(VariablesGlobales.StrCon);
-            tramos = bd.ObtenerDataset("SELECT * FROM remTramos WHERE periodo = 2026 AND mes = 12").Tables[0];
+            tramos = bd.ObtenerDataset("SELECT * FROM remTramos WHERE periodo = 2026 AND mes = 12 ORDER BY tipo, codigo").Tables[0];
             Limpiar();
             parametros = bd.ObtenerDataset("SELECT * FROM remParametros").Tables[0];
             ini = File.ReadAllText(VariablesGlobales.dirini);
