@@ -237,6 +237,8 @@ namespace Remuneraciones {
         private void dgvListaFichas_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             System.Windows.Forms.DataGridViewRow fila = ((System.Windows.Forms.DataGridView)(this.BtnInforme)).CurrentRow;
+			if ( Microsoft.VisualBasic.Information.IsNothing(((System.Windows.Forms.DataGridView)(this.BtnInforme)).CurrentCell) )
+				return;
 			string columna = ((System.Windows.Forms.DataGridView)(this.BtnInforme)).CurrentCell.OwningColumn.Name;
 			this.colum = columna;
 			char ascii = e.KeyChar;

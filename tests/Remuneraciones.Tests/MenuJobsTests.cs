@@ -214,6 +214,11 @@ namespace Remuneraciones.Tests
                 menu.txtNumFichasDesde.Value = 997002; menu.txtNumFichasHasta.Value = 997003;
                 Llamar("BtnFiltrarFicha_Click", menu, EventArgs.Empty);
                 Assert.Equal(new[] { "997002", "997003" }, Columna(grid, "ficha"));
+                // a key typed in the grid once the filter leaves no rows is dropped
+                menu.txtNumFichasDesde.Value = 997009; menu.txtNumFichasHasta.Value = 997009;
+                Llamar("BtnFiltrarFicha_Click", menu, EventArgs.Empty);
+                Assert.Empty(Columna(grid, "ficha"));
+                Llamar("dgvListaFichas_KeyPress", grid, new KeyPressEventArgs('a'));
                 menu.txtNumFichasDesde.Value = 0; menu.txtNumFichasHasta.Value = 999999999;
                 menu.CmbTipoContTrab.SelectedValue = 3;
                 Llamar("BtnFiltrarFicha_Click", menu, EventArgs.Empty);
